@@ -1,0 +1,1060 @@
+namespace torrelio
+{
+	partial class BASV0210
+	{
+		private void InitializeComponentPart8()
+		{
+            this.n_2nd_fax_no.MaxValue = 2147483647;
+            this.n_2nd_fax_no.MinValue = -2147483648;
+            this.n_2nd_fax_no.Name = "n_2nd_fax_no";
+            this.n_2nd_fax_no.NameObject = null;
+            this.n_2nd_fax_no.ParentCode = null;
+            this.n_2nd_fax_no.ParentConnectMode = false;
+            this.n_2nd_fax_no.Prefix = "";
+            this.n_2nd_fax_no.SearchId = "";
+            this.n_2nd_fax_no.SearchMode = true;
+            this.n_2nd_fax_no.Size = new System.Drawing.Size(155, 22);
+            this.n_2nd_fax_no.StaticMode = false;
+            this.n_2nd_fax_no.TabIndex = 10372;
+            this.n_2nd_fax_no.Text = "06-1234-6789";
+            this.n_2nd_fax_no.TextKind = torrelio.ControlUtil.TextKinds.FreeText;
+            this.n_2nd_fax_no.ToUpper = false;
+            this.n_2nd_fax_no.Value = "06-1234-6789";
+            // 
+            // n_2nd_addr4
+            // 
+            this.n_2nd_addr4.AlignManualMode = false;
+            this.n_2nd_addr4.AlwaysValidateMode = false;
+            this.n_2nd_addr4.AutoDefaultMode = false;
+            this.n_2nd_addr4.AutoForwardMode = false;
+            this.n_2nd_addr4.BackColorKeepFlg = false;
+            this.n_2nd_addr4.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.n_2nd_addr4.ByteMode = false;
+            this.n_2nd_addr4.ChildObject = null;
+            this.n_2nd_addr4.ChildValue = "";
+            this.n_2nd_addr4.CodeFieldsMap = null;
+            this.n_2nd_addr4.CodeHintMode = false;
+            this.n_2nd_addr4.CodeKbn = "";
+            this.n_2nd_addr4.CustomInputCheck = false;
+            this.n_2nd_addr4.DefaultValue = "";
+            this.n_2nd_addr4.EnterKeyFlg = false;
+            this.n_2nd_addr4.EnterValidateMode = false;
+            this.n_2nd_addr4.ExceptChanged = false;
+            this.n_2nd_addr4.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.n_2nd_addr4.GroupId = "nny2nd";
+            this.n_2nd_addr4.ImeManualMode = false;
+            this.n_2nd_addr4.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.n_2nd_addr4.IsDynamic = false;
+            this.n_2nd_addr4.KeepBackColor = 0;
+            this.n_2nd_addr4.Location = new System.Drawing.Point(360, 80);
+            this.n_2nd_addr4.LockReadOnlyMode = true;
+            this.n_2nd_addr4.MaxValue = 2147483647;
+            this.n_2nd_addr4.MinValue = -2147483648;
+            this.n_2nd_addr4.Name = "n_2nd_addr4";
+            this.n_2nd_addr4.NameObject = null;
+            this.n_2nd_addr4.ParentCode = null;
+            this.n_2nd_addr4.ParentConnectMode = false;
+            this.n_2nd_addr4.Prefix = "";
+            this.n_2nd_addr4.SearchId = "";
+            this.n_2nd_addr4.SearchMode = true;
+            this.n_2nd_addr4.Size = new System.Drawing.Size(215, 22);
+            this.n_2nd_addr4.StaticMode = false;
+            this.n_2nd_addr4.TabIndex = 10370;
+            this.n_2nd_addr4.TextKind = ControlUtil.TextKinds.Zenkaku;
+            this.n_2nd_addr4.ToUpper = false;
+            this.n_2nd_addr4.Value = "";
+            // 
+            // n_2nd_tel_no
+            // 
+            this.n_2nd_tel_no.AlignManualMode = false;
+            this.n_2nd_tel_no.AlwaysValidateMode = false;
+            this.n_2nd_tel_no.AutoDefaultMode = false;
+            this.n_2nd_tel_no.AutoForwardMode = false;
+            this.n_2nd_tel_no.BackColorKeepFlg = false;
+            this.n_2nd_tel_no.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.n_2nd_tel_no.ByteMode = false;
+            this.n_2nd_tel_no.ChildObject = null;
+            this.n_2nd_tel_no.ChildValue = "";
+            this.n_2nd_tel_no.CodeFieldsMap = null;
+            this.n_2nd_tel_no.CodeHintMode = false;
+            this.n_2nd_tel_no.CodeKbn = "";
+            this.n_2nd_tel_no.CustomInputCheck = false;
+            this.n_2nd_tel_no.DefaultValue = "";
+            this.n_2nd_tel_no.EnterKeyFlg = false;
+            this.n_2nd_tel_no.EnterValidateMode = false;
+            this.n_2nd_tel_no.ExceptChanged = false;
+            this.n_2nd_tel_no.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.n_2nd_tel_no.GroupId = "nny2nd";
+            this.n_2nd_tel_no.ImeManualMode = false;
+            this.n_2nd_tel_no.IsDynamic = false;
+            this.n_2nd_tel_no.KeepBackColor = 0;
+            this.n_2nd_tel_no.Location = new System.Drawing.Point(145, 105);
+            this.n_2nd_tel_no.LockReadOnlyMode = true;
+            this.n_2nd_tel_no.MaxLength = 10;
+            this.n_2nd_tel_no.MaxValue = 2147483647;
+            this.n_2nd_tel_no.MinValue = -2147483648;
+            this.n_2nd_tel_no.Name = "n_2nd_tel_no";
+            this.n_2nd_tel_no.NameObject = null;
+            this.n_2nd_tel_no.ParentCode = null;
+            this.n_2nd_tel_no.ParentConnectMode = false;
+            this.n_2nd_tel_no.Prefix = "";
+            this.n_2nd_tel_no.SearchId = "";
+            this.n_2nd_tel_no.SearchMode = true;
+            this.n_2nd_tel_no.Size = new System.Drawing.Size(155, 22);
+            this.n_2nd_tel_no.StaticMode = false;
+            this.n_2nd_tel_no.TabIndex = 10371;
+            this.n_2nd_tel_no.Text = "06-1234-5678";
+            this.n_2nd_tel_no.TextKind = torrelio.ControlUtil.TextKinds.FreeText;
+            this.n_2nd_tel_no.ToUpper = false;
+            this.n_2nd_tel_no.Value = "06-1234-5678";
+            // 
+            // baseLabel80
+            // 
+            this.baseLabel80.AutoSize = true;
+            this.baseLabel80.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.baseLabel80.GroupId = "nny2nd";
+            this.baseLabel80.IsDynamic = false;
+            this.baseLabel80.Location = new System.Drawing.Point(110, 110);
+            this.baseLabel80.MaxLength = 2147483647;
+            this.baseLabel80.Name = "baseLabel80";
+            this.baseLabel80.Prefix = "";
+            this.baseLabel80.Size = new System.Drawing.Size(31, 15);
+            this.baseLabel80.TabIndex = 10375;
+            this.baseLabel80.Text = "TEL";
+            this.baseLabel80.TextKind = torrelio.ControlUtil.TextKinds.HankakuText;
+            this.baseLabel80.Value = "TEL";
+            // 
+            // n_2nd_zip_no
+            // 
+            this.n_2nd_zip_no.AlignManualMode = false;
+            this.n_2nd_zip_no.AlwaysValidateMode = false;
+            this.n_2nd_zip_no.AutoDefaultMode = false;
+            this.n_2nd_zip_no.AutoForwardMode = false;
+            this.n_2nd_zip_no.BackColorKeepFlg = false;
+            this.n_2nd_zip_no.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.n_2nd_zip_no.ByteMode = false;
+            this.n_2nd_zip_no.ChildObject = null;
+            this.n_2nd_zip_no.ChildValue = "";
+            this.n_2nd_zip_no.CodeFieldsMap = null;
+            this.n_2nd_zip_no.CodeHintMode = false;
+            this.n_2nd_zip_no.CodeKbn = "";
+            this.n_2nd_zip_no.CustomInputCheck = false;
+            this.n_2nd_zip_no.DefaultValue = "";
+            this.n_2nd_zip_no.EnterKeyFlg = false;
+            this.n_2nd_zip_no.EnterValidateMode = false;
+            this.n_2nd_zip_no.ExceptChanged = false;
+            this.n_2nd_zip_no.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.n_2nd_zip_no.GroupId = "nny2nd";
+            this.n_2nd_zip_no.ImeManualMode = false;
+            this.n_2nd_zip_no.IsDynamic = false;
+            this.n_2nd_zip_no.KeepBackColor = 0;
+            this.n_2nd_zip_no.Location = new System.Drawing.Point(60, 30);
+            this.n_2nd_zip_no.LockReadOnlyMode = true;
+            this.n_2nd_zip_no.MaxLength = 10;
+            this.n_2nd_zip_no.MaxValue = 2147483647;
+            this.n_2nd_zip_no.MinValue = -2147483648;
+            this.n_2nd_zip_no.Name = "n_2nd_zip_no";
+            this.n_2nd_zip_no.NameObject = null;
+            this.n_2nd_zip_no.ParentCode = null;
+            this.n_2nd_zip_no.ParentConnectMode = false;
+            this.n_2nd_zip_no.Prefix = "";
+            this.n_2nd_zip_no.SearchId = "";
+            this.n_2nd_zip_no.SearchMode = true;
+            this.n_2nd_zip_no.Size = new System.Drawing.Size(80, 22);
+            this.n_2nd_zip_no.StaticMode = false;
+            this.n_2nd_zip_no.TabIndex = 10366;
+            this.n_2nd_zip_no.Text = "123-4567";
+            this.n_2nd_zip_no.TextKind = torrelio.ControlUtil.TextKinds.ZipCode;
+            this.n_2nd_zip_no.ToUpper = false;
+            this.n_2nd_zip_no.Value = "1234567";
+            // 
+            // n_2nd_addr3
+            // 
+            this.n_2nd_addr3.AlignManualMode = false;
+            this.n_2nd_addr3.AlwaysValidateMode = false;
+            this.n_2nd_addr3.AutoDefaultMode = false;
+            this.n_2nd_addr3.AutoForwardMode = false;
+            this.n_2nd_addr3.BackColorKeepFlg = false;
+            this.n_2nd_addr3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.n_2nd_addr3.ByteMode = false;
+            this.n_2nd_addr3.ChildObject = null;
+            this.n_2nd_addr3.ChildValue = "";
+            this.n_2nd_addr3.CodeFieldsMap = null;
+            this.n_2nd_addr3.CodeHintMode = false;
+            this.n_2nd_addr3.CodeKbn = "";
+            this.n_2nd_addr3.CustomInputCheck = false;
+            this.n_2nd_addr3.DefaultValue = "";
+            this.n_2nd_addr3.EnterKeyFlg = false;
+            this.n_2nd_addr3.EnterValidateMode = false;
+            this.n_2nd_addr3.ExceptChanged = false;
+            this.n_2nd_addr3.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.n_2nd_addr3.GroupId = "nny2nd";
+            this.n_2nd_addr3.ImeManualMode = false;
+            this.n_2nd_addr3.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.n_2nd_addr3.IsDynamic = false;
+            this.n_2nd_addr3.KeepBackColor = 0;
+            this.n_2nd_addr3.Location = new System.Drawing.Point(145, 80);
+            this.n_2nd_addr3.LockReadOnlyMode = true;
+            this.n_2nd_addr3.MaxValue = 2147483647;
+            this.n_2nd_addr3.MinValue = -2147483648;
+            this.n_2nd_addr3.Name = "n_2nd_addr3";
+            this.n_2nd_addr3.NameObject = null;
+            this.n_2nd_addr3.ParentCode = null;
+            this.n_2nd_addr3.ParentConnectMode = false;
+            this.n_2nd_addr3.Prefix = "";
+            this.n_2nd_addr3.SearchId = "";
+            this.n_2nd_addr3.SearchMode = true;
+            this.n_2nd_addr3.Size = new System.Drawing.Size(215, 22);
+            this.n_2nd_addr3.StaticMode = false;
+            this.n_2nd_addr3.TabIndex = 10369;
+            this.n_2nd_addr3.TextKind = ControlUtil.TextKinds.Zenkaku;
+            this.n_2nd_addr3.ToUpper = false;
+            this.n_2nd_addr3.Value = "";
+            // 
+            // n_2nd_addr2
+            // 
+            this.n_2nd_addr2.AlignManualMode = false;
+            this.n_2nd_addr2.AlwaysValidateMode = false;
+            this.n_2nd_addr2.AutoDefaultMode = false;
+            this.n_2nd_addr2.AutoForwardMode = false;
+            this.n_2nd_addr2.BackColorKeepFlg = false;
+            this.n_2nd_addr2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.n_2nd_addr2.ByteMode = false;
+            this.n_2nd_addr2.ChildObject = null;
+            this.n_2nd_addr2.ChildValue = "";
+            this.n_2nd_addr2.CodeFieldsMap = null;
+            this.n_2nd_addr2.CodeHintMode = false;
+            this.n_2nd_addr2.CodeKbn = "";
+            this.n_2nd_addr2.CustomInputCheck = false;
+            this.n_2nd_addr2.DefaultValue = "";
+            this.n_2nd_addr2.EnterKeyFlg = false;
+            this.n_2nd_addr2.EnterValidateMode = false;
+            this.n_2nd_addr2.ExceptChanged = false;
+            this.n_2nd_addr2.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.n_2nd_addr2.GroupId = "nny2nd";
+            this.n_2nd_addr2.ImeManualMode = false;
+            this.n_2nd_addr2.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.n_2nd_addr2.IsDynamic = false;
+            this.n_2nd_addr2.KeepBackColor = 0;
+            this.n_2nd_addr2.Location = new System.Drawing.Point(145, 55);
+            this.n_2nd_addr2.LockReadOnlyMode = true;
+            this.n_2nd_addr2.MaxValue = 2147483647;
+            this.n_2nd_addr2.MinValue = -2147483648;
+            this.n_2nd_addr2.Name = "n_2nd_addr2";
+            this.n_2nd_addr2.NameObject = null;
+            this.n_2nd_addr2.ParentCode = null;
+            this.n_2nd_addr2.ParentConnectMode = false;
+            this.n_2nd_addr2.Prefix = "";
+            this.n_2nd_addr2.SearchId = "";
+            this.n_2nd_addr2.SearchMode = true;
+            this.n_2nd_addr2.Size = new System.Drawing.Size(430, 22);
+            this.n_2nd_addr2.StaticMode = false;
+            this.n_2nd_addr2.TabIndex = 10368;
+            this.n_2nd_addr2.TextKind = ControlUtil.TextKinds.Zenkaku;
+            this.n_2nd_addr2.ToUpper = false;
+            this.n_2nd_addr2.Value = "";
+            // 
+            // baseLabel81
+            // 
+            this.baseLabel81.AutoSize = true;
+            this.baseLabel81.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.baseLabel81.GroupId = "nny2nd";
+            this.baseLabel81.IsDynamic = false;
+            this.baseLabel81.Location = new System.Drawing.Point(20, 35);
+            this.baseLabel81.MaxLength = 2147483647;
+            this.baseLabel81.Name = "baseLabel81";
+            this.baseLabel81.Prefix = "";
+            this.baseLabel81.Size = new System.Drawing.Size(39, 15);
+            this.baseLabel81.TabIndex = 10374;
+            this.baseLabel81.Text = "住所";
+            this.baseLabel81.TextKind = torrelio.ControlUtil.TextKinds.FreeText;
+            this.baseLabel81.Value = "住所";
+            // 
+            // n_2nd_addr1
+            // 
+            this.n_2nd_addr1.AlignManualMode = false;
+            this.n_2nd_addr1.AlwaysValidateMode = false;
+            this.n_2nd_addr1.AutoDefaultMode = false;
+            this.n_2nd_addr1.AutoForwardMode = false;
+            this.n_2nd_addr1.BackColorKeepFlg = false;
+            this.n_2nd_addr1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.n_2nd_addr1.ByteMode = false;
+            this.n_2nd_addr1.ChildObject = null;
+            this.n_2nd_addr1.ChildValue = "";
+            this.n_2nd_addr1.CodeFieldsMap = null;
+            this.n_2nd_addr1.CodeHintMode = false;
+            this.n_2nd_addr1.CodeKbn = "";
+            this.n_2nd_addr1.CustomInputCheck = false;
+            this.n_2nd_addr1.DefaultValue = "";
+            this.n_2nd_addr1.EnterKeyFlg = false;
+            this.n_2nd_addr1.EnterValidateMode = false;
+            this.n_2nd_addr1.ExceptChanged = false;
+            this.n_2nd_addr1.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.n_2nd_addr1.GroupId = "nny2nd";
+            this.n_2nd_addr1.ImeManualMode = false;
+            this.n_2nd_addr1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.n_2nd_addr1.IsDynamic = false;
+            this.n_2nd_addr1.KeepBackColor = 0;
+            this.n_2nd_addr1.Location = new System.Drawing.Point(145, 30);
+            this.n_2nd_addr1.LockReadOnlyMode = true;
+            this.n_2nd_addr1.MaxValue = 2147483647;
+            this.n_2nd_addr1.MinValue = -2147483648;
+            this.n_2nd_addr1.Name = "n_2nd_addr1";
+            this.n_2nd_addr1.NameObject = null;
+            this.n_2nd_addr1.ParentCode = null;
+            this.n_2nd_addr1.ParentConnectMode = false;
+            this.n_2nd_addr1.Prefix = "";
+            this.n_2nd_addr1.SearchId = "";
+            this.n_2nd_addr1.SearchMode = true;
+            this.n_2nd_addr1.Size = new System.Drawing.Size(430, 22);
+            this.n_2nd_addr1.StaticMode = false;
+            this.n_2nd_addr1.TabIndex = 10367;
+            this.n_2nd_addr1.TextKind = ControlUtil.TextKinds.Zenkaku;
+            this.n_2nd_addr1.ToUpper = false;
+            this.n_2nd_addr1.Value = "";
+            // 
+            // tab_sohin
+            // 
+            this.tab_sohin.Controls.Add(this.codeListButton11);
+            this.tab_sohin.Controls.Add(this.nohinsyo_kbn_nm);
+            this.tab_sohin.Controls.Add(this.nohinsyo_kbn);
+            this.tab_sohin.Controls.Add(this.baseLabel65);
+            this.tab_sohin.Controls.Add(this.baseLabel64);
+            this.tab_sohin.Controls.Add(this.sohin_tan);
+            this.tab_sohin.Controls.Add(this.baseLabel62);
+            this.tab_sohin.Controls.Add(this.searchButton2);
+            this.tab_sohin.Controls.Add(this.sohin_nm);
+            this.tab_sohin.Controls.Add(this.sohin_no);
+            this.tab_sohin.Controls.Add(this.baseLabel59);
+            this.tab_sohin.Controls.Add(this.sohin_fax_no);
+            this.tab_sohin.Controls.Add(this.sohin_addr4);
+            this.tab_sohin.Controls.Add(this.sohin_tel_no);
+            this.tab_sohin.Controls.Add(this.baseLabel60);
+            this.tab_sohin.Controls.Add(this.sohin_zip_no);
+            this.tab_sohin.Controls.Add(this.sohin_addr3);
+            this.tab_sohin.Controls.Add(this.sohin_addr2);
+            this.tab_sohin.Controls.Add(this.baseLabel61);
+            this.tab_sohin.Controls.Add(this.sohin_addr1);
+            this.tab_sohin.Location = new System.Drawing.Point(4, 23);
+            this.tab_sohin.Name = "tab_sohin";
+            this.tab_sohin.Size = new System.Drawing.Size(586, 153);
+            this.tab_sohin.TabIndex = 9;
+            this.tab_sohin.Text = "送品先";
+            this.tab_sohin.UseVisualStyleBackColor = true;
+            // 
+            // codeListButton11
+            // 
+            this.codeListButton11.CodeKbn = "";
+            this.codeListButton11.Font = new System.Drawing.Font("ＭＳ ゴシック", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.codeListButton11.GroupId = "uri-moto";
+            this.codeListButton11.LinkObject = this.nohinsyo_kbn;
+            this.codeListButton11.Location = new System.Drawing.Point(475, 130);
+            this.codeListButton11.Name = "codeListButton11";
+            this.codeListButton11.ParentCode = null;
+            this.codeListButton11.Size = new System.Drawing.Size(30, 22);
+            this.codeListButton11.TabIndex = 10391;
+            this.codeListButton11.TabStop = false;
+            this.codeListButton11.Text = "▼";
+            this.codeListButton11.UseVisualStyleBackColor = true;
+            // 
+            // nohinsyo_kbn
+            // 
+            this.nohinsyo_kbn.AlignManualMode = false;
+            this.nohinsyo_kbn.AlwaysValidateMode = false;
+            this.nohinsyo_kbn.AutoDefaultMode = false;
+            this.nohinsyo_kbn.AutoForwardMode = false;
+            this.nohinsyo_kbn.BackColorKeepFlg = false;
+            this.nohinsyo_kbn.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.nohinsyo_kbn.ByteMode = false;
+            this.nohinsyo_kbn.ChildObject = null;
+            this.nohinsyo_kbn.ChildValue = "";
+            this.nohinsyo_kbn.CodeFieldsMap = null;
+            this.nohinsyo_kbn.CodeHintMode = false;
+            this.nohinsyo_kbn.CodeKbn = "46";
+            this.nohinsyo_kbn.CustomInputCheck = false;
+            this.nohinsyo_kbn.DefaultValue = "";
+            this.nohinsyo_kbn.EnterKeyFlg = false;
+            this.nohinsyo_kbn.EnterValidateMode = false;
+            this.nohinsyo_kbn.ExceptChanged = false;
+            this.nohinsyo_kbn.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.nohinsyo_kbn.GroupId = "uri-moto";
+            this.nohinsyo_kbn.ImeManualMode = false;
+            this.nohinsyo_kbn.IsDynamic = false;
+            this.nohinsyo_kbn.KeepBackColor = 0;
+            this.nohinsyo_kbn.Location = new System.Drawing.Point(455, 130);
+            this.nohinsyo_kbn.LockReadOnlyMode = true;
+            this.nohinsyo_kbn.MaxValue = 2147483647;
+            this.nohinsyo_kbn.MinValue = -2147483648;
+            this.nohinsyo_kbn.Name = "nohinsyo_kbn";
+            this.nohinsyo_kbn.NameObject = this.nohinsyo_kbn_nm;
+            this.nohinsyo_kbn.ParentCode = null;
+            this.nohinsyo_kbn.ParentConnectMode = false;
+            this.nohinsyo_kbn.Prefix = "";
+            this.nohinsyo_kbn.SearchId = "";
+            this.nohinsyo_kbn.SearchMode = true;
+            this.nohinsyo_kbn.Size = new System.Drawing.Size(20, 22);
+            this.nohinsyo_kbn.StaticMode = false;
+            this.nohinsyo_kbn.TabIndex = 290;
+            this.nohinsyo_kbn.Text = "999";
+            this.nohinsyo_kbn.TextKind = torrelio.ControlUtil.TextKinds.HalfNum;
+            this.nohinsyo_kbn.ToUpper = false;
+            this.nohinsyo_kbn.Value = "999";
+            // 
+            // nohinsyo_kbn_nm
+            // 
+            this.nohinsyo_kbn_nm.AlignManualMode = false;
+            this.nohinsyo_kbn_nm.AlwaysValidateMode = false;
+            this.nohinsyo_kbn_nm.AutoDefaultMode = false;
+            this.nohinsyo_kbn_nm.AutoForwardMode = false;
+            this.nohinsyo_kbn_nm.BackColorKeepFlg = false;
+            this.nohinsyo_kbn_nm.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.nohinsyo_kbn_nm.ByteMode = false;
+            this.nohinsyo_kbn_nm.ChildObject = null;
+            this.nohinsyo_kbn_nm.ChildValue = "";
+            this.nohinsyo_kbn_nm.CodeFieldsMap = null;
+            this.nohinsyo_kbn_nm.CodeHintMode = false;
+            this.nohinsyo_kbn_nm.CodeKbn = "";
+            this.nohinsyo_kbn_nm.CustomInputCheck = false;
+            this.nohinsyo_kbn_nm.DefaultValue = "";
+            this.nohinsyo_kbn_nm.EnterKeyFlg = false;
+            this.nohinsyo_kbn_nm.EnterValidateMode = false;
+            this.nohinsyo_kbn_nm.ExceptChanged = false;
+            this.nohinsyo_kbn_nm.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.nohinsyo_kbn_nm.GroupId = "uri-moto";
+            this.nohinsyo_kbn_nm.ImeManualMode = false;
+            this.nohinsyo_kbn_nm.IsDynamic = false;
+            this.nohinsyo_kbn_nm.KeepBackColor = 0;
+            this.nohinsyo_kbn_nm.Location = new System.Drawing.Point(505, 130);
+            this.nohinsyo_kbn_nm.LockReadOnlyMode = false;
+            this.nohinsyo_kbn_nm.MaxLength = 2147483647;
+            this.nohinsyo_kbn_nm.MaxValue = 2147483647;
+            this.nohinsyo_kbn_nm.MinValue = -2147483648;
+            this.nohinsyo_kbn_nm.Name = "nohinsyo_kbn_nm";
+            this.nohinsyo_kbn_nm.NameObject = null;
+            this.nohinsyo_kbn_nm.ParentCode = null;
+            this.nohinsyo_kbn_nm.ParentConnectMode = false;
+            this.nohinsyo_kbn_nm.Prefix = "";
+            this.nohinsyo_kbn_nm.ReadOnly = true;
+            this.nohinsyo_kbn_nm.SearchId = "";
+            this.nohinsyo_kbn_nm.SearchMode = true;
+            this.nohinsyo_kbn_nm.Size = new System.Drawing.Size(70, 22);
+            this.nohinsyo_kbn_nm.StaticMode = false;
+            this.nohinsyo_kbn_nm.TabIndex = 10390;
+            this.nohinsyo_kbn_nm.TabStop = false;
+            this.nohinsyo_kbn_nm.Text = "ああああ";
+            this.nohinsyo_kbn_nm.TextKind = torrelio.ControlUtil.TextKinds.FreeText;
+            this.nohinsyo_kbn_nm.ToUpper = false;
+            this.nohinsyo_kbn_nm.Value = "ああああ";
+            // 
+            // baseLabel65
+            // 
+            this.baseLabel65.AutoSize = true;
+            this.baseLabel65.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.baseLabel65.GroupId = "uri-moto";
+            this.baseLabel65.IsDynamic = false;
+            this.baseLabel65.Location = new System.Drawing.Point(395, 135);
+            this.baseLabel65.MaxLength = 2147483647;
+            this.baseLabel65.Name = "baseLabel65";
+            this.baseLabel65.Prefix = "";
+            this.baseLabel65.Size = new System.Drawing.Size(55, 15);
+            this.baseLabel65.TabIndex = 10389;
+            this.baseLabel65.Text = "納品書";
+            this.baseLabel65.TextKind = torrelio.ControlUtil.TextKinds.FreeText;
+            this.baseLabel65.Value = "納品書";
+            // 
+            // baseLabel64
+            // 
+            this.baseLabel64.AutoSize = true;
+            this.baseLabel64.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.baseLabel64.GroupId = "sohin";
+            this.baseLabel64.IsDynamic = false;
+            this.baseLabel64.Location = new System.Drawing.Point(55, 135);
+            this.baseLabel64.MaxLength = 2147483647;
+            this.baseLabel64.Name = "baseLabel64";
+            this.baseLabel64.Prefix = "";
+            this.baseLabel64.Size = new System.Drawing.Size(87, 15);
+            this.baseLabel64.TabIndex = 10363;
+            this.baseLabel64.Text = "相手担当者";
+            this.baseLabel64.TextKind = torrelio.ControlUtil.TextKinds.FreeText;
+            this.baseLabel64.Value = "相手担当者";
+            // 
+            // sohin_tan
+            // 
+            this.sohin_tan.AlignManualMode = false;
+            this.sohin_tan.AlwaysValidateMode = false;
+            this.sohin_tan.AutoDefaultMode = false;
+            this.sohin_tan.AutoForwardMode = false;
+            this.sohin_tan.BackColorKeepFlg = false;
+            this.sohin_tan.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.sohin_tan.ByteMode = false;
+            this.sohin_tan.ChildObject = null;
+            this.sohin_tan.ChildValue = "";
+            this.sohin_tan.CodeFieldsMap = null;
+            this.sohin_tan.CodeHintMode = false;
+            this.sohin_tan.CodeKbn = "";
+            this.sohin_tan.CustomInputCheck = false;
+            this.sohin_tan.DefaultValue = "";
+            this.sohin_tan.EnterKeyFlg = false;
+            this.sohin_tan.EnterValidateMode = false;
+            this.sohin_tan.ExceptChanged = false;
+            this.sohin_tan.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.sohin_tan.GroupId = "sohin";
+            this.sohin_tan.ImeManualMode = false;
+            this.sohin_tan.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.sohin_tan.IsDynamic = false;
+            this.sohin_tan.KeepBackColor = 0;
+            this.sohin_tan.Location = new System.Drawing.Point(145, 130);
+            this.sohin_tan.LockReadOnlyMode = true;
+            this.sohin_tan.MaxValue = 2147483647;
+            this.sohin_tan.MinValue = -2147483648;
+            this.sohin_tan.Name = "sohin_tan";
+            this.sohin_tan.NameObject = null;
+            this.sohin_tan.ParentCode = null;
+            this.sohin_tan.ParentConnectMode = false;
+            this.sohin_tan.Prefix = "";
+            this.sohin_tan.SearchId = "";
+            this.sohin_tan.SearchMode = true;
+            this.sohin_tan.Size = new System.Drawing.Size(250, 22);
+            this.sohin_tan.StaticMode = false;
+            this.sohin_tan.TabIndex = 280;
+            this.sohin_tan.TextKind = ControlUtil.TextKinds.Zenkaku;
+            this.sohin_tan.ToUpper = false;
+            this.sohin_tan.Value = "";
+            // 
+            // baseLabel62
+            // 
+            this.baseLabel62.AutoSize = true;
+            this.baseLabel62.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.baseLabel62.GroupId = "sohin";
+            this.baseLabel62.IsDynamic = false;
+            this.baseLabel62.Location = new System.Drawing.Point(5, 10);
+            this.baseLabel62.MaxLength = 2147483647;
+            this.baseLabel62.Name = "baseLabel62";
+            this.baseLabel62.Prefix = "";
+            this.baseLabel62.Size = new System.Drawing.Size(55, 15);
+            this.baseLabel62.TabIndex = 10361;
+            this.baseLabel62.Text = "送品先";
+            this.baseLabel62.TextKind = torrelio.ControlUtil.TextKinds.FreeText;
+            this.baseLabel62.Value = "送品先";
+            // 
+            // searchButton2
+            // 
+            this.searchButton2.GroupId = "sohin";
+            this.searchButton2.LinkObject = this.sohin_no;
+            this.searchButton2.Location = new System.Drawing.Point(110, 5);
+            this.searchButton2.Name = "searchButton2";
+            this.searchButton2.Size = new System.Drawing.Size(32, 24);
+            this.searchButton2.TabIndex = 10360;
+            this.searchButton2.TabStop = false;
+            this.searchButton2.Text = "検";
+            this.searchButton2.UseVisualStyleBackColor = true;
+            // 
+            // sohin_no
+            // 
+            this.sohin_no.AlignManualMode = false;
+            this.sohin_no.AlwaysValidateMode = false;
+            this.sohin_no.AutoDefaultMode = false;
+            this.sohin_no.AutoForwardMode = false;
+            this.sohin_no.BackColorKeepFlg = false;
+            this.sohin_no.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.sohin_no.ByteMode = false;
+            this.sohin_no.ChildObject = null;
+            this.sohin_no.ChildValue = "";
+            this.sohin_no.CodeFieldsMap = null;
+            this.sohin_no.CodeHintMode = false;
+            this.sohin_no.CodeKbn = "";
+            this.sohin_no.CustomInputCheck = false;
+            this.sohin_no.DefaultValue = "";
+            this.sohin_no.EnterKeyFlg = false;
+            this.sohin_no.EnterValidateMode = false;
+            this.sohin_no.ExceptChanged = false;
+            this.sohin_no.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.sohin_no.GroupId = "sohin";
+            this.sohin_no.ImeManualMode = false;
+            this.sohin_no.IsDynamic = false;
+            this.sohin_no.KeepBackColor = 0;
+            this.sohin_no.Location = new System.Drawing.Point(60, 5);
+            this.sohin_no.LockReadOnlyMode = true;
+            this.sohin_no.MaxValue = 2147483647;
+            this.sohin_no.MinValue = -2147483648;
+            this.sohin_no.Name = "sohin_no";
+            this.sohin_no.NameObject = null;
+            this.sohin_no.ParentCode = null;
+            this.sohin_no.ParentConnectMode = false;
+            this.sohin_no.Prefix = "";
+            this.sohin_no.SearchId = "sohin_no";
+            this.sohin_no.SearchMode = true;
+            this.sohin_no.Size = new System.Drawing.Size(50, 22);
+            this.sohin_no.StaticMode = false;
+            this.sohin_no.TabIndex = 190;
+            this.sohin_no.Text = "999999";
+            this.sohin_no.TextKind = torrelio.ControlUtil.TextKinds.HalfNum;
+            this.sohin_no.ToUpper = false;
+            this.sohin_no.Value = "999999";
+            // 
+            // sohin_nm
+            // 
+            this.sohin_nm.AlignManualMode = false;
+            this.sohin_nm.AlwaysValidateMode = false;
+            this.sohin_nm.AutoDefaultMode = false;
+            this.sohin_nm.AutoForwardMode = false;
+            this.sohin_nm.BackColorKeepFlg = false;
+            this.sohin_nm.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.sohin_nm.ByteMode = false;
+            this.sohin_nm.ChildObject = null;
+            this.sohin_nm.ChildValue = "";
+            this.sohin_nm.CodeFieldsMap = null;
+            this.sohin_nm.CodeHintMode = false;
+            this.sohin_nm.CodeKbn = "";
+            this.sohin_nm.CustomInputCheck = false;
+            this.sohin_nm.DefaultValue = "";
+            this.sohin_nm.EnterKeyFlg = false;
+            this.sohin_nm.EnterValidateMode = false;
+            this.sohin_nm.ExceptChanged = false;
+            this.sohin_nm.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.sohin_nm.GroupId = "sohin";
+            this.sohin_nm.ImeManualMode = false;
+            this.sohin_nm.ImeMode = System.Windows.Forms.ImeMode.Hiragana;
+            this.sohin_nm.IsDynamic = false;
+            this.sohin_nm.KeepBackColor = 0;
+            this.sohin_nm.Location = new System.Drawing.Point(145, 5);
+            this.sohin_nm.LockReadOnlyMode = true;
+            this.sohin_nm.MaxLength = 2147483647;
+            this.sohin_nm.MaxValue = 2147483647;
+            this.sohin_nm.MinValue = -2147483648;
+            this.sohin_nm.Name = "sohin_nm";
+            this.sohin_nm.NameObject = null;
+            this.sohin_nm.ParentCode = null;
+            this.sohin_nm.ParentConnectMode = false;
+            this.sohin_nm.Prefix = "";
+            this.sohin_nm.SearchId = "";
+            this.sohin_nm.SearchMode = true;
+            this.sohin_nm.Size = new System.Drawing.Size(430, 22);
+            this.sohin_nm.StaticMode = false;
+            this.sohin_nm.TabIndex = 200;
+            this.sohin_nm.TextKind = torrelio.ControlUtil.TextKinds.Zenkaku;
+            this.sohin_nm.ToUpper = false;
+            this.sohin_nm.Value = "";
+            // 
+            // baseLabel59
+            // 
+            this.baseLabel59.AutoSize = true;
+            this.baseLabel59.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.baseLabel59.GroupId = "sohin";
+            this.baseLabel59.IsDynamic = false;
+            this.baseLabel59.Location = new System.Drawing.Point(325, 110);
+            this.baseLabel59.MaxLength = 2147483647;
+            this.baseLabel59.Name = "baseLabel59";
+            this.baseLabel59.Prefix = "";
+            this.baseLabel59.Size = new System.Drawing.Size(31, 15);
+            this.baseLabel59.TabIndex = 10357;
+            this.baseLabel59.Text = "FAX";
+            this.baseLabel59.TextKind = torrelio.ControlUtil.TextKinds.HankakuText;
+            this.baseLabel59.Value = "FAX";
+            // 
+            // sohin_fax_no
+            // 
+            this.sohin_fax_no.AlignManualMode = false;
+            this.sohin_fax_no.AlwaysValidateMode = false;
+            this.sohin_fax_no.AutoDefaultMode = false;
+            this.sohin_fax_no.AutoForwardMode = false;
+            this.sohin_fax_no.BackColorKeepFlg = false;
+            this.sohin_fax_no.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.sohin_fax_no.ByteMode = false;
+            this.sohin_fax_no.ChildObject = null;
+            this.sohin_fax_no.ChildValue = "";
+            this.sohin_fax_no.CodeFieldsMap = null;
+            this.sohin_fax_no.CodeHintMode = false;
+            this.sohin_fax_no.CodeKbn = "";
+            this.sohin_fax_no.CustomInputCheck = false;
+            this.sohin_fax_no.DefaultValue = "";
+            this.sohin_fax_no.EnterKeyFlg = false;
+            this.sohin_fax_no.EnterValidateMode = false;
+            this.sohin_fax_no.ExceptChanged = false;
+            this.sohin_fax_no.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.sohin_fax_no.GroupId = "sohin";
+            this.sohin_fax_no.ImeManualMode = false;
+            this.sohin_fax_no.IsDynamic = false;
+            this.sohin_fax_no.KeepBackColor = 0;
+            this.sohin_fax_no.Location = new System.Drawing.Point(360, 105);
+            this.sohin_fax_no.LockReadOnlyMode = true;
+            this.sohin_fax_no.MaxLength = 10;
+            this.sohin_fax_no.MaxValue = 2147483647;
+            this.sohin_fax_no.MinValue = -2147483648;
+            this.sohin_fax_no.Name = "sohin_fax_no";
+            this.sohin_fax_no.NameObject = null;
+            this.sohin_fax_no.ParentCode = null;
+            this.sohin_fax_no.ParentConnectMode = false;
+            this.sohin_fax_no.Prefix = "";
+            this.sohin_fax_no.SearchId = "";
+            this.sohin_fax_no.SearchMode = true;
+            this.sohin_fax_no.Size = new System.Drawing.Size(155, 22);
+            this.sohin_fax_no.StaticMode = false;
+            this.sohin_fax_no.TabIndex = 270;
+            this.sohin_fax_no.Text = "06-1234-6789";
+            this.sohin_fax_no.TextKind = torrelio.ControlUtil.TextKinds.FreeText;
+            this.sohin_fax_no.ToUpper = false;
+            this.sohin_fax_no.Value = "06-1234-6789";
+            // 
+            // sohin_addr4
+            // 
+            this.sohin_addr4.AlignManualMode = false;
+            this.sohin_addr4.AlwaysValidateMode = false;
+            this.sohin_addr4.AutoDefaultMode = false;
+            this.sohin_addr4.AutoForwardMode = false;
+            this.sohin_addr4.BackColorKeepFlg = false;
+            this.sohin_addr4.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.sohin_addr4.ByteMode = false;
+            this.sohin_addr4.ChildObject = null;
+            this.sohin_addr4.ChildValue = "";
+            this.sohin_addr4.CodeFieldsMap = null;
+            this.sohin_addr4.CodeHintMode = false;
+            this.sohin_addr4.CodeKbn = "";
+            this.sohin_addr4.CustomInputCheck = false;
+            this.sohin_addr4.DefaultValue = "";
+            this.sohin_addr4.EnterKeyFlg = false;
+            this.sohin_addr4.EnterValidateMode = false;
+            this.sohin_addr4.ExceptChanged = false;
+            this.sohin_addr4.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.sohin_addr4.GroupId = "sohin";
+            this.sohin_addr4.ImeManualMode = false;
+            this.sohin_addr4.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.sohin_addr4.IsDynamic = false;
+            this.sohin_addr4.KeepBackColor = 0;
+            this.sohin_addr4.Location = new System.Drawing.Point(360, 80);
+            this.sohin_addr4.LockReadOnlyMode = true;
+            this.sohin_addr4.MaxValue = 2147483647;
+            this.sohin_addr4.MinValue = -2147483648;
+            this.sohin_addr4.Name = "sohin_addr4";
+            this.sohin_addr4.NameObject = null;
+            this.sohin_addr4.ParentCode = null;
+            this.sohin_addr4.ParentConnectMode = false;
+            this.sohin_addr4.Prefix = "";
+            this.sohin_addr4.SearchId = "";
+            this.sohin_addr4.SearchMode = true;
+            this.sohin_addr4.Size = new System.Drawing.Size(215, 22);
+            this.sohin_addr4.StaticMode = false;
+            this.sohin_addr4.TabIndex = 250;
+            this.sohin_addr4.TextKind = ControlUtil.TextKinds.Zenkaku;
+            this.sohin_addr4.ToUpper = false;
+            this.sohin_addr4.Value = "";
+            // 
+            // sohin_tel_no
+            // 
+            this.sohin_tel_no.AlignManualMode = false;
+            this.sohin_tel_no.AlwaysValidateMode = false;
+            this.sohin_tel_no.AutoDefaultMode = false;
+            this.sohin_tel_no.AutoForwardMode = false;
+            this.sohin_tel_no.BackColorKeepFlg = false;
+            this.sohin_tel_no.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.sohin_tel_no.ByteMode = false;
+            this.sohin_tel_no.ChildObject = null;
+            this.sohin_tel_no.ChildValue = "";
+            this.sohin_tel_no.CodeFieldsMap = null;
+            this.sohin_tel_no.CodeHintMode = false;
+            this.sohin_tel_no.CodeKbn = "";
+            this.sohin_tel_no.CustomInputCheck = false;
+            this.sohin_tel_no.DefaultValue = "";
+            this.sohin_tel_no.EnterKeyFlg = false;
+            this.sohin_tel_no.EnterValidateMode = false;
+            this.sohin_tel_no.ExceptChanged = false;
+            this.sohin_tel_no.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.sohin_tel_no.GroupId = "sohin";
+            this.sohin_tel_no.ImeManualMode = false;
+            this.sohin_tel_no.IsDynamic = false;
+            this.sohin_tel_no.KeepBackColor = 0;
+            this.sohin_tel_no.Location = new System.Drawing.Point(145, 105);
+            this.sohin_tel_no.LockReadOnlyMode = true;
+            this.sohin_tel_no.MaxLength = 10;
+            this.sohin_tel_no.MaxValue = 2147483647;
+            this.sohin_tel_no.MinValue = -2147483648;
+            this.sohin_tel_no.Name = "sohin_tel_no";
+            this.sohin_tel_no.NameObject = null;
+            this.sohin_tel_no.ParentCode = null;
+            this.sohin_tel_no.ParentConnectMode = false;
+            this.sohin_tel_no.Prefix = "";
+            this.sohin_tel_no.SearchId = "";
+            this.sohin_tel_no.SearchMode = true;
+            this.sohin_tel_no.Size = new System.Drawing.Size(155, 22);
+            this.sohin_tel_no.StaticMode = false;
+            this.sohin_tel_no.TabIndex = 260;
+            this.sohin_tel_no.Text = "06-1234-5678";
+            this.sohin_tel_no.TextKind = torrelio.ControlUtil.TextKinds.FreeText;
+            this.sohin_tel_no.ToUpper = false;
+            this.sohin_tel_no.Value = "06-1234-5678";
+            // 
+            // baseLabel60
+            // 
+            this.baseLabel60.AutoSize = true;
+            this.baseLabel60.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.baseLabel60.GroupId = "sohin";
+            this.baseLabel60.IsDynamic = false;
+            this.baseLabel60.Location = new System.Drawing.Point(110, 110);
+            this.baseLabel60.MaxLength = 2147483647;
+            this.baseLabel60.Name = "baseLabel60";
+            this.baseLabel60.Prefix = "";
+            this.baseLabel60.Size = new System.Drawing.Size(31, 15);
+            this.baseLabel60.TabIndex = 10356;
+            this.baseLabel60.Text = "TEL";
+            this.baseLabel60.TextKind = torrelio.ControlUtil.TextKinds.HankakuText;
+            this.baseLabel60.Value = "TEL";
+            // 
+            // sohin_zip_no
+            // 
+            this.sohin_zip_no.AlignManualMode = false;
+            this.sohin_zip_no.AlwaysValidateMode = false;
+            this.sohin_zip_no.AutoDefaultMode = false;
+            this.sohin_zip_no.AutoForwardMode = false;
+            this.sohin_zip_no.BackColorKeepFlg = false;
+            this.sohin_zip_no.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.sohin_zip_no.ByteMode = false;
+            this.sohin_zip_no.ChildObject = null;
+            this.sohin_zip_no.ChildValue = "";
+            this.sohin_zip_no.CodeFieldsMap = null;
+            this.sohin_zip_no.CodeHintMode = false;
+            this.sohin_zip_no.CodeKbn = "";
+            this.sohin_zip_no.CustomInputCheck = false;
+            this.sohin_zip_no.DefaultValue = "";
+            this.sohin_zip_no.EnterKeyFlg = false;
+            this.sohin_zip_no.EnterValidateMode = false;
+            this.sohin_zip_no.ExceptChanged = false;
+            this.sohin_zip_no.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.sohin_zip_no.GroupId = "sohin";
+            this.sohin_zip_no.ImeManualMode = false;
+            this.sohin_zip_no.IsDynamic = false;
+            this.sohin_zip_no.KeepBackColor = 0;
+            this.sohin_zip_no.Location = new System.Drawing.Point(60, 32);
+            this.sohin_zip_no.LockReadOnlyMode = true;
+            this.sohin_zip_no.MaxLength = 10;
+            this.sohin_zip_no.MaxValue = 2147483647;
+            this.sohin_zip_no.MinValue = -2147483648;
+            this.sohin_zip_no.Name = "sohin_zip_no";
+            this.sohin_zip_no.NameObject = null;
+            this.sohin_zip_no.ParentCode = null;
+            this.sohin_zip_no.ParentConnectMode = false;
+            this.sohin_zip_no.Prefix = "";
+            this.sohin_zip_no.SearchId = "";
+            this.sohin_zip_no.SearchMode = true;
+            this.sohin_zip_no.Size = new System.Drawing.Size(80, 22);
+            this.sohin_zip_no.StaticMode = false;
+            this.sohin_zip_no.TabIndex = 210;
+            this.sohin_zip_no.Text = "123-4567";
+            this.sohin_zip_no.TextKind = torrelio.ControlUtil.TextKinds.ZipCode;
+            this.sohin_zip_no.ToUpper = false;
+            this.sohin_zip_no.Value = "1234567";
+            // 
+            // sohin_addr3
+            // 
+            this.sohin_addr3.AlignManualMode = false;
+            this.sohin_addr3.AlwaysValidateMode = false;
+            this.sohin_addr3.AutoDefaultMode = false;
+            this.sohin_addr3.AutoForwardMode = false;
+            this.sohin_addr3.BackColorKeepFlg = false;
+            this.sohin_addr3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.sohin_addr3.ByteMode = false;
+            this.sohin_addr3.ChildObject = null;
+            this.sohin_addr3.ChildValue = "";
+            this.sohin_addr3.CodeFieldsMap = null;
+            this.sohin_addr3.CodeHintMode = false;
+            this.sohin_addr3.CodeKbn = "";
+            this.sohin_addr3.CustomInputCheck = false;
+            this.sohin_addr3.DefaultValue = "";
+            this.sohin_addr3.EnterKeyFlg = false;
+            this.sohin_addr3.EnterValidateMode = false;
+            this.sohin_addr3.ExceptChanged = false;
+            this.sohin_addr3.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.sohin_addr3.GroupId = "sohin";
+            this.sohin_addr3.ImeManualMode = false;
+            this.sohin_addr3.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.sohin_addr3.IsDynamic = false;
+            this.sohin_addr3.KeepBackColor = 0;
+            this.sohin_addr3.Location = new System.Drawing.Point(145, 80);
+            this.sohin_addr3.LockReadOnlyMode = true;
+            this.sohin_addr3.MaxValue = 2147483647;
+            this.sohin_addr3.MinValue = -2147483648;
+            this.sohin_addr3.Name = "sohin_addr3";
+            this.sohin_addr3.NameObject = null;
+            this.sohin_addr3.ParentCode = null;
+            this.sohin_addr3.ParentConnectMode = false;
+            this.sohin_addr3.Prefix = "";
+            this.sohin_addr3.SearchId = "";
+            this.sohin_addr3.SearchMode = true;
+            this.sohin_addr3.Size = new System.Drawing.Size(215, 22);
+            this.sohin_addr3.StaticMode = false;
+            this.sohin_addr3.TabIndex = 240;
+            this.sohin_addr3.TextKind = ControlUtil.TextKinds.Zenkaku;
+            this.sohin_addr3.ToUpper = false;
+            this.sohin_addr3.Value = "";
+            // 
+            // sohin_addr2
+            // 
+            this.sohin_addr2.AlignManualMode = false;
+            this.sohin_addr2.AlwaysValidateMode = false;
+            this.sohin_addr2.AutoDefaultMode = false;
+            this.sohin_addr2.AutoForwardMode = false;
+            this.sohin_addr2.BackColorKeepFlg = false;
+            this.sohin_addr2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.sohin_addr2.ByteMode = false;
+            this.sohin_addr2.ChildObject = null;
+            this.sohin_addr2.ChildValue = "";
+            this.sohin_addr2.CodeFieldsMap = null;
+            this.sohin_addr2.CodeHintMode = false;
+            this.sohin_addr2.CodeKbn = "";
+            this.sohin_addr2.CustomInputCheck = false;
+            this.sohin_addr2.DefaultValue = "";
+            this.sohin_addr2.EnterKeyFlg = false;
+            this.sohin_addr2.EnterValidateMode = false;
+            this.sohin_addr2.ExceptChanged = false;
+            this.sohin_addr2.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.sohin_addr2.GroupId = "sohin";
+            this.sohin_addr2.ImeManualMode = false;
+            this.sohin_addr2.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.sohin_addr2.IsDynamic = false;
+            this.sohin_addr2.KeepBackColor = 0;
+            this.sohin_addr2.Location = new System.Drawing.Point(145, 55);
+            this.sohin_addr2.LockReadOnlyMode = true;
+            this.sohin_addr2.MaxValue = 2147483647;
+            this.sohin_addr2.MinValue = -2147483648;
+            this.sohin_addr2.Name = "sohin_addr2";
+            this.sohin_addr2.NameObject = null;
+            this.sohin_addr2.ParentCode = null;
+            this.sohin_addr2.ParentConnectMode = false;
+            this.sohin_addr2.Prefix = "";
+            this.sohin_addr2.SearchId = "";
+            this.sohin_addr2.SearchMode = true;
+            this.sohin_addr2.Size = new System.Drawing.Size(430, 22);
+            this.sohin_addr2.StaticMode = false;
+            this.sohin_addr2.TabIndex = 230;
+            this.sohin_addr2.TextKind = ControlUtil.TextKinds.Zenkaku;
+            this.sohin_addr2.ToUpper = false;
+            this.sohin_addr2.Value = "";
+            // 
+            // baseLabel61
+            // 
+            this.baseLabel61.AutoSize = true;
+            this.baseLabel61.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.baseLabel61.GroupId = "sohin";
+            this.baseLabel61.IsDynamic = false;
+            this.baseLabel61.Location = new System.Drawing.Point(20, 37);
+            this.baseLabel61.MaxLength = 2147483647;
+            this.baseLabel61.Name = "baseLabel61";
+            this.baseLabel61.Prefix = "";
+            this.baseLabel61.Size = new System.Drawing.Size(39, 15);
+            this.baseLabel61.TabIndex = 10352;
+            this.baseLabel61.Text = "住所";
+            this.baseLabel61.TextKind = torrelio.ControlUtil.TextKinds.FreeText;
+            this.baseLabel61.Value = "住所";
+            // 
+            // sohin_addr1
+            // 
+            this.sohin_addr1.AlignManualMode = false;
+            this.sohin_addr1.AlwaysValidateMode = false;
+            this.sohin_addr1.AutoDefaultMode = false;
+            this.sohin_addr1.AutoForwardMode = false;
+            this.sohin_addr1.BackColorKeepFlg = false;
+            this.sohin_addr1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.sohin_addr1.ByteMode = false;
+            this.sohin_addr1.ChildObject = null;
+            this.sohin_addr1.ChildValue = "";
+            this.sohin_addr1.CodeFieldsMap = null;
+            this.sohin_addr1.CodeHintMode = false;
+            this.sohin_addr1.CodeKbn = "";
+            this.sohin_addr1.CustomInputCheck = false;
+            this.sohin_addr1.DefaultValue = "";
+            this.sohin_addr1.EnterKeyFlg = false;
+            this.sohin_addr1.EnterValidateMode = false;
+            this.sohin_addr1.ExceptChanged = false;
+            this.sohin_addr1.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.sohin_addr1.GroupId = "sohin";
+            this.sohin_addr1.ImeManualMode = false;
+            this.sohin_addr1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.sohin_addr1.IsDynamic = false;
+            this.sohin_addr1.KeepBackColor = 0;
+            this.sohin_addr1.Location = new System.Drawing.Point(145, 30);
+            this.sohin_addr1.LockReadOnlyMode = true;
+            this.sohin_addr1.MaxValue = 2147483647;
+            this.sohin_addr1.MinValue = -2147483648;
+            this.sohin_addr1.Name = "sohin_addr1";
+            this.sohin_addr1.NameObject = null;
+            this.sohin_addr1.ParentCode = null;
+            this.sohin_addr1.ParentConnectMode = false;
+            this.sohin_addr1.Prefix = "";
+            this.sohin_addr1.SearchId = "";
+            this.sohin_addr1.SearchMode = true;
+            this.sohin_addr1.Size = new System.Drawing.Size(430, 22);
+            this.sohin_addr1.StaticMode = false;
+            this.sohin_addr1.TabIndex = 220;
+            this.sohin_addr1.TextKind = ControlUtil.TextKinds.Zenkaku;
+            this.sohin_addr1.ToUpper = false;
+            this.sohin_addr1.Value = "";
+            // 
+            // tab_syukka
+            // 
+            this.tab_syukka.Controls.Add(this.baseLabel97);
+            this.tab_syukka.Controls.Add(this.konpo_tokki);
+            this.tab_syukka.Controls.Add(this.syukka_no);
+            this.tab_syukka.Controls.Add(this.codeListButton17);
+            this.tab_syukka.Controls.Add(this.sohin_pay_nm);
+            this.tab_syukka.Controls.Add(this.sohin_pay);
+            this.tab_syukka.Controls.Add(this.baseLabel87);
+            this.tab_syukka.Controls.Add(this.codeListButton16);
+            this.tab_syukka.Controls.Add(this.skonpo_keijyo_nm);
+            this.tab_syukka.Controls.Add(this.skonpo_keijyo);
+            this.tab_syukka.Controls.Add(this.baseLabel86);
+            this.tab_syukka.Controls.Add(this.codeListButton15);
+            this.tab_syukka.Controls.Add(this.nonyu_hoho_nm);
+            this.tab_syukka.Controls.Add(this.nonyu_hoho);
+            this.tab_syukka.Controls.Add(this.baseLabel85);
+            this.tab_syukka.Controls.Add(this.syukka_req_no);
+            this.tab_syukka.Controls.Add(this.baseLabel82);
+            this.tab_syukka.Controls.Add(this.baseLabel84);
+            this.tab_syukka.Controls.Add(this.unsobin);
+            this.tab_syukka.Controls.Add(this.baseLabel83);
+            this.tab_syukka.Controls.Add(this.codeListButton14);
+            this.tab_syukka.Controls.Add(this.unsobin_nm);
+            this.tab_syukka.Location = new System.Drawing.Point(4, 23);
+            this.tab_syukka.Name = "tab_syukka";
+            this.tab_syukka.Size = new System.Drawing.Size(586, 153);
+            this.tab_syukka.TabIndex = 14;
+            this.tab_syukka.Text = "出荷";
+            this.tab_syukka.UseVisualStyleBackColor = true;
+            // 
+            // baseLabel97
+            // 
+            this.baseLabel97.AutoSize = true;
+            this.baseLabel97.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.baseLabel97.GroupId = "uri-sohin";
+            this.baseLabel97.IsDynamic = false;
+            this.baseLabel97.Location = new System.Drawing.Point(5, 60);
+            this.baseLabel97.MaxLength = 2147483647;
+            this.baseLabel97.Name = "baseLabel97";
+            this.baseLabel97.Prefix = "";
+            this.baseLabel97.Size = new System.Drawing.Size(71, 15);
+            this.baseLabel97.TabIndex = 10471;
+            this.baseLabel97.Text = "梱包特記";
+            this.baseLabel97.TextKind = torrelio.ControlUtil.TextKinds.FreeText;
+            this.baseLabel97.Value = "梱包特記";
+            // 
+            // konpo_tokki
+            // 
+            this.konpo_tokki.AlignManualMode = false;
+            this.konpo_tokki.AlwaysValidateMode = false;
+            this.konpo_tokki.AutoDefaultMode = false;
+            this.konpo_tokki.AutoForwardMode = false;
+            this.konpo_tokki.BackColor = System.Drawing.SystemColors.Window;
+            this.konpo_tokki.BackColorKeepFlg = false;
+            this.konpo_tokki.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.konpo_tokki.ByteMode = false;
+            this.konpo_tokki.ChildObject = null;
+            this.konpo_tokki.ChildValue = "";
+            this.konpo_tokki.CodeFieldsMap = null;
+            this.konpo_tokki.CodeHintMode = false;
+            this.konpo_tokki.CodeKbn = "";
+            this.konpo_tokki.CustomInputCheck = false;
+            this.konpo_tokki.DefaultValue = "";
+            this.konpo_tokki.EnterKeyFlg = false;
+            this.konpo_tokki.EnterValidateMode = false;
+            this.konpo_tokki.ExceptChanged = false;
+        }
+	}
+}
