@@ -1,10 +1,4 @@
 using System.Windows.Forms;
-using BaseComponent;
-using BaseDto;
-using BasicComponent;
-using BasicDto;
-using hamstateStdFormUtil;
-using QUAVARIA_Xcel_Store;
 
 namespace torrelio {
     public partial class BASV0210 : RegistStdForm {
@@ -52,7 +46,7 @@ namespace torrelio {
             this.jucyu_gaku.TabStop = false;
             this.jucyu_gaku.Text = "10,000,000";
             this.jucyu_gaku.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.jucyu_gaku.TextKind = BaseBaseControls.ControlUtil.TextKinds.UKeisu;
+            this.jucyu_gaku.TextKind = torrelio.ControlUtil.TextKinds.UKeisu;
             this.jucyu_gaku.ToUpper = false;
             this.jucyu_gaku.Value = "10000000";
             this.jucyu_gaku.Visible = false;
@@ -71,7 +65,7 @@ namespace torrelio {
             this.lbl_jucyu_gaku.Size = new System.Drawing.Size(71, 15);
             this.lbl_jucyu_gaku.TabIndex = 3080;
             this.lbl_jucyu_gaku.Text = "受注金額";
-            this.lbl_jucyu_gaku.TextKind = BaseBaseControls.ControlUtil.TextKinds.Normal;
+            this.lbl_jucyu_gaku.TextKind = torrelio.ControlUtil.TextKinds.Normal;
             this.lbl_jucyu_gaku.Value = "受注金額";
             this.lbl_jucyu_gaku.Visible = false;
             // 
@@ -129,7 +123,7 @@ namespace torrelio {
             this.nonyu_no.StaticMode = false;
             this.nonyu_no.TabIndex = 90;
             this.nonyu_no.Text = "999";
-            this.nonyu_no.TextKind = BaseBaseControls.ControlUtil.TextKinds.CodeHyoji;
+            this.nonyu_no.TextKind = torrelio.ControlUtil.TextKinds.CodeHyoji;
             this.nonyu_no.ToUpper = false;
             this.nonyu_no.Value = "999";
             // 
@@ -173,7 +167,7 @@ namespace torrelio {
             this.link_nonyu_nm.Size = new System.Drawing.Size(15, 22);
             this.link_nonyu_nm.StaticMode = false;
             this.link_nonyu_nm.TabIndex = 10332;
-            this.link_nonyu_nm.TextKind = BaseBaseControls.ControlUtil.TextKinds.Normal;
+            this.link_nonyu_nm.TextKind = torrelio.ControlUtil.TextKinds.Normal;
             this.link_nonyu_nm.ToUpper = false;
             this.link_nonyu_nm.Value = "";
             this.link_nonyu_nm.Visible = false;
@@ -218,7 +212,7 @@ namespace torrelio {
             this.nonyu_nm.Size = new System.Drawing.Size(350, 22);
             this.nonyu_nm.StaticMode = false;
             this.nonyu_nm.TabIndex = 100;
-            this.nonyu_nm.TextKind = BaseBaseControls.ControlUtil.TextKinds.NormalKana;
+            this.nonyu_nm.TextKind = torrelio.ControlUtil.TextKinds.NormalKana;
             this.nonyu_nm.ToUpper = false;
             this.nonyu_nm.Value = "";
             // 
@@ -235,7 +229,7 @@ namespace torrelio {
             this.nonyu_no_label.Size = new System.Drawing.Size(55, 15);
             this.nonyu_no_label.TabIndex = 10329;
             this.nonyu_no_label.Text = "納入先";
-            this.nonyu_no_label.TextKind = BaseBaseControls.ControlUtil.TextKinds.DAC;
+            this.nonyu_no_label.TextKind = torrelio.ControlUtil.TextKinds.DAC;
             this.nonyu_no_label.Value = "納入先";
             this.nonyu_no_label.DoubleClick += new System.EventHandler(this.nonyu_no_label_DoubleClick);
             // 
@@ -322,7 +316,7 @@ namespace torrelio {
             this.nonyu_addr_cd.StaticMode = false;
             this.nonyu_addr_cd.TabIndex = 90;
             this.nonyu_addr_cd.Text = "999999";
-            this.nonyu_addr_cd.TextKind = BaseBaseControls.ControlUtil.TextKinds.CodeHyoji;
+            this.nonyu_addr_cd.TextKind = torrelio.ControlUtil.TextKinds.CodeHyoji;
             this.nonyu_addr_cd.ToUpper = false;
             this.nonyu_addr_cd.Value = "999999";
             // 
@@ -382,7 +376,7 @@ namespace torrelio {
             this.nonyu_email.StaticMode = false;
             this.nonyu_email.TabIndex = 115;
             this.nonyu_email.Text = "user@mail.example";
-            this.nonyu_email.TextKind = BaseBaseControls.ControlUtil.TextKinds.Normal;
+            this.nonyu_email.TextKind = torrelio.ControlUtil.TextKinds.Normal;
             this.nonyu_email.ToUpper = false;
             this.nonyu_email.Value = "user@mail.example";
             this.nonyu_email.Visible = false;
@@ -400,7 +394,7 @@ namespace torrelio {
             this.baseLabel69.Size = new System.Drawing.Size(55, 15);
             this.baseLabel69.TabIndex = 10351;
             this.baseLabel69.Text = "e-Mail";
-            this.baseLabel69.TextKind = BaseBaseControls.ControlUtil.TextKinds.DAC;
+            this.baseLabel69.TextKind = torrelio.ControlUtil.TextKinds.DAC;
             this.baseLabel69.Value = "e-Mail";
             this.baseLabel69.Visible = false;
             // 
@@ -457,7 +451,7 @@ namespace torrelio {
             this.nonyu_zip_no.StaticMode = false;
             this.nonyu_zip_no.TabIndex = 120;
             this.nonyu_zip_no.Text = "123-4567";
-            this.nonyu_zip_no.TextKind = BaseBaseControls.ControlUtil.TextKinds.YubinBangou;
+            this.nonyu_zip_no.TextKind = torrelio.ControlUtil.TextKinds.YubinBangou;
             this.nonyu_zip_no.ToUpper = false;
             this.nonyu_zip_no.Value = "1234567";
             // 
@@ -474,7 +468,7 @@ namespace torrelio {
             this.baseLabel11.Size = new System.Drawing.Size(31, 15);
             this.baseLabel11.TabIndex = 10342;
             this.baseLabel11.Text = "FAX";
-            this.baseLabel11.TextKind = BaseBaseControls.ControlUtil.TextKinds.DAC;
+            this.baseLabel11.TextKind = torrelio.ControlUtil.TextKinds.DAC;
             this.baseLabel11.Value = "FAX";
             // 
             // nonyu_fax_no
@@ -517,7 +511,7 @@ namespace torrelio {
             this.nonyu_fax_no.StaticMode = false;
             this.nonyu_fax_no.TabIndex = 170;
             this.nonyu_fax_no.Text = "06-1234-6789";
-            this.nonyu_fax_no.TextKind = BaseBaseControls.ControlUtil.TextKinds.Normal;
+            this.nonyu_fax_no.TextKind = torrelio.ControlUtil.TextKinds.Normal;
             this.nonyu_fax_no.ToUpper = false;
             this.nonyu_fax_no.Value = "06-1234-6789";
             // 
@@ -561,7 +555,7 @@ namespace torrelio {
             this.nonyu_addr4.Size = new System.Drawing.Size(350, 22);
             this.nonyu_addr4.StaticMode = false;
             this.nonyu_addr4.TabIndex = 155;
-            this.nonyu_addr4.TextKind = BaseBaseControls.ControlUtil.TextKinds.NormalKana;
+            this.nonyu_addr4.TextKind = torrelio.ControlUtil.TextKinds.NormalKana;
             this.nonyu_addr4.ToUpper = false;
             this.nonyu_addr4.Value = "";
             // 
@@ -605,7 +599,7 @@ namespace torrelio {
             this.nonyu_tel_no.StaticMode = false;
             this.nonyu_tel_no.TabIndex = 160;
             this.nonyu_tel_no.Text = "06-1234-5678";
-            this.nonyu_tel_no.TextKind = BaseBaseControls.ControlUtil.TextKinds.Normal;
+            this.nonyu_tel_no.TextKind = torrelio.ControlUtil.TextKinds.Normal;
             this.nonyu_tel_no.ToUpper = false;
             this.nonyu_tel_no.Value = "06-1234-5678";
             // 
@@ -622,7 +616,7 @@ namespace torrelio {
             this.baseLabel12.Size = new System.Drawing.Size(31, 15);
             this.baseLabel12.TabIndex = 10341;
             this.baseLabel12.Text = "TEL";
-            this.baseLabel12.TextKind = BaseBaseControls.ControlUtil.TextKinds.DAC;
+            this.baseLabel12.TextKind = torrelio.ControlUtil.TextKinds.DAC;
             this.baseLabel12.Value = "TEL";
             // 
             // nonyu_addr3
@@ -665,7 +659,7 @@ namespace torrelio {
             this.nonyu_addr3.Size = new System.Drawing.Size(350, 22);
             this.nonyu_addr3.StaticMode = false;
             this.nonyu_addr3.TabIndex = 150;
-            this.nonyu_addr3.TextKind = BaseBaseControls.ControlUtil.TextKinds.NormalKana;
+            this.nonyu_addr3.TextKind = torrelio.ControlUtil.TextKinds.NormalKana;
             this.nonyu_addr3.ToUpper = false;
             this.nonyu_addr3.Value = "";
             // 
@@ -709,7 +703,7 @@ namespace torrelio {
             this.nonyu_addr2.Size = new System.Drawing.Size(350, 22);
             this.nonyu_addr2.StaticMode = false;
             this.nonyu_addr2.TabIndex = 140;
-            this.nonyu_addr2.TextKind = BaseBaseControls.ControlUtil.TextKinds.NormalKana;
+            this.nonyu_addr2.TextKind = torrelio.ControlUtil.TextKinds.NormalKana;
             this.nonyu_addr2.ToUpper = false;
             this.nonyu_addr2.Value = "";
             // 
@@ -726,7 +720,7 @@ namespace torrelio {
             this.baseLabel10.Size = new System.Drawing.Size(39, 15);
             this.baseLabel10.TabIndex = 10336;
             this.baseLabel10.Text = "住所";
-            this.baseLabel10.TextKind = BaseBaseControls.ControlUtil.TextKinds.Normal;
+            this.baseLabel10.TextKind = torrelio.ControlUtil.TextKinds.Normal;
             this.baseLabel10.Value = "住所";
             // 
             // nonyu_addr1
@@ -769,7 +763,7 @@ namespace torrelio {
             this.nonyu_addr1.Size = new System.Drawing.Size(350, 22);
             this.nonyu_addr1.StaticMode = false;
             this.nonyu_addr1.TabIndex = 130;
-            this.nonyu_addr1.TextKind = BaseBaseControls.ControlUtil.TextKinds.NormalKana;
+            this.nonyu_addr1.TextKind = torrelio.ControlUtil.TextKinds.NormalKana;
             this.nonyu_addr1.ToUpper = false;
             this.nonyu_addr1.Value = "";
             // 
@@ -786,7 +780,7 @@ namespace torrelio {
             this.lbl_nonyu_tan.Size = new System.Drawing.Size(87, 15);
             this.lbl_nonyu_tan.TabIndex = 10334;
             this.lbl_nonyu_tan.Text = "相手担当者";
-            this.lbl_nonyu_tan.TextKind = BaseBaseControls.ControlUtil.TextKinds.Normal;
+            this.lbl_nonyu_tan.TextKind = torrelio.ControlUtil.TextKinds.Normal;
             this.lbl_nonyu_tan.Value = "相手担当者";
             // 
             // nonyu_tan
@@ -829,7 +823,7 @@ namespace torrelio {
             this.nonyu_tan.Size = new System.Drawing.Size(350, 22);
             this.nonyu_tan.StaticMode = false;
             this.nonyu_tan.TabIndex = 110;
-            this.nonyu_tan.TextKind = BaseBaseControls.ControlUtil.TextKinds.NormalKana;
+            this.nonyu_tan.TextKind = torrelio.ControlUtil.TextKinds.NormalKana;
             this.nonyu_tan.ToUpper = false;
             this.nonyu_tan.Value = "";
             // 
@@ -846,7 +840,7 @@ namespace torrelio {
             this.baseLabel31.Size = new System.Drawing.Size(55, 15);
             this.baseLabel31.TabIndex = 10343;
             this.baseLabel31.Text = "現場名";
-            this.baseLabel31.TextKind = BaseBaseControls.ControlUtil.TextKinds.DAC;
+            this.baseLabel31.TextKind = torrelio.ControlUtil.TextKinds.DAC;
             this.baseLabel31.Value = "現場名";
             // 
             // btnF06
@@ -907,7 +901,7 @@ namespace torrelio {
             this.jucyu_no.StaticMode = false;
             this.jucyu_no.TabIndex = 10293;
             this.jucyu_no.TabStop = false;
-            this.jucyu_no.TextKind = BaseBaseControls.ControlUtil.TextKinds.CodeHyoji;
+            this.jucyu_no.TextKind = torrelio.ControlUtil.TextKinds.CodeHyoji;
             this.jucyu_no.ToUpper = true;
             this.jucyu_no.Value = "";
             // 
@@ -924,7 +918,7 @@ namespace torrelio {
             this.baseLabel13.Size = new System.Drawing.Size(63, 15);
             this.baseLabel13.TabIndex = 10294;
             this.baseLabel13.Text = "受注No.";
-            this.baseLabel13.TextKind = BaseBaseControls.ControlUtil.TextKinds.Normal;
+            this.baseLabel13.TextKind = torrelio.ControlUtil.TextKinds.Normal;
             this.baseLabel13.Value = "受注No.";
             // 
             // suryo_kei
@@ -971,7 +965,7 @@ namespace torrelio {
             this.suryo_kei.TabStop = false;
             this.suryo_kei.Text = "99,999";
             this.suryo_kei.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.suryo_kei.TextKind = BaseBaseControls.ControlUtil.TextKinds.UKeisu;
+            this.suryo_kei.TextKind = torrelio.ControlUtil.TextKinds.UKeisu;
             this.suryo_kei.ToUpper = false;
             this.suryo_kei.Value = "99999";
             // 
@@ -989,7 +983,7 @@ namespace torrelio {
             this.baseLabel14.Size = new System.Drawing.Size(55, 15);
             this.baseLabel14.TabIndex = 10268;
             this.baseLabel14.Text = "売上数";
-            this.baseLabel14.TextKind = BaseBaseControls.ControlUtil.TextKinds.Normal;
+            this.baseLabel14.TextKind = torrelio.ControlUtil.TextKinds.Normal;
             this.baseLabel14.Value = "売上数";
             // 
             // sir_no
@@ -1034,7 +1028,7 @@ namespace torrelio {
             this.sir_no.StaticMode = false;
             this.sir_no.TabIndex = 10295;
             this.sir_no.TabStop = false;
-            this.sir_no.TextKind = BaseBaseControls.ControlUtil.TextKinds.Normal;
+            this.sir_no.TextKind = torrelio.ControlUtil.TextKinds.Normal;
             this.sir_no.ToUpper = false;
             this.sir_no.Value = "";
             this.sir_no.Visible = false;

@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 
-using torrelio.Common;
-using torrelio.Lib;
 
 namespace torrelio {
 	/// <summary>

@@ -2,8 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using BasLoader;
-using MyLib;
 using DocCode = ClosedXML.Excel;
 using ClosedXML.Excel;
 
@@ -187,7 +185,7 @@ namespace torrelio
             this.urikake_zan.TabStop = false;
             this.urikake_zan.Text = "10,000,000";
             this.urikake_zan.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.urikake_zan.TextKind = MyLib.ControlUtil.TextKinds.LAvailable;
+            this.urikake_zan.TextKind = torrelio.ControlUtil.TextKinds.LAvailable;
             this.urikake_zan.ToUpper = false;
             this.urikake_zan.Value = "10000000";
             this.baseLabel99.AutoSize = true;
@@ -201,7 +199,7 @@ namespace torrelio
             this.baseLabel99.Size = new System.Drawing.Size(55, 15);
             this.baseLabel99.TabIndex = 10408;
             this.baseLabel99.Text = "売掛残";
-            this.baseLabel99.TextKind = MyLib.ControlUtil.TextKinds.Label;
+            this.baseLabel99.TextKind = torrelio.ControlUtil.TextKinds.Label;
             this.baseLabel99.Value = "売掛残";
             this.yoshin_gaku.AlignManualMode = false;
             this.yoshin_gaku.AlwaysValidateMode = false;
@@ -244,7 +242,7 @@ namespace torrelio
             this.yoshin_gaku.TabStop = false;
             this.yoshin_gaku.Text = "10,000,000";
             this.yoshin_gaku.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.yoshin_gaku.TextKind = MyLib.ControlUtil.TextKinds.LAvailable;
+            this.yoshin_gaku.TextKind = torrelio.ControlUtil.TextKinds.LAvailable;
             this.yoshin_gaku.ToUpper = false;
             this.yoshin_gaku.Value = "10000000";
             this.baseLabel100.AutoSize = true;
@@ -258,7 +256,7 @@ namespace torrelio
             this.baseLabel100.Size = new System.Drawing.Size(55, 15);
             this.baseLabel100.TabIndex = 10410;
             this.baseLabel100.Text = "与信額";
-            this.baseLabel100.TextKind = MyLib.ControlUtil.TextKinds.Label;
+            this.baseLabel100.TextKind = torrelio.ControlUtil.TextKinds.Label;
             this.baseLabel100.Value = "与信額";
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;

@@ -520,7 +520,6 @@ namespace torrelio {
 			this.btnTokAtch.Font = new System.Drawing.Font("ＭＳ 明朝", 12F, System.Drawing.FontStyle.Bold);
 			this.btnTokAtch.ForeColor = System.Drawing.Color.White;
 			this.btnTokAtch.GroupId = "mtok-atch";
-			this.btnTokAtch.Image = ((System.Drawing.Image)(resources.GetObject("btnTokAtch.Image")));
 			this.btnTokAtch.Location = new System.Drawing.Point(550, 0);
 			this.btnTokAtch.Name = "btnTokAtch";
 			this.btnTokAtch.NoCheckFlg = false;

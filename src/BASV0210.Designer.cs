@@ -879,7 +879,7 @@ namespace torrelio
             calendarButton1.BackColor = System.Drawing.Color.FromArgb(224, 224, 224);
             calendarButton1.GroupId = "nyukin_yotei_ymd";
             calendarButton1.LinkControl = (System.Windows.Forms.Control)nyukin_yotei_ymd;
-            calendarButton1.LinkObject = (BaseDateTime)null;
+            calendarButton1.LinkObject = null;
             calendarButton1.Location = new System.Drawing.Point(785, 245);
             calendarButton1.Name = "calendarButton1";
             calendarButton1.Size = new System.Drawing.Size(30, 23);

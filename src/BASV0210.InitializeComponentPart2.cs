@@ -1,8 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using jp.co.calbetor.common;
-using jp.co.calbetor.common.controls;
 
 
 namespace torrelio
@@ -17,7 +15,7 @@ namespace torrelio
             this.den_no.Size = new System.Drawing.Size(75, 22);
             this.den_no.StaticMode = false;
             this.den_no.TabIndex = 0;
-            this.den_no.TextKind = jp.co.calbetor.common.controls.ControlUtil.TextKinds.IKensakuAdd;
+            this.den_no.TextKind = torrelio.ControlUtil.TextKinds.IKensakuAdd;
             this.den_no.ToUpper = true;
             this.den_no.Value = "";
             // 
@@ -48,7 +46,7 @@ namespace torrelio
             this.tok_cd_label.TabIndex = 3038;
             this.tok_cd_label.Text = "得意先";
             this.tok_cd_label.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            this.tok_cd_label.TextKind = jp.co.calbetor.common.controls.ControlUtil.TextKinds.NotChecked;
+            this.tok_cd_label.TextKind = torrelio.ControlUtil.TextKinds.NotChecked;
             this.tok_cd_label.Value = "得意先";
             this.tok_cd_label.DoubleClick += new System.EventHandler(this.tok_cd_label_DoubleClick);
             // 
@@ -91,7 +89,7 @@ namespace torrelio
             this.tok_cd.Size = new System.Drawing.Size(90, 22);
             this.tok_cd.StaticMode = false;
             this.tok_cd.TabIndex = 60;
-            this.tok_cd.TextKind = jp.co.calbetor.common.controls.ControlUtil.TextKinds.IKensakuAdd;
+            this.tok_cd.TextKind = torrelio.ControlUtil.TextKinds.IKensakuAdd;
             this.tok_cd.ToUpper = false;
             this.tok_cd.Value = "";
             // 
@@ -134,7 +132,7 @@ namespace torrelio
             this.tok_nm.Size = new System.Drawing.Size(340, 22);
             this.tok_nm.StaticMode = false;
             this.tok_nm.TabIndex = 70;
-            this.tok_nm.TextKind = jp.co.calbetor.common.controls.ControlUtil.TextKinds.Hiragana;
+            this.tok_nm.TextKind = torrelio.ControlUtil.TextKinds.Hiragana;
             this.tok_nm.ToUpper = false;
             this.tok_nm.Value = "";
             // 
@@ -151,7 +149,7 @@ namespace torrelio
             this.baseLabel29.Size = new System.Drawing.Size(55, 15);
             this.baseLabel29.TabIndex = 3042;
             this.baseLabel29.Text = "担当者";
-            this.baseLabel29.TextKind = jp.co.calbetor.common.controls.ControlUtil.TextKinds.NotChecked;
+            this.baseLabel29.TextKind = torrelio.ControlUtil.TextKinds.NotChecked;
             this.baseLabel29.Value = "担当者";
             // 
             // w_payment_term
@@ -205,7 +203,7 @@ namespace torrelio
             this.baseLabel20.Size = new System.Drawing.Size(71, 15);
             this.baseLabel20.TabIndex = 3051;
             this.baseLabel20.Text = "支払条件";
-            this.baseLabel20.TextKind = jp.co.calbetor.common.controls.ControlUtil.TextKinds.NotChecked;
+            this.baseLabel20.TextKind = torrelio.ControlUtil.TextKinds.NotChecked;
             this.baseLabel20.Value = "支払条件";
             // 
             // biko1
@@ -253,7 +251,7 @@ namespace torrelio
             this.biko1.Size = new System.Drawing.Size(499, 90);
             this.biko1.StaticMode = false;
             this.biko1.TabIndex = 190;
-            this.biko1.TextKind = jp.co.calbetor.common.controls.ControlUtil.TextKinds.Hiragana;
+            this.biko1.TextKind = torrelio.ControlUtil.TextKinds.Hiragana;
             this.biko1.ToUpper = false;
             this.biko1.Value = "";
             // 
@@ -296,7 +294,7 @@ namespace torrelio
             this.tok_tan.Size = new System.Drawing.Size(180, 22);
             this.tok_tan.StaticMode = false;
             this.tok_tan.TabIndex = 80;
-            this.tok_tan.TextKind = jp.co.calbetor.common.controls.ControlUtil.TextKinds.Hiragana;
+            this.tok_tan.TextKind = torrelio.ControlUtil.TextKinds.Hiragana;
             this.tok_tan.ToUpper = false;
             this.tok_tan.Value = "";
             // 
@@ -346,7 +344,7 @@ namespace torrelio
             this.biko2.Size = new System.Drawing.Size(499, 50);
             this.biko2.StaticMode = false;
             this.biko2.TabIndex = 195;
-            this.biko2.TextKind = jp.co.calbetor.common.controls.ControlUtil.TextKinds.Hiragana;
+            this.biko2.TextKind = torrelio.ControlUtil.TextKinds.Hiragana;
             this.biko2.ToUpper = false;
             this.biko2.Value = "";
             // 
@@ -363,7 +361,7 @@ namespace torrelio
             this.biko1_label.Size = new System.Drawing.Size(71, 15);
             this.biko1_label.TabIndex = 3058;
             this.biko1_label.Text = "顧 客 用";
-            this.biko1_label.TextKind = jp.co.calbetor.common.controls.ControlUtil.TextKinds.NotChecked;
+            this.biko1_label.TextKind = torrelio.ControlUtil.TextKinds.NotChecked;
             this.biko1_label.Value = "顧 客 用";
             this.biko1_label.DoubleClick += new System.EventHandler(this.biko1_label_DoubleClick);
             // 
@@ -380,7 +378,7 @@ namespace torrelio
             this.biko2_label.Size = new System.Drawing.Size(71, 15);
             this.biko2_label.TabIndex = 3059;
             this.biko2_label.Text = "社 内 用";
-            this.biko2_label.TextKind = jp.co.calbetor.common.controls.ControlUtil.TextKinds.NotChecked;
+            this.biko2_label.TextKind = torrelio.ControlUtil.TextKinds.NotChecked;
             this.biko2_label.Value = "社 内 用";
             this.biko2_label.DoubleClick += new System.EventHandler(this.biko2_label_DoubleClick);
             // 
@@ -412,7 +410,7 @@ namespace torrelio
             this.baseLabel3.Size = new System.Drawing.Size(71, 15);
             this.baseLabel3.TabIndex = 3067;
             this.baseLabel3.Text = "進行状態";
-            this.baseLabel3.TextKind = jp.co.calbetor.common.controls.ControlUtil.TextKinds.NotChecked;
+            this.baseLabel3.TextKind = torrelio.ControlUtil.TextKinds.NotChecked;
             this.baseLabel3.Value = "進行状態";
             // 
             // prc_sts
@@ -480,7 +478,7 @@ namespace torrelio
             this.input_ymd.Size = new System.Drawing.Size(90, 22);
             this.input_ymd.StaticMode = false;
             this.input_ymd.TabIndex = 30;
-            this.input_ymd.TextKind = jp.co.calbetor.common.controls.ControlUtil.TextKinds.Year;
+            this.input_ymd.TextKind = torrelio.ControlUtil.TextKinds.Year;
             this.input_ymd.ToUpper = false;
             this.input_ymd.Value = "";
             // 
@@ -511,7 +509,7 @@ namespace torrelio
             this.lbl_input_ymd.Size = new System.Drawing.Size(55, 15);
             this.lbl_input_ymd.TabIndex = 3068;
             this.lbl_input_ymd.Text = "入力日";
-            this.lbl_input_ymd.TextKind = jp.co.calbetor.common.controls.ControlUtil.TextKinds.NotChecked;
+            this.lbl_input_ymd.TextKind = torrelio.ControlUtil.TextKinds.NotChecked;
             this.lbl_input_ymd.Value = "入力日";
             // 
             // zeinuki_gaku
@@ -558,7 +556,7 @@ namespace torrelio
             this.zeinuki_gaku.TabStop = false;
             this.zeinuki_gaku.Text = "10,000,000";
             this.zeinuki_gaku.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.zeinuki_gaku.TextKind = jp.co.calbetor.common.controls.ControlUtil.TextKinds.Suuryo;
+            this.zeinuki_gaku.TextKind = torrelio.ControlUtil.TextKinds.Suuryo;
             this.zeinuki_gaku.ToUpper = false;
             this.zeinuki_gaku.Value = "10000000";
             // 
@@ -576,7 +574,7 @@ namespace torrelio
             this.baseLabel4.Size = new System.Drawing.Size(71, 15);
             this.baseLabel4.TabIndex = 3073;
             this.baseLabel4.Text = "税抜金額";
-            this.baseLabel4.TextKind = jp.co.calbetor.common.controls.ControlUtil.TextKinds.NotChecked;
+            this.baseLabel4.TextKind = torrelio.ControlUtil.TextKinds.NotChecked;
             this.baseLabel4.Value = "税抜金額";
             // 
             // zei_gaku
@@ -623,7 +621,7 @@ namespace torrelio
             this.zei_gaku.TabStop = false;
             this.zei_gaku.Text = "10,000,000";
             this.zei_gaku.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.zei_gaku.TextKind = jp.co.calbetor.common.controls.ControlUtil.TextKinds.Suuryo;
+            this.zei_gaku.TextKind = torrelio.ControlUtil.TextKinds.Suuryo;
             this.zei_gaku.ToUpper = false;
             this.zei_gaku.Value = "10000000";
             // 
@@ -641,7 +639,7 @@ namespace torrelio
             this.baseLabel5.Size = new System.Drawing.Size(71, 15);
             this.baseLabel5.TabIndex = 3075;
             this.baseLabel5.Text = "消 費 税";
-            this.baseLabel5.TextKind = jp.co.calbetor.common.controls.ControlUtil.TextKinds.NotChecked;
+            this.baseLabel5.TextKind = torrelio.ControlUtil.TextKinds.NotChecked;
             this.baseLabel5.Value = "消 費 税";
             // 
             // zeikomi_gaku
@@ -688,7 +686,7 @@ namespace torrelio
             this.zeikomi_gaku.TabStop = false;
             this.zeikomi_gaku.Text = "10,000,000";
             this.zeikomi_gaku.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.zeikomi_gaku.TextKind = jp.co.calbetor.common.controls.ControlUtil.TextKinds.Suuryo;
+            this.zeikomi_gaku.TextKind = torrelio.ControlUtil.TextKinds.Suuryo;
             this.zeikomi_gaku.ToUpper = false;
             this.zeikomi_gaku.Value = "10000000";
             // 
@@ -706,7 +704,7 @@ namespace torrelio
             this.baseLabel6.Size = new System.Drawing.Size(71, 15);
             this.baseLabel6.TabIndex = 3077;
             this.baseLabel6.Text = "税込金額";
-            this.baseLabel6.TextKind = jp.co.calbetor.common.controls.ControlUtil.TextKinds.NotChecked;
+            this.baseLabel6.TextKind = torrelio.ControlUtil.TextKinds.NotChecked;
             this.baseLabel6.Value = "税込金額";
             // 
             // zei_rate
@@ -753,7 +751,7 @@ namespace torrelio
             this.zei_rate.TabIndex = 3079;
             this.zei_rate.Text = "5";
             this.zei_rate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.zei_rate.TextKind = jp.co.calbetor.common.controls.ControlUtil.TextKinds.Suuryo;
+            this.zei_rate.TextKind = torrelio.ControlUtil.TextKinds.Suuryo;
             this.zei_rate.ToUpper = false;
             this.zei_rate.Value = "5";
             this.zei_rate.Visible = false;
@@ -840,7 +838,7 @@ namespace torrelio
             this.payment_term.Size = new System.Drawing.Size(320, 19);
             this.payment_term.StaticMode = false;
             this.payment_term.TabIndex = 180;
-            this.payment_term.TextKind = jp.co.calbetor.common.controls.ControlUtil.TextKinds.Hiragana;
+            this.payment_term.TextKind = torrelio.ControlUtil.TextKinds.Hiragana;
             this.payment_term.ToUpper = false;
             this.payment_term.Value = "";
             // 
@@ -857,7 +855,7 @@ namespace torrelio
             this.last_jucyu_no_label.Size = new System.Drawing.Size(95, 15);
             this.last_jucyu_no_label.TabIndex = 10290;
             this.last_jucyu_no_label.Text = "最新受注No.";
-            this.last_jucyu_no_label.TextKind = jp.co.calbetor.common.controls.ControlUtil.TextKinds.NotChecked;
+            this.last_jucyu_no_label.TextKind = torrelio.ControlUtil.TextKinds.NotChecked;
             this.last_jucyu_no_label.Value = "最新受注No.";
             // 
             // last_jucyu_no
@@ -902,7 +900,7 @@ namespace torrelio
             this.last_jucyu_no.TabIndex = 10289;
             this.last_jucyu_no.TabStop = false;
             this.last_jucyu_no.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.last_jucyu_no.TextKind = jp.co.calbetor.common.controls.ControlUtil.TextKinds.IKensakuAdd;
+            this.last_jucyu_no.TextKind = torrelio.ControlUtil.TextKinds.IKensakuAdd;
             this.last_jucyu_no.ToUpper = true;
             this.last_jucyu_no.Value = "";
             // 
@@ -919,7 +917,7 @@ namespace torrelio
             this.last_uri_no_label.Size = new System.Drawing.Size(95, 15);
             this.last_uri_no_label.TabIndex = 10288;
             this.last_uri_no_label.Text = "最新売上No.";
-            this.last_uri_no_label.TextKind = jp.co.calbetor.common.controls.ControlUtil.TextKinds.NotChecked;
+            this.last_uri_no_label.TextKind = torrelio.ControlUtil.TextKinds.NotChecked;
             this.last_uri_no_label.Value = "最新売上No.";
             // 
             // last_uri_no
@@ -964,7 +962,7 @@ namespace torrelio
             this.last_uri_no.TabIndex = 10287;
             this.last_uri_no.TabStop = false;
             this.last_uri_no.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.last_uri_no.TextKind = jp.co.calbetor.common.controls.ControlUtil.TextKinds.IKensakuAdd;
+            this.last_uri_no.TextKind = torrelio.ControlUtil.TextKinds.IKensakuAdd;
             this.last_uri_no.ToUpper = true;
             this.last_uri_no.Value = "";
             // 
@@ -1010,7 +1008,7 @@ namespace torrelio
             this.jucyu_flg.StaticMode = false;
             this.jucyu_flg.TabIndex = 10292;
             this.jucyu_flg.TabStop = false;
-            this.jucyu_flg.TextKind = jp.co.calbetor.common.controls.ControlUtil.TextKinds.NotChecked;
+            this.jucyu_flg.TextKind = torrelio.ControlUtil.TextKinds.NotChecked;
             this.jucyu_flg.ToUpper = false;
             this.jucyu_flg.Value = "";
             this.jucyu_flg.Visible = false;

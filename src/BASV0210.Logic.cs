@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 
 using torrelio;
-using torrelio.util;
-using torrelio.search;
 
 namespace torrelio {
 	public partial class BASV0210Logic : RegistStdLogic {

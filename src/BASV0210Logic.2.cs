@@ -1623,7 +1623,7 @@ namespace torrelio
             if (uriMitsuView)
             {
                 this.setTitle("見積処理");
-                this.setBackColor(global::GlobalInf.getSystemColor("blue"));
+                this.setBackColor(GlobalInf.getSystemColor("blue"));
             }
 
             //前回画面（伝票一覧）からのフラグの確認

@@ -3,14 +3,7 @@ using System.Collections;
 using System.Linq;
 using System.Windows.Forms;
 using ClosedXML.Excel;
-using Code;
-using Mail;
-using Util;
-using Template;
-using validate;
-using Templates.UriMitsu;
 using torrelio;
-using Gen;
 
 namespace torrelio
 {

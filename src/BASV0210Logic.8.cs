@@ -3,8 +3,6 @@ using System.Collections;
 using System.Windows.Forms;
 using ClosedXML.Excel;
 using System.Runtime.CompilerServices;
-using hmscommon;
-using hmslib;
 using System.IO;
 namespace torrelio {
     /// <summary>

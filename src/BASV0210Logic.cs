@@ -2,10 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
-using Ds;
-using hmstool.bean;
-using hmstool.bean.input;
-using hmstool.comp;
 using torrelio;
 
 namespace torrelio {
@@ -457,7 +453,7 @@ namespace torrelio {
             }
 
             //マーク情報
-            List<Hashtable> li = selectScriptList("loadMark");
+            ArrayList li = selectScriptList("loadMark");
 
             foreach(Hashtable doc in li) {
                 // Each stored mark_key is shown as marked; a key with no matching label on the

@@ -2,8 +2,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Xml.XPath;
-using Common;
-using Base;
 
 namespace torrelio {
   public partial class BASV0210

@@ -1,15 +1,7 @@
 using System;
 using System.Drawing;
 using System.ComponentModel;
-using Uniform;
 using System.Windows.Forms;
-using DomainCommonUI;
-using Base.Client;
-using CrossCutting.Shared;
-using CrossCutting.Shared.ClientCache;
-using DomainCommon.DTO;
-using CrossCutting.Client.Vbc;
-using sl_0400.Client.Extensions;
 
 namespace torrelio
 {
@@ -44,7 +36,7 @@ namespace torrelio
             this.baseLabel15.Size = new System.Drawing.Size(71, 15);
             this.baseLabel15.TabIndex = 10451;
             this.baseLabel15.Text = "一括表示";
-            this.baseLabel15.TextKind = Uniform.ControlUtil.TextKinds.Normal;
+            this.baseLabel15.TextKind = torrelio.ControlUtil.TextKinds.Normal;
             this.baseLabel15.Value = "一括表示";
             this.baseLabel15.Visible = false;
             // 
@@ -133,7 +125,7 @@ namespace torrelio
             this.mtok_stop_flg.Size = new System.Drawing.Size(15, 22);
             this.mtok_stop_flg.StaticMode = false;
             this.mtok_stop_flg.TabIndex = 10410;
-            this.mtok_stop_flg.TextKind = Uniform.ControlUtil.TextKinds.Normal;
+            this.mtok_stop_flg.TextKind = torrelio.ControlUtil.TextKinds.Normal;
             this.mtok_stop_flg.ToUpper = false;
             this.mtok_stop_flg.Value = "";
             this.mtok_stop_flg.Visible = false;
@@ -177,7 +169,7 @@ namespace torrelio
             this.mtok_zei_calc_kbn.Size = new System.Drawing.Size(15, 22);
             this.mtok_zei_calc_kbn.StaticMode = false;
             this.mtok_zei_calc_kbn.TabIndex = 10409;
-            this.mtok_zei_calc_kbn.TextKind = Uniform.ControlUtil.TextKinds.Normal;
+            this.mtok_zei_calc_kbn.TextKind = torrelio.ControlUtil.TextKinds.Normal;
             this.mtok_zei_calc_kbn.ToUpper = false;
             this.mtok_zei_calc_kbn.Value = "";
             this.mtok_zei_calc_kbn.Visible = false;
@@ -237,7 +229,7 @@ namespace torrelio
             this.group_cd_ex.StaticMode = false;
             this.group_cd_ex.TabIndex = 10466;
             this.group_cd_ex.TabStop = false;
-            this.group_cd_ex.TextKind = Uniform.ControlUtil.TextKinds.Normal;
+            this.group_cd_ex.TextKind = torrelio.ControlUtil.TextKinds.Normal;
             this.group_cd_ex.ToUpper = false;
             this.group_cd_ex.Value = "";
             this.group_cd_ex.Visible = false;
@@ -255,7 +247,7 @@ namespace torrelio
             this.lbl_tok_tan.Size = new System.Drawing.Size(87, 15);
             this.lbl_tok_tan.TabIndex = 3054;
             this.lbl_tok_tan.Text = "相手担当者";
-            this.lbl_tok_tan.TextKind = Uniform.ControlUtil.TextKinds.Normal;
+            this.lbl_tok_tan.TextKind = torrelio.ControlUtil.TextKinds.Normal;
             this.lbl_tok_tan.Value = "相手担当者";
             // 
             // tok_nm2
@@ -297,7 +289,7 @@ namespace torrelio
             this.tok_nm2.Size = new System.Drawing.Size(340, 22);
             this.tok_nm2.StaticMode = false;
             this.tok_nm2.TabIndex = 10461;
-            this.tok_nm2.TextKind = Uniform.ControlUtil.TextKinds.Kana;
+            this.tok_nm2.TextKind = torrelio.ControlUtil.TextKinds.Kana;
             this.tok_nm2.ToUpper = false;
             this.tok_nm2.Value = "";
             // 
@@ -343,7 +335,7 @@ namespace torrelio
             this.last_uri_no_ext.TabIndex = 10465;
             this.last_uri_no_ext.TabStop = false;
             this.last_uri_no_ext.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.last_uri_no_ext.TextKind = Uniform.ControlUtil.TextKinds.Num;
+            this.last_uri_no_ext.TextKind = torrelio.ControlUtil.TextKinds.Num;
             this.last_uri_no_ext.ToUpper = true;
             this.last_uri_no_ext.Value = "";
             this.last_uri_no_ext.Visible = false;
@@ -407,7 +399,7 @@ namespace torrelio
             this.bundle_gaku.TabIndex = 291;
             this.bundle_gaku.Text = "10,000,000";
             this.bundle_gaku.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.bundle_gaku.TextKind = Uniform.ControlUtil.TextKinds.Money;
+            this.bundle_gaku.TextKind = torrelio.ControlUtil.TextKinds.Money;
             this.bundle_gaku.ToUpper = false;
             this.bundle_gaku.Value = "10000000";
             this.bundle_gaku.Visible = false;
@@ -425,7 +417,7 @@ namespace torrelio
             this.baseLabel98.Size = new System.Drawing.Size(71, 15);
             this.baseLabel98.TabIndex = 10453;
             this.baseLabel98.Text = "一括金額";
-            this.baseLabel98.TextKind = Uniform.ControlUtil.TextKinds.Normal;
+            this.baseLabel98.TextKind = torrelio.ControlUtil.TextKinds.Normal;
             this.baseLabel98.Value = "一括金額";
             this.baseLabel98.Visible = false;
             // 
@@ -486,7 +478,7 @@ namespace torrelio
             this.eigyou_tan_cd.StaticMode = false;
             this.eigyou_tan_cd.TabIndex = 10529;
             this.eigyou_tan_cd.Text = "999";
-            this.eigyou_tan_cd.TextKind = Uniform.ControlUtil.TextKinds.Num;
+            this.eigyou_tan_cd.TextKind = torrelio.ControlUtil.TextKinds.Num;
             this.eigyou_tan_cd.ToUpper = false;
             this.eigyou_tan_cd.Value = "999";
             // 
@@ -532,7 +524,7 @@ namespace torrelio
             this.eigyou_tan_nm.TabIndex = 10530;
             this.eigyou_tan_nm.TabStop = false;
             this.eigyou_tan_nm.Text = "あああああ";
-            this.eigyou_tan_nm.TextKind = Uniform.ControlUtil.TextKinds.Normal;
+            this.eigyou_tan_nm.TextKind = torrelio.ControlUtil.TextKinds.Normal;
             this.eigyou_tan_nm.ToUpper = false;
             this.eigyou_tan_nm.Value = "あああああ";
             // 
@@ -590,7 +582,7 @@ namespace torrelio
             this.tan_cd.StaticMode = false;
             this.tan_cd.TabIndex = 40;
             this.tan_cd.Text = "999";
-            this.tan_cd.TextKind = Uniform.ControlUtil.TextKinds.Num;
+            this.tan_cd.TextKind = torrelio.ControlUtil.TextKinds.Num;
             this.tan_cd.ToUpper = false;
             this.tan_cd.Value = "999";
             // 
@@ -636,7 +628,7 @@ namespace torrelio
             this.tan_nm.TabIndex = 10536;
             this.tan_nm.TabStop = false;
             this.tan_nm.Text = "あああああ";
-            this.tan_nm.TextKind = Uniform.ControlUtil.TextKinds.Normal;
+            this.tan_nm.TextKind = torrelio.ControlUtil.TextKinds.Normal;
             this.tan_nm.ToUpper = false;
             this.tan_nm.Value = "あああああ";
             // 
@@ -694,7 +686,7 @@ namespace torrelio
             this.minus_flg.Size = new System.Drawing.Size(16, 22);
             this.minus_flg.StaticMode = false;
             this.minus_flg.TabIndex = 10538;
-            this.minus_flg.TextKind = Uniform.ControlUtil.TextKinds.Num;
+            this.minus_flg.TextKind = torrelio.ControlUtil.TextKinds.Num;
             this.minus_flg.ToUpper = false;
             this.minus_flg.Value = "";
             this.minus_flg.Visible = false;
@@ -738,7 +730,7 @@ namespace torrelio
             this.pair_den_no.Size = new System.Drawing.Size(16, 22);
             this.pair_den_no.StaticMode = false;
             this.pair_den_no.TabIndex = 10539;
-            this.pair_den_no.TextKind = Uniform.ControlUtil.TextKinds.Num;
+            this.pair_den_no.TextKind = torrelio.ControlUtil.TextKinds.Num;
             this.pair_den_no.ToUpper = false;
             this.pair_den_no.Value = "";
             this.pair_den_no.Visible = false;
@@ -782,7 +774,7 @@ namespace torrelio
             this.seizou_del_req_flg.Size = new System.Drawing.Size(16, 22);
             this.seizou_del_req_flg.StaticMode = false;
             this.seizou_del_req_flg.TabIndex = 10540;
-            this.seizou_del_req_flg.TextKind = Uniform.ControlUtil.TextKinds.Num;
+            this.seizou_del_req_flg.TextKind = torrelio.ControlUtil.TextKinds.Num;
             this.seizou_del_req_flg.ToUpper = false;
             this.seizou_del_req_flg.Value = "";
             this.seizou_del_req_flg.Visible = false;
@@ -826,7 +818,7 @@ namespace torrelio
             this.uri_flg.Size = new System.Drawing.Size(16, 22);
             this.uri_flg.StaticMode = false;
             this.uri_flg.TabIndex = 10541;
-            this.uri_flg.TextKind = Uniform.ControlUtil.TextKinds.Num;
+            this.uri_flg.TextKind = torrelio.ControlUtil.TextKinds.Num;
             this.uri_flg.ToUpper = false;
             this.uri_flg.Value = "";
             this.uri_flg.Visible = false;
@@ -870,7 +862,7 @@ namespace torrelio
             this.hacyu_flg.Size = new System.Drawing.Size(16, 22);
             this.hacyu_flg.StaticMode = false;
             this.hacyu_flg.TabIndex = 10542;
-            this.hacyu_flg.TextKind = Uniform.ControlUtil.TextKinds.Num;
+            this.hacyu_flg.TextKind = torrelio.ControlUtil.TextKinds.Num;
             this.hacyu_flg.ToUpper = false;
             this.hacyu_flg.Value = "";
             this.hacyu_flg.Visible = false;
@@ -930,7 +922,7 @@ namespace torrelio
             this.nonyu_hh.StaticMode = false;
             this.nonyu_hh.TabIndex = 56;
             this.nonyu_hh.Text = "999";
-            this.nonyu_hh.TextKind = Uniform.ControlUtil.TextKinds.Num;
+            this.nonyu_hh.TextKind = torrelio.ControlUtil.TextKinds.Num;
             this.nonyu_hh.ToUpper = false;
             this.nonyu_hh.Value = "999";
             this.nonyu_hh.Visible = false;
@@ -977,7 +969,7 @@ namespace torrelio
             this.nonyu_hh_nm.TabIndex = 10545;
             this.nonyu_hh_nm.TabStop = false;
             this.nonyu_hh_nm.Text = "ああああ";
-            this.nonyu_hh_nm.TextKind = Uniform.ControlUtil.TextKinds.Normal;
+            this.nonyu_hh_nm.TextKind = torrelio.ControlUtil.TextKinds.Normal;
             this.nonyu_hh_nm.ToUpper = false;
             this.nonyu_hh_nm.Value = "ああああ";
             this.nonyu_hh_nm.Visible = false;
@@ -1007,7 +999,7 @@ namespace torrelio
             this.nonyu_hh_label.Size = new System.Drawing.Size(39, 15);
             this.nonyu_hh_label.TabIndex = 10547;
             this.nonyu_hh_label.Text = "時間";
-            this.nonyu_hh_label.TextKind = Uniform.ControlUtil.TextKinds.Normal;
+            this.nonyu_hh_label.TextKind = torrelio.ControlUtil.TextKinds.Normal;
             this.nonyu_hh_label.Value = "時間";
             this.nonyu_hh_label.Visible = false;
             this.nonyu_hh_label.DoubleClick += new System.EventHandler(this.nonyu_hh_label_DoubleClick);
@@ -1051,7 +1043,7 @@ namespace torrelio
             this.ref_mode_flg.Size = new System.Drawing.Size(15, 22);
             this.ref_mode_flg.StaticMode = true;
             this.ref_mode_flg.TabIndex = 10427;
-            this.ref_mode_flg.TextKind = Uniform.ControlUtil.TextKinds.Num;
+            this.ref_mode_flg.TextKind = torrelio.ControlUtil.TextKinds.Num;
             this.ref_mode_flg.ToUpper = false;
             this.ref_mode_flg.Value = "";
             this.ref_mode_flg.Visible = false;

@@ -1,14 +1,7 @@
 using System;
-using com.fenrilia.torrelio.client.winforms;
 using System.Windows.Forms;
-using com.fenrilia.torrelio.client.lib;
-using client_com.winusr;
 using System.Drawing;
-using com.fenrilia.com.lib;
 using ClosedXML.Excel;
-using db;
-using myCalendar;
-using BASV0410;
 
 namespace torrelio {
     public partial class BASV0210 : RegistStdForm {
@@ -30,7 +23,7 @@ namespace torrelio {
             this.baseLabel72.Size = new System.Drawing.Size(71, 15);
             this.baseLabel72.TabIndex = 10446;
             this.baseLabel72.Text = "原価金額";
-            this.baseLabel72.TextKind = com.fenrilia.torrelio.client.winforms.ControlUtil.TextKinds.NONE;
+            this.baseLabel72.TextKind = torrelio.ControlUtil.TextKinds.NONE;
             this.baseLabel72.Value = "原価金額";
             //
             // arari_gaku
@@ -77,7 +70,7 @@ namespace torrelio {
             this.arari_gaku.TabStop = false;
             this.arari_gaku.Text = "10,000,000";
             this.arari_gaku.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.arari_gaku.TextKind = com.fenrilia.torrelio.client.winforms.ControlUtil.TextKinds.NUM;
+            this.arari_gaku.TextKind = torrelio.ControlUtil.TextKinds.NUM;
             this.arari_gaku.ToUpper = false;
             this.arari_gaku.Value = "10000000";
             //
@@ -95,7 +88,7 @@ namespace torrelio {
             this.baseLabel73.Size = new System.Drawing.Size(71, 15);
             this.baseLabel73.TabIndex = 10448;
             this.baseLabel73.Text = "粗　　利";
-            this.baseLabel73.TextKind = com.fenrilia.torrelio.client.winforms.ControlUtil.TextKinds.NONE;
+            this.baseLabel73.TextKind = torrelio.ControlUtil.TextKinds.NONE;
             this.baseLabel73.Value = "粗　　利";
             //
             // arari_rate
@@ -142,7 +135,7 @@ namespace torrelio {
             this.arari_rate.TabStop = false;
             this.arari_rate.Text = "100.0";
             this.arari_rate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.arari_rate.TextKind = com.fenrilia.torrelio.client.winforms.ControlUtil.TextKinds.NUM_ONE_POINT_EX;
+            this.arari_rate.TextKind = torrelio.ControlUtil.TextKinds.NUM_ONE_POINT_EX;
             this.arari_rate.ToUpper = false;
             this.arari_rate.Value = "100.0";
             //
@@ -190,7 +183,7 @@ namespace torrelio {
             this.jucyu_arari_rate.TabStop = false;
             this.jucyu_arari_rate.Text = "100.0";
             this.jucyu_arari_rate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.jucyu_arari_rate.TextKind = com.fenrilia.torrelio.client.winforms.ControlUtil.TextKinds.NUM_ONE_POINT_EX;
+            this.jucyu_arari_rate.TextKind = torrelio.ControlUtil.TextKinds.NUM_ONE_POINT_EX;
             this.jucyu_arari_rate.ToUpper = false;
             this.jucyu_arari_rate.Value = "100.0";
             //
@@ -238,7 +231,7 @@ namespace torrelio {
             this.jucyu_arari_gaku.TabStop = false;
             this.jucyu_arari_gaku.Text = "10,000,000";
             this.jucyu_arari_gaku.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.jucyu_arari_gaku.TextKind = com.fenrilia.torrelio.client.winforms.ControlUtil.TextKinds.NUM;
+            this.jucyu_arari_gaku.TextKind = torrelio.ControlUtil.TextKinds.NUM;
             this.jucyu_arari_gaku.ToUpper = false;
             this.jucyu_arari_gaku.Value = "10000000";
             //
@@ -256,7 +249,7 @@ namespace torrelio {
             this.baseLabel74.Size = new System.Drawing.Size(71, 15);
             this.baseLabel74.TabIndex = 10453;
             this.baseLabel74.Text = "受注粗利";
-            this.baseLabel74.TextKind = com.fenrilia.torrelio.client.winforms.ControlUtil.TextKinds.NONE;
+            this.baseLabel74.TextKind = torrelio.ControlUtil.TextKinds.NONE;
             this.baseLabel74.Value = "受注粗利";
             //
             // jucyu_genka_gaku
@@ -303,7 +296,7 @@ namespace torrelio {
             this.jucyu_genka_gaku.TabStop = false;
             this.jucyu_genka_gaku.Text = "10,000,000";
             this.jucyu_genka_gaku.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.jucyu_genka_gaku.TextKind = com.fenrilia.torrelio.client.winforms.ControlUtil.TextKinds.NUM;
+            this.jucyu_genka_gaku.TextKind = torrelio.ControlUtil.TextKinds.NUM;
             this.jucyu_genka_gaku.ToUpper = false;
             this.jucyu_genka_gaku.Value = "10000000";
             //
@@ -321,7 +314,7 @@ namespace torrelio {
             this.baseLabel75.Size = new System.Drawing.Size(71, 15);
             this.baseLabel75.TabIndex = 10451;
             this.baseLabel75.Text = "受注原価";
-            this.baseLabel75.TextKind = com.fenrilia.torrelio.client.winforms.ControlUtil.TextKinds.NONE;
+            this.baseLabel75.TextKind = torrelio.ControlUtil.TextKinds.NONE;
             this.baseLabel75.Value = "受注原価";
             //
             // codeListButton12
@@ -378,7 +371,7 @@ namespace torrelio {
             this.loc_no.StaticMode = false;
             this.loc_no.TabIndex = 180;
             this.loc_no.Text = "123456";
-            this.loc_no.TextKind = com.fenrilia.torrelio.client.winforms.ControlUtil.TextKinds.NUM_3;
+            this.loc_no.TextKind = torrelio.ControlUtil.TextKinds.NUM_3;
             this.loc_no.ToUpper = false;
             this.loc_no.Value = "123456";
             //
@@ -423,7 +416,7 @@ namespace torrelio {
             this.loc_no_nm.StaticMode = false;
             this.loc_no_nm.TabIndex = 10447;
             this.loc_no_nm.TabStop = false;
-            this.loc_no_nm.TextKind = com.fenrilia.torrelio.client.winforms.ControlUtil.TextKinds.NONE;
+            this.loc_no_nm.TextKind = torrelio.ControlUtil.TextKinds.NONE;
             this.loc_no_nm.ToUpper = false;
             this.loc_no_nm.Value = "";
             //
@@ -440,7 +433,7 @@ namespace torrelio {
             this.baseLabel76.Size = new System.Drawing.Size(71, 15);
             this.baseLabel76.TabIndex = 10448;
             this.baseLabel76.Text = "出庫場所";
-            this.baseLabel76.TextKind = com.fenrilia.torrelio.client.winforms.ControlUtil.TextKinds.NONE;
+            this.baseLabel76.TextKind = torrelio.ControlUtil.TextKinds.NONE;
             this.baseLabel76.Value = "出庫場所";
             //
             // pnl_loc
@@ -497,7 +490,7 @@ namespace torrelio {
             this.ikkatsu_s_id.StaticMode = false;
             this.ikkatsu_s_id.TabIndex = 10445;
             this.ikkatsu_s_id.TabStop = false;
-            this.ikkatsu_s_id.TextKind = com.fenrilia.torrelio.client.winforms.ControlUtil.TextKinds.NONE;
+            this.ikkatsu_s_id.TextKind = torrelio.ControlUtil.TextKinds.NONE;
             this.ikkatsu_s_id.ToUpper = false;
             this.ikkatsu_s_id.Value = "";
             this.ikkatsu_s_id.Visible = false;
@@ -560,7 +553,7 @@ namespace torrelio {
             this.zei_rate_cd.StaticMode = false;
             this.zei_rate_cd.TabIndex = 10447;
             this.zei_rate_cd.TabStop = false;
-            this.zei_rate_cd.TextKind = com.fenrilia.torrelio.client.winforms.ControlUtil.TextKinds.NONE;
+            this.zei_rate_cd.TextKind = torrelio.ControlUtil.TextKinds.NONE;
             this.zei_rate_cd.ToUpper = false;
             this.zei_rate_cd.Value = "";
             this.zei_rate_cd.Visible = false;
@@ -607,7 +600,7 @@ namespace torrelio {
             this.via_seq.StaticMode = false;
             this.via_seq.TabIndex = 10448;
             this.via_seq.TabStop = false;
-            this.via_seq.TextKind = com.fenrilia.torrelio.client.winforms.ControlUtil.TextKinds.NONE;
+            this.via_seq.TextKind = torrelio.ControlUtil.TextKinds.NONE;
             this.via_seq.ToUpper = false;
             this.via_seq.Value = "";
             this.via_seq.Visible = false;
@@ -669,7 +662,7 @@ namespace torrelio {
             this.kobetsu_kbn.StaticMode = false;
             this.kobetsu_kbn.TabIndex = 10456;
             this.kobetsu_kbn.Text = "999";
-            this.kobetsu_kbn.TextKind = com.fenrilia.torrelio.client.winforms.ControlUtil.TextKinds.NUM_3;
+            this.kobetsu_kbn.TextKind = torrelio.ControlUtil.TextKinds.NUM_3;
             this.kobetsu_kbn.ToUpper = false;
             this.kobetsu_kbn.Value = "999";
             this.kobetsu_kbn.Visible = false;
@@ -717,7 +710,7 @@ namespace torrelio {
             this.kobetsu_kbn_nm.TabIndex = 10457;
             this.kobetsu_kbn_nm.TabStop = false;
             this.kobetsu_kbn_nm.Text = "ああああ";
-            this.kobetsu_kbn_nm.TextKind = com.fenrilia.torrelio.client.winforms.ControlUtil.TextKinds.NONE;
+            this.kobetsu_kbn_nm.TextKind = torrelio.ControlUtil.TextKinds.NONE;
             this.kobetsu_kbn_nm.ToUpper = false;
             this.kobetsu_kbn_nm.Value = "ああああ";
             this.kobetsu_kbn_nm.Visible = false;
@@ -832,7 +825,7 @@ namespace torrelio {
             this.enduser_kbn.StaticMode = false;
             this.enduser_kbn.TabIndex = 220;
             this.enduser_kbn.Text = "999";
-            this.enduser_kbn.TextKind = com.fenrilia.torrelio.client.winforms.ControlUtil.TextKinds.NUM_3;
+            this.enduser_kbn.TextKind = torrelio.ControlUtil.TextKinds.NUM_3;
             this.enduser_kbn.ToUpper = false;
             this.enduser_kbn.Value = "999";
             this.enduser_kbn.Visible = false;
@@ -879,7 +872,7 @@ namespace torrelio {
             this.enduser_kbn_nm.TabIndex = 10451;
             this.enduser_kbn_nm.TabStop = false;
             this.enduser_kbn_nm.Text = "サンプル商店";
-            this.enduser_kbn_nm.TextKind = com.fenrilia.torrelio.client.winforms.ControlUtil.TextKinds.NONE;
+            this.enduser_kbn_nm.TextKind = torrelio.ControlUtil.TextKinds.NONE;
             this.enduser_kbn_nm.ToUpper = false;
             this.enduser_kbn_nm.Value = "サンプル商店";
             this.enduser_kbn_nm.Visible = false;
@@ -897,7 +890,7 @@ namespace torrelio {
             this.baseLabel88.Size = new System.Drawing.Size(55, 15);
             this.baseLabel88.TabIndex = 10450;
             this.baseLabel88.Text = "エンド";
-            this.baseLabel88.TextKind = com.fenrilia.torrelio.client.winforms.ControlUtil.TextKinds.NONE;
+            this.baseLabel88.TextKind = torrelio.ControlUtil.TextKinds.NONE;
             this.baseLabel88.Value = "エンド";
             this.baseLabel88.Visible = false;
             //
@@ -981,7 +974,7 @@ namespace torrelio {
             this.jucyu_su_kei.TabStop = false;
             this.jucyu_su_kei.Text = "99,999";
             this.jucyu_su_kei.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.jucyu_su_kei.TextKind = com.fenrilia.torrelio.client.winforms.ControlUtil.TextKinds.NUM;
+            this.jucyu_su_kei.TextKind = torrelio.ControlUtil.TextKinds.NUM;
             this.jucyu_su_kei.ToUpper = false;
             this.jucyu_su_kei.Value = "99999";
             //

@@ -2,14 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using jp.co.strobe.gui.dsp;
-using jp.co.strobe.torrelio.gui.asm;
-using jp.co.strobe.torrelio.gui.com;
-using jp.co.strobe.torrelio.gui.sale;
-using Lib8010.dba;
-using jp.co.strobe.torrelio.gui.lib;
-using jp.co.strobe.hmb.gui.stk;
-using Lib8070;
 
 namespace torrelio
 {
@@ -190,21 +182,21 @@ namespace torrelio
         {
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle33 = new System.Windows.Forms.DataGridViewCellStyle();
             this.pnlfooter = new System.Windows.Forms.Panel();
-            this.btnF12 = new jp.co.strobe.gui.dsp.BaseButton();
-            this.btnF02 = new jp.co.strobe.gui.dsp.BaseButton();
-            this.baseLabel28 = new jp.co.strobe.gui.dsp.BaseLabel();
-            this.grdList = new jp.co.strobe.gui.dsp.BaseGrid();
-            this.lbl_listCount1 = new jp.co.strobe.gui.dsp.BaseLabel();
-            this.shime_dd = new jp.co.strobe.gui.dsp.BaseTextBox();
+            this.btnF12 = new torrelio.BaseButton();
+            this.btnF02 = new torrelio.BaseButton();
+            this.baseLabel28 = new torrelio.BaseLabel();
+            this.grdList = new torrelio.BaseGrid();
+            this.lbl_listCount1 = new torrelio.BaseLabel();
+            this.shime_dd = new torrelio.BaseTextBox();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.rdo_add_op2 = new System.Windows.Forms.RadioButton();
             this.rdo_add_op1 = new System.Windows.Forms.RadioButton();
-            this.tok_nm = new jp.co.strobe.gui.dsp.BaseTextBox();
-            this.baseLabel3 = new jp.co.strobe.gui.dsp.BaseLabel();
-            this.tok_cd = new jp.co.strobe.gui.dsp.BaseTextBox();
-            this.baseLabel2 = new jp.co.strobe.gui.dsp.BaseLabel();
-            this.baseLabel6 = new jp.co.strobe.gui.dsp.BaseLabel();
-            this.jucyu_no = new jp.co.strobe.gui.dsp.BaseTextBox();
+            this.tok_nm = new torrelio.BaseTextBox();
+            this.baseLabel3 = new torrelio.BaseLabel();
+            this.tok_cd = new torrelio.BaseTextBox();
+            this.baseLabel2 = new torrelio.BaseLabel();
+            this.baseLabel6 = new torrelio.BaseLabel();
+            this.jucyu_no = new torrelio.BaseTextBox();
             this.pnlfooter.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.grdList)).BeginInit();
             this.groupBox1.SuspendLayout();
@@ -270,7 +262,7 @@ namespace torrelio
             this.baseLabel28.TabIndex = 2372;
             this.baseLabel28.Text = "締　日";
             this.baseLabel28.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.baseLabel28.TextKind = jp.co.strobe.util.ControlUtil.TextKinds.None;
+            this.baseLabel28.TextKind = torrelio.ControlUtil.TextKinds.None;
             this.baseLabel28.Value = "締　日";
             this.baseLabel28.Visible = false;
             // 
@@ -343,7 +335,7 @@ namespace torrelio
             this.lbl_listCount1.TabIndex = 2467;
             this.lbl_listCount1.Text = "0";
             this.lbl_listCount1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lbl_listCount1.TextKind = jp.co.strobe.util.ControlUtil.TextKinds.None;
+            this.lbl_listCount1.TextKind = torrelio.ControlUtil.TextKinds.None;
             this.lbl_listCount1.Value = "0";
             // 
             // shime_dd
@@ -384,7 +376,7 @@ namespace torrelio
             this.shime_dd.Size = new System.Drawing.Size(21, 22);
             this.shime_dd.StaticMode = false;
             this.shime_dd.TabIndex = 20;
-            this.shime_dd.TextKind = jp.co.strobe.util.ControlUtil.TextKinds.Number;
+            this.shime_dd.TextKind = torrelio.ControlUtil.TextKinds.Number;
             this.shime_dd.ToUpper = false;
             this.shime_dd.Value = "";
             this.shime_dd.Visible = false;
@@ -463,7 +455,7 @@ namespace torrelio
             this.tok_nm.StaticMode = false;
             this.tok_nm.TabIndex = 0;
             this.tok_nm.TabStop = false;
-            this.tok_nm.TextKind = jp.co.strobe.util.ControlUtil.TextKinds.None;
+            this.tok_nm.TextKind = torrelio.ControlUtil.TextKinds.None;
             this.tok_nm.ToUpper = false;
             this.tok_nm.Value = "";
             this.tok_nm.Visible = false;
@@ -482,7 +474,7 @@ namespace torrelio
             this.baseLabel3.TabIndex = 8;
             this.baseLabel3.Text = "得意先";
             this.baseLabel3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.baseLabel3.TextKind = jp.co.strobe.util.ControlUtil.TextKinds.None;
+            this.baseLabel3.TextKind = torrelio.ControlUtil.TextKinds.None;
             this.baseLabel3.Value = "得意先";
             this.baseLabel3.Visible = false;
             // 
@@ -524,7 +516,7 @@ namespace torrelio
             this.tok_cd.Size = new System.Drawing.Size(84, 22);
             this.tok_cd.StaticMode = false;
             this.tok_cd.TabIndex = 9;
-            this.tok_cd.TextKind = jp.co.strobe.util.ControlUtil.TextKinds.LatinNumber;
+            this.tok_cd.TextKind = torrelio.ControlUtil.TextKinds.LatinNumber;
             this.tok_cd.ToUpper = false;
             this.tok_cd.Value = "";
             this.tok_cd.Visible = false;
@@ -543,7 +535,7 @@ namespace torrelio
             this.baseLabel2.TabIndex = 2464;
             this.baseLabel2.Text = "抽出対象";
             this.baseLabel2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.baseLabel2.TextKind = jp.co.strobe.util.ControlUtil.TextKinds.None;
+            this.baseLabel2.TextKind = torrelio.ControlUtil.TextKinds.None;
             this.baseLabel2.Value = "抽出対象";
             this.baseLabel2.Visible = false;
             // 
@@ -560,7 +552,7 @@ namespace torrelio
             this.baseLabel6.TabIndex = 2468;
             this.baseLabel6.Text = "件";
             this.baseLabel6.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.baseLabel6.TextKind = jp.co.strobe.util.ControlUtil.TextKinds.None;
+            this.baseLabel6.TextKind = torrelio.ControlUtil.TextKinds.None;
             this.baseLabel6.Value = "件";
             // 
             // jucyu_no
@@ -603,7 +595,7 @@ namespace torrelio
             this.jucyu_no.StaticMode = false;
             this.jucyu_no.TabIndex = 10293;
             this.jucyu_no.TabStop = false;
-            this.jucyu_no.TextKind = jp.co.strobe.util.ControlUtil.TextKinds.None;
+            this.jucyu_no.TextKind = torrelio.ControlUtil.TextKinds.None;
             this.jucyu_no.ToUpper = false;
             this.jucyu_no.Value = "";
             this.jucyu_no.Visible = false;

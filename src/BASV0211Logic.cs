@@ -3,13 +3,7 @@ using System.Collections;
 using System.Drawing;
 using System.Windows.Forms;
 
-using torrelio.Properties;
 
-using hmssess;
-using hmscommon.dao;
-using hmscommon.util;
-using hmscommon.commonEntity;
-using hmscommon.interfaces;
 
 namespace torrelio
 {

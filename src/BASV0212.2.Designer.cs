@@ -3,10 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlTypes;
 
-using hmscommon;
-using hmscommon.Dto;
 using torrelio;
-using hmscommon.Util;
 
 namespace torrelio
 {

@@ -5,10 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using ClosedXML.Excel;
 
-using torrelio.Dao;
-using torrelio.Dto;
-using torrelio.Fsi;
-using torrelio.Util;
 
 namespace torrelio
 {

@@ -1,10 +1,6 @@
 namespace torrelio
 {
-    using BASV0220;
-    using BASV8090;
     using ClosedXML.Excel;
-    using hmscommon;
-    using hmslib;
     using System.Data.SqlClient;
     using System.Drawing;
     using System.Runtime.CompilerServices;

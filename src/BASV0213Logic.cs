@@ -8,7 +8,6 @@ using System.Drawing;
 
 using ClosedXML.Excel;
 using torrelio;
-using torrelioForm;
 using System.Data;
 
 namespace torrelio

@@ -1,6 +1,5 @@
 namespace torrelio
 {
-    using BASV8090;
     using System;
     using System.Windows.Forms;
 
@@ -35,7 +34,7 @@ namespace torrelio
         {
             if ("tok_cd".Equals(procId))
             {
-                return (ISearchForm)global::AssemblyUtil.createInstance("BASV8020");
+                return (ISearchForm)AssemblyUtil.createInstance("BASV8020");
             }
             return null;
         }

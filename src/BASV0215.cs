@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using torrelio.Logic;
-using Request;
 
 namespace torrelio
 {

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Collections;
 using torrelio;
-using hmsb.other;
 
 namespace torrelio
 {

@@ -1,8 +1,5 @@
 using System;
 using System.Windows.Forms;
-using torrelioCommon;
-using torrelioCommon.Interface;
-using torrelioCommon.Structure;
 using ClosedXML.Excel;
 using System.ComponentModel;
 

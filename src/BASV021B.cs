@@ -1,10 +1,7 @@
-using BASV0210.BASV021B;
-using BasControl;
 using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using GlobalSetting;
 
 
 namespace torrelio

@@ -1,6 +1,5 @@
 using System;
 using System.Data.SqlClient;
-using hmscommon;
 using torrelio;
 
 namespace torrelio

@@ -1,6 +1,4 @@
 using System;
-using hmscommon;
-using hmslib;
 using System.Collections;
 
 namespace torrelio  {

@@ -1,5 +1,3 @@
-using StyleUtil;
-using ControlUtil;
 namespace torrelio
 {
     partial class BASV021H
@@ -32,10 +30,10 @@ namespace torrelio
         {
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             this.pnlfooter = new System.Windows.Forms.Panel();
-            this.den_no = new ControlUtil.BaseTextBox();
-            this.btnF12 = new ControlUtil.BaseButton();
-            this.btnSF10 = new ControlUtil.BaseButton();
-            this.grdList = new ControlUtil.BaseGrid();
+            this.den_no = new torrelio.BaseTextBox();
+            this.btnF12 = new torrelio.BaseButton();
+            this.btnSF10 = new torrelio.BaseButton();
+            this.grdList = new torrelio.BaseGrid();
             this.ddoutou_kbn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dkbn_naiyo = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.pnlfooter.SuspendLayout();
@@ -233,11 +231,11 @@ namespace torrelio
         #endregion
 
         private System.Windows.Forms.Panel pnlfooter;
-        private ControlUtil.BaseButton btnF12;
-        protected ControlUtil.BaseGrid grdList;
+        private torrelio.BaseButton btnF12;
+        protected torrelio.BaseGrid grdList;
         private System.Windows.Forms.DataGridViewTextBoxColumn ddoutou_kbn;
         private System.Windows.Forms.DataGridViewTextBoxColumn dkbn_naiyo;
-        private ControlUtil.BaseTextBox den_no;
-        private ControlUtil.BaseButton btnSF10;
+        private torrelio.BaseTextBox den_no;
+        private torrelio.BaseButton btnSF10;
     }
 }

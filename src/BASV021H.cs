@@ -2,9 +2,6 @@ using System;
 using System.Windows.Forms;
 using ClosedXML.Excel;
 
-using CommonUtil;
-using ControlUtil;
-using DaoUtil;
 
 namespace torrelio
 {

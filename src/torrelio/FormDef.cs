@@ -1,0 +1,76 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Xml;
+
+namespace torrelio
+{
+    /// <summary>
+    /// 画面定義(def/&lt;FORM_ID&gt;.xml): 名前付きスクリプト、グリッド列、イベント
+    /// </summary>
+    /// <remarks>
+    /// &lt;form id&gt;
+    ///   &lt;script id&gt;SQL&lt;/script&gt;
+    ///   &lt;grid id select save clear&gt;&lt;column id title width kind readonly hidden format/&gt;&lt;/grid&gt;
+    ///   &lt;event id="field" | id="grid.column" | id="name"&gt; select / dispatch / raise / sum 手順 &lt;/event&gt;
+    /// &lt;/form&gt;
+    /// </remarks>
+    public class FormDef
+    {
+        /// <summary>定義フォルダ</summary>
+        public static string defPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "def");
+
+        private static Dictionary<string, FormDef> cache = new Dictionary<string, FormDef>();
+
+        /// <summary>画面ID</summary>
+        public string formId;
+        /// <summary>スクリプト</summary>
+        public Dictionary<string, string> scripts = new Dictionary<string, string>();
+        /// <summary>グリッド定義</summary>
+        public Dictionary<string, XmlElement> grids = new Dictionary<string, XmlElement>();
+        /// <summary>イベント定義</summary>
+        public Dictionary<string, XmlElement> events = new Dictionary<string, XmlElement>();
+
+        /// <summary>
+        /// 画面IDの定義を取得(ファイルが無ければ空の定義)
+        /// </summary>
+        public static FormDef get(string formId)
+        {
+            FormDef def;
+            if (!cache.TryGetValue(formId, out def))
+            {
+                def = new FormDef();
+                def.formId = formId;
+                string path = Path.Combine(defPath, formId + ".xml");
+                if (File.Exists(path))
+                {
+                    XmlDocument doc = new XmlDocument();
+                    doc.Load(path);
+                    foreach (XmlElement e in doc.DocumentElement.ChildNodes.OfType<XmlElement>())
+                    {
+                        string id = e.GetAttribute("id");
+                        if (e.Name == "script") def.scripts[id] = e.InnerText;
+                        else if (e.Name == "grid") def.grids[id] = e;
+                        else if (e.Name == "event") def.events[id] = e;
+                    }
+                }
+                cache[formId] = def;
+            }
+            return def;
+        }
+
+        /// <summary>
+        /// スクリプト取得(無ければ例外)
+        /// </summary>
+        public string getScript(string id)
+        {
+            string sql;
+            if (!scripts.TryGetValue(id, out sql))
+            {
+                throw new ApplicationException("script not defined: " + formId + "/" + id);
+            }
+            return sql;
+        }
+    }
+}
