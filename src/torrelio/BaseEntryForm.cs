@@ -13,5 +13,14 @@ namespace torrelio
         public bool IsUpdated { get; set; }
         /// <summary>入力モード</summary>
         public EntryInf.MODE entryMode = EntryInf.MODE.NEW;
+
+        /// <summary>全グリッドの行をワークテーブルへ(呼出し元のトランザクション内)</summary>
+        public void updateBind(BaseLogic logic)
+        {
+            foreach (System.Windows.Forms.Control c in allControls(this))
+            {
+                if (c is BaseGrid) ((BaseGrid)c).saveBind(logic);
+            }
+        }
     }
 }

@@ -324,6 +324,14 @@ namespace torrelio
             thisForm.focusObject(id);
         }
 
+        /// <summary>項目にフォーカス(selectAll なら文字を選択)</summary>
+        public void focusField(string id, bool selectAll)
+        {
+            focusField(id);
+            TextBoxBase t = thisForm.getControl(id) as TextBoxBase;
+            if (selectAll && t != null) t.SelectAll();
+        }
+
         /// <summary>グループ(GroupId)の表示</summary>
         public void setGroupVisible(string groupId, bool visible)
         {
@@ -567,6 +575,14 @@ namespace torrelio
             }
         }
 
+        /// <summary>主グリッドに行追加を許すか</summary>
+        public void setGridAddMode(bool addMode)
+        {
+            BaseGrid g = getGrid("grdList");
+            g.AllowUserToAddRows = addMode;
+            g.ReadOnly = !addMode;
+        }
+
         public void setListColVisible(string gridId, string[] cols, bool visible, bool keep)
         {
             BaseGrid g = getGrid(gridId);
@@ -750,22 +766,22 @@ namespace torrelio
         }
 
         /// <summary>項目の値を検索条件に渡し、選んだ値を keyField に書いて変更イベント</summary>
-        public void searchWithParams(BaseSearchForm form, string[] paramFields, string keyField)
+        public void searchWithParams(ISearchForm form, string[] paramFields, string keyField)
         {
-            foreach (string f in paramFields) form.initValues[f] = getFieldString(f);
+            foreach (string f in paramFields) ((BaseForm)form).initValues[f] = getFieldString(f);
             string value = getSearchValue(form);
             if ("".Equals(value)) return;
             setFieldString(keyField, value);
             thisForm.raiseFieldEvent(keyField);
         }
 
-        public void searchWithListParams(BaseSearchForm form, string gridId, string[] cols, string dstCol, string eventId)
+        public void searchWithListParams(ISearchForm form, string gridId, string[] cols, string dstCol, string eventId)
         {
             searchWithListParams(form, gridId, cols, dstCol, eventId, true);
         }
 
         /// <summary>イベント行のセルを検索条件に渡し、選んだ値を dstCol に書いて eventId を起こす</summary>
-        public void searchWithListParams(BaseSearchForm form, string gridId, string[] cols, string dstCol, string eventId, bool autoSelect)
+        public void searchWithListParams(ISearchForm form, string gridId, string[] cols, string dstCol, string eventId, bool autoSelect)
         {
             ArrayList p = new ArrayList();
             foreach (string c in cols) p.Add(new string[] { c, c });
@@ -773,10 +789,11 @@ namespace torrelio
         }
 
         /// <summary>paramToList: {条件ID, 列ID}、listToList: {列ID, 条件ID}(条件に渡す別の列)</summary>
-        public void searchWithListParams(BaseSearchForm form, string gridId, ArrayList paramToList, ArrayList listToList, string dstCol, string eventId, bool autoSelect)
+        public void searchWithListParams(ISearchForm form, string gridId, ArrayList paramToList, ArrayList listToList, string dstCol, string eventId, bool autoSelect)
         {
-            foreach (string[] p in paramToList) form.initValues[p[0]] = getListFieldString(gridId, p[1]);
-            foreach (string[] p in listToList) form.initValues[p[1]] = getListFieldString(gridId, p[0]);
+            Hashtable initValues = ((BaseForm)form).initValues;
+            foreach (string[] p in paramToList) initValues[p[0]] = getListFieldString(gridId, p[1]);
+            foreach (string[] p in listToList) initValues[p[1]] = getListFieldString(gridId, p[0]);
             string value = getSearchValue(form);
             if ("".Equals(value)) return;
             setListFieldString(gridId, dstCol, value);

@@ -73,13 +73,5 @@ namespace torrelio
             thisForm.DialogResult = DialogResult.OK;
             end();
         }
-
-        /// <summary>主グリッドに行追加を許すか</summary>
-        public void setGridAddMode(bool addMode)
-        {
-            BaseGrid g = getGrid("grdList");
-            g.AllowUserToAddRows = addMode;
-            g.ReadOnly = !addMode;
-        }
     }
 }
