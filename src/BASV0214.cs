@@ -74,17 +74,5 @@ namespace torrelio
             });
             Controls.Add(b);
         }
-
-        private void run(Action action)
-        {
-            try
-            {
-                action();
-            }
-            catch (Exception ex)
-            {
-                parseError(ex);
-            }
-        }
     }
 }

@@ -196,6 +196,30 @@ namespace torrelio
         }
         #endregion
 
+        #region 共通処理
+        /// <summary>処理を実行し、例外はメッセージで表示</summary>
+        protected void run(Action action)
+        {
+            try
+            {
+                action();
+            }
+            catch (Exception ex)
+            {
+                parseError(ex);
+            }
+        }
+
+        /// <summary>ボタンを作って parent に置く(押すと click を run で実行)</summary>
+        protected BaseButton newButton(Control parent, string name, string text, int x, int y, int width, EventHandler click)
+        {
+            BaseButton b = new BaseButton { Name = name, Text = text, Location = new System.Drawing.Point(x, y), Size = new System.Drawing.Size(width, 30) };
+            b.Click += (s, e) => run(() => click(s, e));
+            parent.Controls.Add(b);
+            return b;
+        }
+        #endregion
+
         #region ファンクションキー
         /// <summary>
         /// F1..F12 は btnF01..btnF12、Shift と一緒なら btnSF01..btnSF12 を押す。F3 はボタンが無ければ項目検索

@@ -33,36 +33,16 @@ namespace torrelio
             splitContainer2.Panel2.Controls.Add(grdList);
             splitContainer1.Panel2.Controls.Add(splitContainer2);
             pnlfooter = new Panel { Name = "pnlfooter", Dock = DockStyle.Bottom, Height = 32 };
-            btnF01 = footerButton("btnF01", "F1:検索", 0, (s, e) => logic.search(true));
-            btnF05 = footerButton("btnF05", "F5:再表示", 365, (s, e) => logic.reloadList());
-            btnF06 = footerButton("btnF06", "F6:新規", 465, (s, e) => logic.openRow(true));
-            btnF09 = footerButton("btnF09", "F9:選択", 740, (s, e) => logic.openRow(false));
-            btnF10 = footerButton("btnF10", "F10:全選択", 820, (s, e) => logic.checkedAll(true));
-            btnF12 = footerButton("btnF12", "F12:終了", 1080, (s, e) => logic.end());
+            btnF01 = newButton(pnlfooter, "btnF01", "F1:検索", 0, 0, 90, (s, e) => logic.search(true));
+            btnF05 = newButton(pnlfooter, "btnF05", "F5:再表示", 365, 0, 90, (s, e) => logic.reloadList());
+            btnF06 = newButton(pnlfooter, "btnF06", "F6:新規", 465, 0, 90, (s, e) => logic.openRow(true));
+            btnF09 = newButton(pnlfooter, "btnF09", "F9:選択", 740, 0, 90, (s, e) => logic.openRow(false));
+            btnF10 = newButton(pnlfooter, "btnF10", "F10:全選択", 820, 0, 90, (s, e) => logic.checkedAll(true));
+            btnF12 = newButton(pnlfooter, "btnF12", "F12:終了", 1080, 0, 90, (s, e) => logic.end());
             Controls.Add(splitContainer1);
             Controls.Add(pnlfooter);
             Load += (s, e) => run(() => logic.init());
             ResumeLayout(false);
-        }
-
-        private BaseButton footerButton(string name, string text, int x, EventHandler click)
-        {
-            BaseButton b = new BaseButton { Name = name, Text = text, Location = new Point(x, 0), Size = new Size(90, 30) };
-            b.Click += (s, e) => run(() => click(s, e));
-            pnlfooter.Controls.Add(b);
-            return b;
-        }
-
-        private void run(Action action)
-        {
-            try
-            {
-                action();
-            }
-            catch (Exception ex)
-            {
-                parseError(ex);
-            }
         }
     }
 }
