@@ -192,6 +192,7 @@ namespace torrelio
         {
             Cursor = Cursors.Default;
             if (DbUtil.inTran()) DbUtil.rollbackTran();
+            Console.Error.WriteLine(ex);
             MessageUtil.showMessage("HMSVCOMN_99", ExceptionUtil.parseError(ex));
         }
         #endregion

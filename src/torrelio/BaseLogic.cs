@@ -775,6 +775,11 @@ namespace torrelio
             thisForm.raiseFieldEvent(keyField);
         }
 
+        public void searchWithListParams(ISearchForm form, string gridId, string[] cols, string dstCol)
+        {
+            searchWithListParams(form, gridId, cols, dstCol, "", true);
+        }
+
         public void searchWithListParams(ISearchForm form, string gridId, string[] cols, string dstCol, string eventId)
         {
             searchWithListParams(form, gridId, cols, dstCol, eventId, true);
@@ -805,6 +810,12 @@ namespace torrelio
         public DialogResult showModal(BaseForm form)
         {
             return form.ShowDialog(thisForm);
+        }
+
+        /// <summary>帳票出力(binds は :p1, :p2 ... に渡る)</summary>
+        public bool outputReportExec(string rptId, bool isPreview, ArrayList binds, bool printDialog)
+        {
+            return ReportCaller.outputReport(rptId, isPreview, binds, printDialog);
         }
         #endregion
     }
