@@ -1,9 +1,51 @@
 -- 初期データ: コードマスタ・メッセージ・権限と、試用のためのマスタ
 INSERT INTO m_code (kbn, han_cd, han_name, koumoku1) VALUES
- ('18', '1', '外税', ''), ('18', '2', '内税', ''), ('18', '3', '非課税', ''),
- ('81', '1', '切捨て', ''), ('81', '2', '四捨五入', ''), ('81', '3', '切上げ', '');
+ ('18', '0', '外税', ''), ('18', '1', '内税', ''), ('18', '2', '非課税', ''),
+ ('81', '0', '切捨て', ''), ('81', '1', '切上げ', ''), ('81', '2', '四捨五入', '');
 
 INSERT INTO m_message (msg_id, msg_type, msg_text) VALUES
  ('HMSVCOMN_99', 'E', '{0}');
 
 INSERT INTO m_auth (login_id, auth_cd) VALUES ('admin', 'URI.ADMIN');
+
+-- 試用のマスタ
+INSERT INTO m_tan (tan_cd, tan_nm, eig_cd) VALUES ('admin', '管理者', '01'), ('T01', '佐藤 一郎', '01'), ('T02', '鈴木 花子', '02');
+
+INSERT INTO m_tok (tok_cd, tok_nm, tok_kana, tok_zip_no, tok_addr1, tok_addr2, tok_tel_no, tok_fax_no, tok_tan, tan_cd, eig_cd, zei_kbn, zei_hasu_kbn, report_kind, biko1) VALUES
+ ('C001', '株式会社山田商事', 'ヤマダショウジ', '100-0001', '東京都千代田区千代田1-1', '山田ビル3F', '03-1111-2222', '03-1111-2223', '山田 太郎', 'T01', '01', '0', '0', '01', '月末締め翌月末払い'),
+ ('C002', '有限会社川口工業', 'カワグチコウギョウ', '330-0001', '埼玉県さいたま市浦和区1-2-3', '', '048-333-4444', '', '川口 次郎', 'T02', '02', '1', '2', '01', ''),
+ ('C003', '海野病院', 'ウミノビョウイン', '220-0011', '神奈川県横浜市西区高島2-5', '', '045-555-6666', '', '', 'T01', '01', '2', '0', '02', '');
+
+INSERT INTO m_nonyu (tok_cd, nonyu_no, nonyu_nm, nonyu_zip_no, nonyu_addr1, nonyu_tel_no, nonyu_tan) VALUES
+ ('C001', '1', '山田商事 第一倉庫', '135-0001', '東京都江東区毛利1-9', '03-7777-8888', '倉庫係'),
+ ('C001', '2', '山田商事 大阪支店', '530-0001', '大阪府大阪市北区梅田3-1', '06-1234-5678', '');
+
+INSERT INTO m_sir (sir_cd, sir_nm, sir_zip_no, sir_addr1, sir_tel_no) VALUES
+ ('S01', '東洋紙業株式会社', '104-0061', '東京都中央区銀座5-5', '03-2222-3333'),
+ ('S02', '北斗金属株式会社', '060-0001', '北海道札幌市中央区北1条西2', '011-222-3333');
+
+INSERT INTO m_hin (hin_cd, hin_nm, cat_cd, tani, tanka, gentanka, zei_kbn, sir_cd, size_l, size_w, size_h, weight, keigen_flg) VALUES
+ ('A100', 'コピー用紙 A4 500枚', '01', '冊', 450, 300, '', 'S01', 297, 210, 50, 2.5, ''),
+ ('A200', 'ステンレス棚 3段', '02', '台', 12800, 8000, '', 'S02', 900, 450, 1800, 25, ''),
+ ('B300', '設置工事', '09', '式', 30000, 0, '', '', NULL, NULL, NULL, NULL, ''),
+ ('F001', '米 5kg', '05', '袋', 2500, 1800, '', 'S01', NULL, NULL, NULL, 5, '1');
+
+INSERT INTO m_tok_tanka (tok_cd, hin_cd, htanka) VALUES ('C001', 'A100', 400);
+
+-- 機能設定(区分 99): 受注、複数税率、粗利
+INSERT INTO m_code (kbn, han_cd, han_name) VALUES ('99', 'jucyu', '1'), ('99', 'zei-multi', '1'), ('99', 'uri-arari', '1');
+
+-- 消費税率(区分 93: koumoku1 適用開始日、koumoku2 標準税率、koumoku5 軽減税率)
+INSERT INTO m_code (kbn, han_cd, han_name, koumoku1, koumoku2, koumoku5) VALUES
+ ('93', '1997', '5%', '19970401', '5', ''), ('93', '2014', '8%', '20140401', '8', ''), ('93', '2019', '10%(軽減8%)', '20191001', '10', '8');
+
+-- 伝票の区分: 状態(prc_sts と 01、00/01 の koumoku6 が新規の状態)、伝票区分、帳票(03 売上・36 受注・73 見積、koumoku1 が帳票ID)、担当者
+INSERT INTO m_code (kbn, han_cd, han_name, sort_key, koumoku6) VALUES ('00', '01', '伝票', '', '10');
+INSERT INTO m_code (kbn, han_cd, han_name, sort_key) VALUES
+ ('prc_sts', '10', '受付', '1'), ('prc_sts', '20', '出荷済', '2'), ('prc_sts', '90', '完了', '3'),
+ ('01', '10', '受付', '1'), ('01', '20', '出荷済', '2'), ('01', '90', '完了', '3'),
+ ('54', '1', '通常', '1'), ('54', '2', '返品', '2'),
+ ('m_tanto', 'admin', '管理者', '1'), ('m_tanto', 'T01', '佐藤 一郎', '2'), ('m_tanto', 'T02', '鈴木 花子', '3');
+INSERT INTO m_code (kbn, han_cd, han_name, sort_key, koumoku1) VALUES
+ ('03', '01', '納品書', '1', 'BASR0210'), ('03', '02', '請求書', '2', 'BASR0210'),
+ ('36', '01', '受注伝票', '1', 'BASR0210'), ('73', '01', '見積書', '1', 'BASR0210');

@@ -36,13 +36,15 @@ namespace torrelio
 
         #region 項目
         /// <summary>
-        /// ID(Name)でコントロールを探す(無ければ null)
+        /// ID(Name)でコントロールを探す。画面から外したタブの中のものは同名のフィールドから(無ければ null)
         /// </summary>
         public Control getControl(string id)
         {
             if (string.IsNullOrEmpty(id)) return null;
             Control[] found = Controls.Find(id, true);
-            return found.Length > 0 ? found[0] : null;
+            if (found.Length > 0) return found[0];
+            System.Reflection.FieldInfo f = GetType().GetField(id, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic);
+            return f == null ? null : f.GetValue(this) as Control;
         }
 
         /// <summary>項目にフォーカス</summary>

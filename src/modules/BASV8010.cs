@@ -1,0 +1,68 @@
+using System;
+using System.Collections;
+using System.Drawing;
+using torrelio;
+
+namespace torrelio
+{
+    /// <summary>
+    /// 商品検索(品番を選ぶ)
+    /// </summary>
+    public class BASV8010 : ViewListForm
+    {
+        public BASV8010()
+        {
+            Text = "BASV8010";
+            ClientSize = new Size(800, 500);
+            splitContainer1.SplitterDistance = 40;
+            splitContainer2.SplitterDistance = 25;
+            int x = 10;
+            foreach (string[] f in new string[][] { new[] { "hin_cd", "品番", "100" }, new[] { "hin_nm", "品名", "200" }, new[] { "cat_cd", "分類", "50" } })
+            {
+                splitContainer1.Panel1.Controls.Add(new BaseLabel { Name = "lbl_" + f[0], Text = f[1], Location = new Point(x, 12), AutoSize = true });
+                x += 40;
+                BaseTextBox t = new BaseTextBox { Name = f[0], Location = new Point(x, 9), Size = new Size(int.Parse(f[2]), 19) };
+                splitContainer1.Panel1.Controls.Add(t);
+                x += t.Width + 10;
+            }
+            lbl_listCount.Location = new Point(700, 6);
+            btnF05.Visible = btnF06.Visible = btnF10.Visible = false;
+            btnF09.Location = new Point(610, 0);
+            btnF12.Location = new Point(705, 0);
+            logic = new BASV8010Logic(this);
+        }
+    }
+
+    /// <summary>
+    /// 商品検索ロジック
+    /// </summary>
+    public class BASV8010Logic : ViewListLogic
+    {
+        public BASV8010Logic(BaseSearchForm _thisForm) : base(_thisForm)
+        {
+        }
+
+        /// <summary>
+        /// 呼出し元が条件を渡したら開いて検索し、自動選択で1件ならそれを選ぶ(一覧は見せずに閉じる)
+        /// </summary>
+        protected override void initCustom()
+        {
+            foreach (DictionaryEntry e in thisForm.initValues)
+            {
+                if ("".Equals(getFieldString(e.Key.ToString()))) continue;
+                search(false);
+                if (thisForm.AutoSelectMode && getGrid("grdList").RowCount == 1)
+                {
+                    getGrid("grdList").focusCell(0, "hin_cd");
+                    select();
+                }
+                return;
+            }
+        }
+
+        protected override string[] getSelectIds()
+        {
+            return new string[] { "hin_cd" };
+        }
+    }
+}
