@@ -113,12 +113,6 @@ CREATE TABLE m_sir (
     sir_tan    varchar(40) NOT NULL DEFAULT ''
 );
 
--- 担当者マスタ(ログインIDと同じコード)
-CREATE TABLE m_tan (
-    tan_cd varchar(10) PRIMARY KEY,
-    tan_nm varchar(40) NOT NULL DEFAULT '',
-    eig_cd varchar(10) NOT NULL DEFAULT ''
-);
 
 -- 伝票番号
 CREATE SEQUENCE den_no_seq START 10001;
@@ -155,6 +149,7 @@ CREATE TABLE t_den (
     nonyu_tel_no  varchar(20),
     nonyu_tan     varchar(40),
     sir_cd        varchar(10),
+    loc_no        varchar(10),
     zei_kbn       varchar(2),
     zei_hasu_kbn  varchar(2),
     zei_rate      numeric(5,2),

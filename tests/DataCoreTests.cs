@@ -3,6 +3,8 @@ using System.Windows.Forms;
 using torrelio;
 using Xunit;
 
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace BASV0210.Tests
 {
     public class TestFormA : BaseForm { }
@@ -66,7 +68,7 @@ namespace BASV0210.Tests
         public void codeMasterMissesGiveEmptyString()
         {
             CodeUtil.clearAll();
-            Assert.Equal("外税", CodeUtil.getName("18", "1"));
+            Assert.Equal("外税", CodeUtil.getName("18", "0"));
             Assert.Equal("", CodeUtil.getName("18", "no-such"));
             Assert.Equal("", CodeUtil.getValue("no-kind", "1", "koumoku1"));
             Assert.Null(CodeUtil.getObject("18", "no-such"));

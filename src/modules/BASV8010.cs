@@ -20,7 +20,7 @@ namespace torrelio
             foreach (string[] f in new string[][] { new[] { "hin_cd", "品番", "100" }, new[] { "hin_nm", "品名", "200" }, new[] { "cat_cd", "分類", "50" } })
             {
                 splitContainer1.Panel1.Controls.Add(new BaseLabel { Name = "lbl_" + f[0], Text = f[1], Location = new Point(x, 12), AutoSize = true });
-                x += 40;
+                x += f[1].Length * 12 + 10;
                 BaseTextBox t = new BaseTextBox { Name = f[0], Location = new Point(x, 9), Size = new Size(int.Parse(f[2]), 19) };
                 splitContainer1.Panel1.Controls.Add(t);
                 x += t.Width + 10;
@@ -43,20 +43,19 @@ namespace torrelio
         }
 
         /// <summary>
-        /// 呼出し元が条件を渡したら開いて検索し、自動選択で1件ならそれを選ぶ(一覧は見せずに閉じる)
+        /// 呼出し元が条件を渡したとき・自動選択のときは開いて検索する。
+        /// 自動選択で1件ならそれを選んで閉じる(Load 中なので一覧は出ない)
         /// </summary>
         protected override void initCustom()
         {
-            foreach (DictionaryEntry e in thisForm.initValues)
+            bool given = thisForm.AutoSelectMode;
+            foreach (DictionaryEntry e in thisForm.initValues) given |= !"".Equals(getFieldString(e.Key.ToString()));
+            if (!given) return;
+            search(false);
+            if (thisForm.AutoSelectMode && getGrid("grdList").RowCount == 1)
             {
-                if ("".Equals(getFieldString(e.Key.ToString()))) continue;
-                search(false);
-                if (thisForm.AutoSelectMode && getGrid("grdList").RowCount == 1)
-                {
-                    getGrid("grdList").focusCell(0, "hin_cd");
-                    select();
-                }
-                return;
+                getGrid("grdList").focusCell(0, "hin_cd");
+                select();
             }
         }
 

@@ -42,10 +42,15 @@ namespace torrelio
             thisForm.baseLogic = this;
         }
 
-        /// <summary>画面定義</summary>
+        /// <summary>画面定義(画面クラス名の定義、無ければ継承元の画面の定義)</summary>
         public FormDef getFormDef()
         {
-            return FormDef.get(thisForm.GetType().Name);
+            Type t = thisForm.GetType();
+            while (!File.Exists(Path.Combine(FormDef.defPath, t.Name + ".xml")) && t.BaseType.Namespace == t.Namespace && t.BaseType.Name.StartsWith("BASV"))
+            {
+                t = t.BaseType;
+            }
+            return FormDef.get(t.Name);
         }
 
         #region 初期化
@@ -58,6 +63,7 @@ namespace torrelio
             thisForm.initEnd = false;
             clearFields(false);
             FormDef def = getFormDef();
+            needFields = new List<string>(def.needs);
             foreach (Control c in BaseForm.allControls(thisForm))
             {
                 BaseGrid grid = c as BaseGrid;
@@ -692,7 +698,10 @@ namespace torrelio
                 switch (step.Name)
                 {
                     case "select":
-                        List<Hashtable> rows = DbUtil.select(getFormDef().getScript(step.GetAttribute("script")), binder(grid));
+                        // イベントの手順は画面の今の値を使う: イベント行のセル、項目、セッションの順
+                        int rowNo = grid == null ? -1 : grid.getEventRowNo();
+                        List<Hashtable> rows = DbUtil.select(getFormDef().getScript(step.GetAttribute("script")),
+                            k => (grid != null && rowNo >= 0 && grid.Columns.Contains(k)) || thisForm.getControl(k) == null ? getBindValue(k, grid, rowNo) : getFieldString(k));
                         if (rows.Count == 0) break;
                         foreach (DictionaryEntry e in rows[0])
                         {

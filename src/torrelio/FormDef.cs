@@ -14,6 +14,7 @@ namespace torrelio
     ///   &lt;script id&gt;SQL&lt;/script&gt;
     ///   &lt;grid id select save clear&gt;&lt;column id title width kind readonly hidden format/&gt;&lt;/grid&gt;
     ///   &lt;event id="field" | id="grid.column" | id="name"&gt; select / dispatch / raise / sum 手順 &lt;/event&gt;
+    ///   &lt;need&gt;必須項目ID,...&lt;/need&gt;
     /// &lt;/form&gt;
     /// </remarks>
     public class FormDef
@@ -31,6 +32,8 @@ namespace torrelio
         public Dictionary<string, XmlElement> grids = new Dictionary<string, XmlElement>();
         /// <summary>イベント定義</summary>
         public Dictionary<string, XmlElement> events = new Dictionary<string, XmlElement>();
+        /// <summary>必須項目(&lt;need&gt;id,id&lt;/need&gt;)</summary>
+        public List<string> needs = new List<string>();
 
         /// <summary>
         /// 画面IDの定義を取得(ファイルが無ければ空の定義)
@@ -53,6 +56,7 @@ namespace torrelio
                         if (e.Name == "script") def.scripts[id] = e.InnerText;
                         else if (e.Name == "grid") def.grids[id] = e;
                         else if (e.Name == "event") def.events[id] = e;
+                        else if (e.Name == "need") def.needs.AddRange(e.InnerText.Split(',').Select(n => n.Trim()));
                     }
                 }
                 cache[formId] = def;

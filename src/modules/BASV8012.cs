@@ -1,0 +1,15 @@
+using torrelio;
+
+namespace torrelio
+{
+    /// <summary>
+    /// 商品検索(部材表から開く。動きは BASV8010 と同じで、定義は def/BASV8012.xml)
+    /// </summary>
+    public class BASV8012 : BASV8010
+    {
+        public BASV8012()
+        {
+            Text = "BASV8012";
+        }
+    }
+}

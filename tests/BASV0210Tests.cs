@@ -1,0 +1,134 @@
+using System.Collections;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using torrelio;
+using Xunit;
+
+namespace BASV0210.Tests
+{
+    /// <summary>
+    /// 伝票入力: 起動と同じ作り方の画面で入力・計算・登録・読込・更新・削除・複写
+    /// </summary>
+    public class BASV0210Tests
+    {
+        private readonly List<string> messages = new List<string>();
+
+        public BASV0210Tests()
+        {
+            Program.setup();
+            MessageUtil.handler = (id, text, buttons) => { messages.Add(id); if (id == "HMSVCOMN_99") System.Console.Error.WriteLine(text); return buttons == MessageBoxButtons.YesNo ? DialogResult.Yes : DialogResult.OK; };
+        }
+
+        private static torrelio.BASV0210 open(string denNo)
+        {
+            torrelio.BASV0210 form = new torrelio.BASV0210();
+            form.initValues = new Hashtable { { "search_cd", "" } };
+            if (denNo != null) form.initValues["den_no"] = denNo;
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        private static void input(BaseForm form, string id, string value)
+        {
+            ((BaseTextBox)form.getControl(id)).Value = value;
+            form.raiseFieldEvent(id);
+        }
+
+        private static void inputLine(BaseGrid grid, int row, string col, string value)
+        {
+            if (row >= grid.RowCount - 1) grid.Rows.Add();
+            grid.writeCellString(row, col, value);
+            grid.raiseRowEvent(row, col);
+        }
+
+        private static string field(BaseForm form, string id)
+        {
+            return form.baseLogic.getFieldString(id);
+        }
+
+        private static string db(string sql)
+        {
+            List<Hashtable> rows = DbUtil.select(sql, k => null);
+            return rows.Count == 0 ? null : DbUtil.getDbString(new ArrayList(rows[0].Values)[0]);
+        }
+
+        [Fact]
+        public void slipIsEnteredSavedReloadedUpdatedCopiedAndDeleted()
+        {
+            torrelio.BASV0210 form = open(null);
+            input(form, "tok_cd", "C001");
+            Assert.Equal("株式会社山田商事", field(form, "tok_nm"));
+            Assert.Equal("山田商事 第一倉庫", field(form, "nonyu_nm"));
+            input(form, "loc_no", "01");
+
+            // A100 は得意先単価 400 で標準税率、F001 は軽減税率(2019年10月以降 10% / 8%)
+            inputLine(form.grdList, 0, "hin_cd", "A100");
+            inputLine(form.grdList, 0, "suryo", "10");
+            inputLine(form.grdList, 1, "hin_cd", "F001");
+            inputLine(form.grdList, 1, "suryo", "2");
+            Assert.Equal("400", form.grdList.readCellString(0, "tanka"));
+            Assert.Equal("9000", field(form, "zeinuki_gaku"));
+            Assert.Equal("800", field(form, "zei_gaku"));
+            Assert.Equal("9800", field(form, "zeikomi_gaku"));
+            Assert.Equal("2400", field(form, "arari_gaku"));
+
+            ((Button)form.getControl("btnF01")).PerformClick();
+            string denNo = field(form, "den_no");
+            Assert.NotEqual("", denNo);
+            Assert.Equal("9800", db("SELECT zeikomi_gaku FROM t_den WHERE den_no = '" + denNo + "'"));
+            Assert.Equal("2", db("SELECT count(*) FROM t_den_dtl WHERE den_no = '" + denNo + "'"));
+
+            torrelio.BASV0210 loaded = open(denNo);
+            Assert.Equal("C001", field(loaded, "tok_cd"));
+            Assert.Equal("9800", field(loaded, "zeikomi_gaku"));
+            Assert.Equal("F001", loaded.grdList.readCellString(1, "hin_cd"));
+
+            inputLine(loaded.grdList, 1, "suryo", "3");
+            ((Button)loaded.getControl("btnF01")).PerformClick();
+            Assert.Equal("3", db("SELECT suryo FROM t_den_dtl WHERE den_no = '" + denNo + "' AND row_no = 2"));
+
+            ((Button)loaded.getControl("btnCopy")).PerformClick();
+            Assert.Equal("", field(loaded, "den_no"));
+            Assert.Equal("A100", loaded.grdList.readCellString(0, "hin_cd"));
+            loaded.baseLogic.setChangeFlg(false);
+
+            torrelio.BASV0210 again = open(denNo);
+            ((Button)again.getControl("btnSF10")).PerformClick();
+            Assert.Null(db("SELECT den_no FROM t_den WHERE den_no = '" + denNo + "'"));
+        }
+        [Fact]
+        public void savingWithoutCustomerShowsItsMessageAndSavesNothing()
+        {
+            string before = db("SELECT count(*) FROM t_den");
+            torrelio.BASV0210 form = open(null);
+            input(form, "loc_no", "01");
+            inputLine(form.grdList, 0, "hin_cd", "B300");
+            inputLine(form.grdList, 0, "suryo", "1");
+
+            ((Button)form.getControl("btnF01")).PerformClick();
+
+            Assert.Equal("HMSVCOMN_08", messages[messages.Count - 1]);
+            Assert.Equal(before, db("SELECT count(*) FROM t_den"));
+            Assert.Equal("", field(form, "den_no"));
+        }
+
+        [Fact]
+        public void insideAndExemptTaxAreRoundedByTheCustomersRule()
+        {
+            // C002 は内税・四捨五入: 12800 x 1 の内税 12800 x 10 / 110 = 1163.6 → 1164
+            torrelio.BASV0210 form = open(null);
+            input(form, "tok_cd", "C002");
+            inputLine(form.grdList, 0, "hin_cd", "A200");
+            inputLine(form.grdList, 0, "suryo", "1");
+            Assert.Equal("1164", field(form, "zei_gaku"));
+            Assert.Equal("11636", field(form, "zeinuki_gaku"));
+            Assert.Equal("12800", field(form, "zeikomi_gaku"));
+
+            // 非課税の得意先では税が付かない
+            input(form, "tok_cd", "C003");
+            Assert.Equal("0", field(form, "zei_gaku"));
+            Assert.Equal("12800", field(form, "zeikomi_gaku"));
+        }
+    }
+}
