@@ -30,8 +30,8 @@ INSERT INTO m_hin (hin_cd, hin_nm, cat_cd, tani, tanka, gentanka, zei_kbn, sir_c
 
 INSERT INTO m_tok_tanka (tok_cd, hin_cd, htanka) VALUES ('C001', 'A100', 400);
 
--- 機能設定(区分 99): 受注、複数税率、粗利、複写
-INSERT INTO m_code (kbn, han_cd, han_name) VALUES ('99', 'jucyu', '1'), ('99', 'zei-multi', '1'), ('99', 'uri-arari', '1'), ('99', 'uri-hcopy', '1');
+-- 機能設定(区分 99): 受注、複数税率、粗利、伝票と行の複写
+INSERT INTO m_code (kbn, han_cd, han_name) VALUES ('99', 'jucyu', '1'), ('99', 'zei-multi', '1'), ('99', 'uri-arari', '1'), ('99', 'uri-hcopy', '1'), ('99', 'uri-mcopy', '1');
 
 -- 消費税率(区分 93: koumoku1 適用開始日、koumoku2 標準税率、koumoku5 軽減税率)
 INSERT INTO m_code (kbn, han_cd, han_name, koumoku1, koumoku2, koumoku5) VALUES
@@ -60,11 +60,11 @@ INSERT INTO m_code (kbn, han_cd, han_name, sort_key, koumoku1, koumoku2, koumoku
  ('N7', 'H03', 'チャーター便', '3', '', '要事前連絡', '', '');
 
 -- 試用の伝票(売上・受注・見積)
-INSERT INTO t_den (den_no, mitsumori_mode, mitsumori_no, jucyu_flg, prc_sts, syori_ymd, nonyu_ymd, tok_cd, tok_nm, nonyu_no, nonyu_nm, title1, zei_kbn, zei_hasu_kbn, zei_rate, loc_no, zeinuki_gaku, zei_gaku, zeikomi_gaku, kazei_gaku) VALUES
- ('10001', '0', NULL, NULL, '10', '2024-03-05', NULL, 'C001', '株式会社山田商事', '1', '山田商事 第一倉庫', '', '0', '0', 10, '01', 32000, 3200, 35200, 32000),
- ('10002', '0', NULL, NULL, '20', '2024-04-10', NULL, 'C001', '株式会社山田商事', '1', '山田商事 第一倉庫', '', '0', '0', 10, '01', 4500, 450, 4950, 4500),
- ('10003', '0', NULL, '1', '10', '2024-04-15', '2024-04-30', 'C002', '有限会社川口工業', NULL, '', '', '0', '0', 10, '01', 25600, 2560, 28160, 25600),
- ('10004', '1', NULL, NULL, '10', '2024-04-20', NULL, 'C001', '株式会社山田商事', NULL, '', 'コピー用紙 年間見積', '0', '0', 10, '01', 8400, 840, 9240, 8400);
+INSERT INTO t_den (den_no, mitsumori_mode, mitsumori_no, jucyu_flg, prc_sts, syori_ymd, nonyu_ymd, tok_cd, tok_nm, nonyu_no, nonyu_nm, title1, zei_kbn, zei_hasu_kbn, zei_rate, loc_no, report_kind, zeinuki_gaku, zei_gaku, zeikomi_gaku, kazei_gaku) VALUES
+ ('10001', '0', NULL, NULL, '10', '2024-03-05', NULL, 'C001', '株式会社山田商事', '1', '山田商事 第一倉庫', '', '0', '0', 10, '01', '01', 32000, 3200, 35200, 32000),
+ ('10002', '0', NULL, NULL, '20', '2024-04-10', NULL, 'C001', '株式会社山田商事', '1', '山田商事 第一倉庫', '', '0', '0', 10, '01', '01', 4500, 450, 4950, 4500),
+ ('10003', '0', NULL, '1', '10', '2024-04-15', '2024-04-30', 'C002', '有限会社川口工業', NULL, '', '', '0', '0', 10, '01', '01', 25600, 2560, 28160, 25600),
+ ('10004', '1', NULL, NULL, '10', '2024-04-20', NULL, 'C001', '株式会社山田商事', NULL, '', 'コピー用紙 年間見積', '0', '0', 10, '01', '01', 8400, 840, 9240, 8400);
 UPDATE t_den SET mitsu_kigen_ymd = '2024-05-20' WHERE den_no = '10004';
 INSERT INTO t_den_dtl (den_no, row_no, hin_cd, hin_nm, suryo, uri_tani, htanka, tanka, kingaku, zei_kbn, zei_rate, zeinuki_gaku, kazei_gaku) VALUES
  ('10001', 1, 'A100', 'コピー用紙 A4 500枚', 5, '冊', 450, 400, 2000, '0', 10, 2000, 2000),

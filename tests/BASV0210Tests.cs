@@ -130,5 +130,23 @@ namespace BASV0210.Tests
             Assert.Equal("0", field(form, "zei_gaku"));
             Assert.Equal("12800", field(form, "zeikomi_gaku"));
         }
+        [Fact]
+        public void printWritesTheSlipReportAsExcel()
+        {
+            torrelio.BASV0210 form = open("10001");
+            string file = System.IO.Path.Combine(ConfigUtil.getAppConfig("outputPath"),
+                System.DateTime.Today.ToString("yyyy-MM-dd") + "_株式会社山田商事_10001.xlsx");
+            System.IO.File.Delete(file);
+
+            ((Button)form.getControl("btnF02")).PerformClick();
+
+            using (ClosedXML.Excel.XLWorkbook book = new ClosedXML.Excel.XLWorkbook(file))
+            {
+                ClosedXML.Excel.IXLWorksheet sheet = book.Worksheet(1);
+                Assert.Equal("納品書", sheet.Cell(1, 1).GetString());
+                Assert.Equal("35200", sheet.Cell(11, 2).GetString());
+                Assert.Equal("設置工事", sheet.Cell(16, 3).GetString());
+            }
+        }
     }
 }

@@ -26,7 +26,7 @@ namespace torrelio
             for (int i = 0; i < param.Count; i++) binds["p" + (i + 1)] = param[i];
             string path = param.Count > 0 ? DbUtil.getDbString(param[param.Count - 1]) : "";
             if (!path.EndsWith(".xlsx")) path = "";
-            return makeReport(rptId, binds, path, isPreview) != null;
+            return makeReport(rptId, CodeUtil.getName("92", rptId), binds, path, isPreview) != null;
         }
 
         /// <summary>
@@ -39,13 +39,13 @@ namespace torrelio
             if (path.Length == 0) path = Path.Combine(ConfigUtil.getAppConfig("outputPath"), fileName + ".xlsx");
             // PDF・FAX は呼出し側が変換して開く
             bool open = isPreview && string.IsNullOrEmpty(CodeUtil.getValue(kind, kbn, "koumoku10"));
-            string file = makeReport(rptId, inParam, path, open);
+            string file = makeReport(rptId, CodeUtil.getName(kind, kbn), inParam, path, open);
             if (file == null) return false;
             fileList.Add(file);
             return true;
         }
 
-        private static string makeReport(string rptId, Hashtable binds, string path, bool isPreview)
+        private static string makeReport(string rptId, string title, Hashtable binds, string path, bool isPreview)
         {
             FormDef def = FormDef.get(rptId);
             XmlElement header, detail;
@@ -65,7 +65,6 @@ namespace torrelio
             using (XLWorkbook book = new XLWorkbook(XLEventTracking.Disabled))
             {
                 IXLWorksheet sheet = book.Worksheets.Add("Sheet1");
-                string title = CodeUtil.getName("92", rptId);
                 sheet.Cell(1, 1).Value = title.Length > 0 ? title : rptId;
                 int r = 3;
                 if (header != null)
