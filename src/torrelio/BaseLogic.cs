@@ -428,7 +428,7 @@ namespace torrelio
         /// <summary>変更があれば破棄の確認(OK なら true)</summary>
         public bool confirmLost()
         {
-            return !isChanged() || MessageUtil.showMessage("HMSVCOMN_11") == DialogResult.OK;
+            return !isChanged() || MessageUtil.showMessage("HMSVCOMN_10") == DialogResult.OK;
         }
 
         /// <summary>入力中のセルを確定</summary>
