@@ -140,7 +140,7 @@ INSERT INTO m_code (kbn, han_cd, han_name) VALUES ('99', 'jucyu', '1'), ('99', '
 INSERT INTO m_code (kbn, han_cd, han_name, koumoku1, koumoku2, koumoku5) VALUES
  ('93', '1997', '5%', '19970401', '5', ''), ('93', '2014', '8%', '20140401', '8', ''), ('93', '2019', '10%(軽減8%)', '20191001', '10', '8');
 
--- 伝票の区分: 状態(prc_sts と 01、00/01 の koumoku6 が新規の状態)、伝票区分、帳票(03 売上・36 受注・73 見積、koumoku1 が帳票ID)、担当者
+-- 伝票の区分: 状態(prc_sts と 01、00/01 の koumoku6 が新規の状態)、伝票区分、帳票(03 売上・36 受注・73 見積、koumoku1 が帳票ID、koumoku10 pdf は PDF に変換)、担当者
 INSERT INTO m_code (kbn, han_cd, han_name, sort_key, koumoku6) VALUES ('00', '01', '伝票', '', '10');
 INSERT INTO m_code (kbn, han_cd, han_name, sort_key) VALUES
  ('prc_sts', '10', '受付', '1'), ('prc_sts', '20', '出荷済', '2'), ('prc_sts', '90', '完了', '3'),
@@ -148,6 +148,8 @@ INSERT INTO m_code (kbn, han_cd, han_name, sort_key) VALUES
  ('loc', '01', '本社倉庫', '1'), ('loc', '02', '大阪倉庫', '2'),
  ('54', '1', '通常', '1'), ('54', '2', '返品', '2'),
  ('m_tanto', 'admin', '管理者', '1'), ('m_tanto', 'T01', '佐藤 一郎', '2'), ('m_tanto', 'T02', '鈴木 花子', '3');
+INSERT INTO m_code (kbn, han_cd, han_name, sort_key, koumoku1, koumoku10) VALUES
+ ('03', '03', '納品書(PDF)', '3', 'BASR0210', 'pdf');
 INSERT INTO m_code (kbn, han_cd, han_name, sort_key, koumoku1) VALUES
  ('03', '01', '納品書', '1', 'BASR0210'), ('03', '02', '請求書', '2', 'BASR0210'),
  ('36', '01', '受注伝票', '1', 'BASR0210'), ('73', '01', '見積書', '1', 'BASR0210');

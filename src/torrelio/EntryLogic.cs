@@ -61,8 +61,13 @@ namespace torrelio
         protected virtual void importCustom() { importStd(); }
         protected virtual bool parseImportLine(IXLWorksheet oSheet, int seqNo, int rowNo) { return true; }
 
-        /// <summary>登録で保存するグリッド</summary>
+        /// <summary>登録で保存するグリッド(null は画面の全グリッド)</summary>
         protected virtual ArrayList getEntryListIds()
+        {
+            return allGridIds();
+        }
+
+        private ArrayList allGridIds()
         {
             ArrayList ids = new ArrayList();
             foreach (Control c in BaseForm.allControls(thisForm))
@@ -264,7 +269,7 @@ namespace torrelio
             try
             {
                 if (!updateBeforeCustom()) { rollbackTran(); return false; }
-                foreach (string id in getEntryListIds())
+                foreach (string id in getEntryListIds() ?? allGridIds())
                 {
                     BaseGrid g = getGrid(id);
                     if (g != null && !g.saveBind(this)) { rollbackTran(); return false; }
