@@ -83,6 +83,12 @@ namespace BASV0210.Tests
             Assert.Equal("9800", field(loaded, "zeikomi_gaku"));
             Assert.Equal("F001", loaded.grdList.readCellString(1, "hin_cd"));
             Assert.Equal("2", loaded.grdList.readCellString(1, "jucyu_su"));
+
+            // 画面の部品が配線したボタンはロジックへ届く(納期の行追加)
+            BaseGrid nouki = (BaseGrid)loaded.getControl("grdList_nouki");
+            int rows = nouki.RowCount;
+            ((Button)loaded.getControl("btnAddNoki")).PerformClick();
+            Assert.Equal(rows + 1, nouki.RowCount);
         }
     }
 }
