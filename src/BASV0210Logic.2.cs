@@ -680,13 +680,13 @@ namespace torrelio
                 {
                     // int.Parse throws on non-numeric koumoku2 or koumoku3.
                     siirecdWdth = int.Parse(scd);
-                    grdList.Columns["sir_nm"].Width -= 60 - siirecdWdth;
+                    grdList.Columns["sir_cd"].Width -= 60 - siirecdWdth;
                 }
 
                 if (!String.IsNullOrEmpty(nm))
                 {
                     sirnmWdth = int.Parse(nm);
-                    grdList.Columns["sir_cd"].Width -= 55 - siirecdWdth;
+                    grdList.Columns["sir_nm"].Width -= 55 - sirnmWdth;
                 }
 
                 grdList.Columns["hin_nm"].Width -= siirecdWdth + sirnmWdth;

@@ -709,7 +709,7 @@ namespace torrelio
       if (!this.lockMstMode) return;
 
       // 営業所，得意先コード，発注書番号
-      String[] keys = (CodeUtil.getValue("99", "uri-lkmtok", "koumoku2") + CodeUtil.getValue("99", "uri-lkmtok", "koumoku3") + CodeUtil.getValue("99", "uri-lkmtok", "koumoku4")).Split(',');
+      String[] keys = (CodeUtil.getValue("99", "uri-lkmtok", "koumoku2") + "," + CodeUtil.getValue("99", "uri-lkmtok", "koumoku3") + "," + CodeUtil.getValue("99", "uri-lkmtok", "koumoku4")).Split(',');
 
       bool isEdit = !String.IsNullOrEmpty(this.getFieldString("tok_cd"));
 
@@ -755,7 +755,7 @@ namespace torrelio
       }
 
       // check対象のカラムを非表示（MapのKeyが一致する場合）
-      String[] checkCols = (String[])this.denKbnChangeViewMap[checkKbn];
+      String[] checkCols = (String[])this.denKbnChangeViewMap[checkKbn] ?? new String[0];
       int retsu = 0;
       foreach (String checkCol in checkCols)
       {

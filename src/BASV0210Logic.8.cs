@@ -538,11 +538,11 @@ namespace torrelio {
                 // the current cell.
                 if (idx == 1) {
                     // 2行目があったら行を増やす
-                    if (rowCount < aCols.Count) {
-                        // Inserts enough rows that the total row count reaches the number of
-                        // pasted lines. For example, with 3 rows and 5 lines, 2 rows are inserted
-                        // at the starting row.
-                        oList.insertRow(rowIndex, aCols.Count - rowCount);
+                    if (rowCount < rowIndex + aCols.Count) {
+                        // rowIndex is the second line's row here. Inserts enough rows there that
+                        // every pasted line gets a row above the new-row placeholder. For
+                        // example, with 3 rows and 5 lines pasted from row 0, 3 rows are inserted.
+                        oList.insertRow(rowIndex, rowIndex + aCols.Count - rowCount);
                     }
                 }
                 oList.setEventRowNo(rowIndex);

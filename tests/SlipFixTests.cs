@@ -1,0 +1,149 @@
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using torrelio;
+using Xunit;
+
+namespace BASV0210.Tests
+{
+    /// <summary>
+    /// 伝票入力の書き損じの修正: 設定(区分 99)で動く経路を、起動と同じ作り方の画面で確かめる
+    /// </summary>
+    public class SlipFixTests
+    {
+        private readonly List<string> messages = new List<string>();
+
+        public SlipFixTests()
+        {
+            Program.setup();
+            MessageUtil.handler = (id, text, buttons) => { messages.Add(id); return buttons == MessageBoxButtons.YesNo ? DialogResult.Yes : DialogResult.OK; };
+        }
+
+        private static torrelio.BASV0210 open()
+        {
+            torrelio.BASV0210 form = new torrelio.BASV0210();
+            form.initValues = new Hashtable { { "search_cd", "" } };
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        private static void close(torrelio.BASV0210 form)
+        {
+            form.baseLogic.setChangeFlg(false);
+            form.Close();
+        }
+
+        private static void input(BaseForm form, string id, string value)
+        {
+            ((BaseTextBox)form.getControl(id)).Value = value;
+            form.raiseFieldEvent(id);
+        }
+
+        private static void inputLine(BaseGrid grid, int row, string col, string value)
+        {
+            if (row >= grid.RowCount - 1) grid.Rows.Add();
+            grid.writeCellString(row, col, value);
+            grid.raiseRowEvent(row, col);
+        }
+
+        /// <summary>区分 99 の設定行(han_name "1")を入れる。null なら消すだけ</summary>
+        private static void setting(string key, string k2, string k3, string k4)
+        {
+            DbUtil.executeCommit("DELETE FROM m_code WHERE kbn = '99' AND han_cd = '" + key + "'", k => null);
+            if (k2 != null)
+            {
+                DbUtil.executeCommit("INSERT INTO m_code (kbn, han_cd, han_name, koumoku2, koumoku3, koumoku4) VALUES ('99', '" + key + "', '1', '" + k2 + "', '" + k3 + "', '" + k4 + "')", k => null);
+            }
+            CodeUtil.clearAll();
+        }
+
+        [Fact]
+        public void supplierCodeAndNameWidthsFollowTheirOwnSetting()
+        {
+            torrelio.BASV0210 plain = open();
+            int cd = plain.grdList.Columns["sir_cd"].Width, nm = plain.grdList.Columns["sir_nm"].Width;
+            close(plain);
+            setting("msir-v0210", "20", "30", "");
+            try
+            {
+                // koumoku2 は仕入先コード列の幅(既定 60)、koumoku3 は仕入先名列の幅(既定 55)
+                torrelio.BASV0210 form = open();
+                Assert.DoesNotContain("HMSVCOMN_99", messages);
+                Assert.Equal(cd - 40, form.grdList.Columns["sir_cd"].Width);
+                Assert.Equal(nm - 25, form.grdList.Columns["sir_nm"].Width);
+                close(form);
+            }
+            finally { setting("msir-v0210", null, null, null); }
+        }
+
+        [Fact]
+        public void eachMasterLockSettingLocksItsField()
+        {
+            setting("uri-lkmtok", "eig_cd", "tok_cd", "tok_hacyu_no");
+            try
+            {
+                torrelio.BASV0210 form = open();
+                input(form, "tok_cd", "C001");
+                Assert.False(form.getControl("eig_cd").Enabled);
+                Assert.False(form.getControl("tok_cd").Enabled);
+                Assert.False(form.getControl("tok_hacyu_no").Enabled);
+                close(form);
+            }
+            finally { setting("uri-lkmtok", null, null, null); }
+        }
+
+        [Fact]
+        public void newSlipWithAKindOutsideTheColumnMapShowsAllMappedColumns()
+        {
+            setting("uri-denkbn", "1:jucyu_su/2:suryo", "", "");
+            try
+            {
+                torrelio.BASV0210 form = open();
+                ((Button)form.getControl("btnF10")).PerformClick();
+                Assert.Equal("", form.baseLogic.getFieldString("den_kbn"));
+                Assert.DoesNotContain("HMSVCOMN_99", messages);
+                Assert.True(form.grdList.Columns["jucyu_su"].Visible);
+                Assert.True(form.grdList.Columns["suryo"].Visible);
+                close(form);
+            }
+            finally { setting("uri-denkbn", null, null, null); }
+        }
+
+        [Fact]
+        public void pasteFromTheSecondRowGivesEveryLineItsOwnRow()
+        {
+            setting("imp-v0210", null, null, null);
+            DbUtil.executeCommit("INSERT INTO m_code (kbn, han_cd, han_name) VALUES ('99', 'imp-v0210', '2')", k => null);
+            CodeUtil.clearAll();
+            // 書き損じのままだと空の新規行で品番検索が開くので、開いた検索は取り消す
+            Timer cancel = new Timer { Interval = 200 };
+            cancel.Tick += (s, e) => { foreach (Form f in Application.OpenForms) if (f.Modal) { f.Close(); return; } };
+            try
+            {
+                torrelio.BASV0210 form = open();
+                input(form, "tok_cd", "C001");
+                inputLine(form.grdList, 0, "hin_cd", "A100");
+                inputLine(form.grdList, 1, "hin_cd", "A200");
+                // ボタンを押すとグリッドの編集は終わっている
+                form.grdList.EditMode = DataGridViewEditMode.EditProgrammatically;
+                form.grdList.CurrentCell = form.grdList.Rows[1].Cells["hin_cd"];
+                Clipboard.SetText("B300\nF001\nA100\n");
+                cancel.Start();
+
+                ((Button)form.getControl("btnF08")).PerformClick();
+
+                Assert.DoesNotContain("HMSVCOMN_99", messages);
+                Assert.Equal(5, form.grdList.RowCount);
+                Assert.Equal(new[] { "A100", "B300", "F001", "A100" }, new[] { 0, 1, 2, 3 }.Select(i => form.grdList.readCellString(i, "hin_cd")));
+                close(form);
+            }
+            finally
+            {
+                cancel.Stop();
+                setting("imp-v0210", null, null, null);
+            }
+        }
+    }
+}
