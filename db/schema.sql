@@ -216,12 +216,19 @@ CREATE TABLE t_den_dtl (
     meisai_biko  varchar(200),
     meisai_biko2 varchar(200),
     tok_hacyu_no varchar(40),
+    mark_flg     varchar(1),
+    mark2_flg    varchar(1),
+    mark3_flg    varchar(1),
     PRIMARY KEY (den_no, row_no)
 );
 CREATE TABLE w_den_dtl (LIKE t_den_dtl INCLUDING DEFAULTS);
 ALTER TABLE w_den_dtl RENAME COLUMN den_no TO s_id;
 ALTER TABLE w_den_dtl ALTER COLUMN s_id TYPE bigint USING s_id::bigint;
 ALTER TABLE w_den_dtl ADD PRIMARY KEY (s_id, row_no);
+
+-- 伝票の項目マーク(ラベルの右クリック・ダブルクリックでつける印)と、その画面ごとのワーク
+CREATE TABLE t_den_mark (den_no varchar(20) NOT NULL, mark_key varchar(40) NOT NULL, PRIMARY KEY (den_no, mark_key));
+CREATE TABLE w_den_mark (s_id bigint NOT NULL, mark_key varchar(40) NOT NULL, PRIMARY KEY (s_id, mark_key));
 
 -- 端数処理(区分 81: 0 切捨て、1 切上げ、2 四捨五入)
 CREATE FUNCTION hasu(v numeric, kbn text) RETURNS numeric LANGUAGE sql IMMUTABLE AS

@@ -133,8 +133,8 @@ INSERT INTO m_hin (hin_cd, hin_nm, cat_cd, tani, tanka, gentanka, zei_kbn, sir_c
 
 INSERT INTO m_tok_tanka (tok_cd, hin_cd, htanka) VALUES ('C001', 'A100', 400);
 
--- 機能設定(区分 99): 受注、複数税率、粗利、伝票と行の複写
-INSERT INTO m_code (kbn, han_cd, han_name) VALUES ('99', 'jucyu', '1'), ('99', 'zei-multi', '1'), ('99', 'uri-arari', '1'), ('99', 'uri-hcopy', '1'), ('99', 'uri-mcopy', '1');
+-- 機能設定(区分 99): 受注、複数税率、粗利、伝票と行の複写、項目マーク、全売上
+INSERT INTO m_code (kbn, han_cd, han_name) VALUES ('99', 'jucyu', '1'), ('99', 'zei-multi', '1'), ('99', 'uri-arari', '1'), ('99', 'uri-hcopy', '1'), ('99', 'uri-mcopy', '1'), ('99', 'uri-mark', '1'), ('99', 'sp-v0210-8', '1');
 
 -- 消費税率(区分 93: koumoku1 適用開始日、koumoku2 標準税率、koumoku5 軽減税率)
 INSERT INTO m_code (kbn, han_cd, han_name, koumoku1, koumoku2, koumoku5) VALUES
@@ -175,6 +175,7 @@ INSERT INTO t_den_dtl (den_no, row_no, hin_cd, hin_nm, suryo, uri_tani, htanka, 
  ('10001', 1, 'A100', 'コピー用紙 A4 500枚', 5, '冊', 450, 400, 2000, '0', 10, 2000, 2000),
  ('10001', 2, 'B300', '設置工事', 1, '式', 30000, 30000, 30000, '0', 10, 30000, 30000),
  ('10002', 1, 'A100', 'コピー用紙 A4 500枚', 10, '冊', 450, 450, 4500, '0', 10, 4500, 4500),
- ('10003', 1, 'A200', 'ステンレス棚 3段', 2, '台', 12800, 12800, 25600, '0', 10, 25600, 25600),
  ('10004', 1, 'A100', 'コピー用紙 A4 500枚', 20, '冊', 450, 420, 8400, '0', 10, 8400, 8400);
+INSERT INTO t_den_dtl (den_no, row_no, hin_cd, hin_nm, jucyu_su, jucyu_zan, uri_tani, htanka, tanka, jucyu_gaku, zei_kbn, zei_rate, jucyu_zeinuki_gaku) VALUES
+ ('10003', 1, 'A200', 'ステンレス棚 3段', 2, 2, '台', 12800, 12800, 25600, '0', 10, 25600);
 SELECT setval('den_no_seq', 10004);

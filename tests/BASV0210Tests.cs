@@ -148,5 +148,48 @@ namespace BASV0210.Tests
                 Assert.Equal("設置工事", sheet.Cell(16, 3).GetString());
             }
         }
+        [Fact]
+        public void rowCopyInsertAndDeleteKeepTheTotals()
+        {
+            torrelio.BASV0210 form = open(null);
+            input(form, "tok_cd", "C001");
+            inputLine(form.grdList, 0, "hin_cd", "A100");
+            inputLine(form.grdList, 0, "suryo", "10");
+            inputLine(form.grdList, 1, "hin_cd", "F001");
+            inputLine(form.grdList, 1, "suryo", "2");
+            form.grdList.EditMode = DataGridViewEditMode.EditProgrammatically;
+            form.grdList.CurrentCell = form.grdList.Rows[0].Cells["hin_cd"];
+
+            ((Button)form.getControl("btnSF07")).PerformClick();
+            Assert.Equal("A100", form.grdList.readCellString(2, "hin_cd"));
+            Assert.Equal("13000", field(form, "zeinuki_gaku"));
+
+            ((Button)form.getControl("btnSF05")).PerformClick();
+            Assert.Equal("", form.grdList.readCellString(0, "hin_cd"));
+            Assert.Equal("A100", form.grdList.readCellString(1, "hin_cd"));
+
+            form.grdList.CurrentCell = form.grdList.Rows[2].Cells["hin_cd"];
+            ((Button)form.getControl("btnSF06")).PerformClick();
+            Assert.Equal("8000", field(form, "zeinuki_gaku"));
+            Assert.Equal("8800", field(form, "zeikomi_gaku"));
+        }
+        [Fact]
+        public void labelMarkIsToggledAndKeptWithTheSlip()
+        {
+            torrelio.BASV0210 form = open("10002");
+            Control label = form.getControl("tok_cd_label");
+            System.Reflection.MethodInfo doubleClick = typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            doubleClick.Invoke(label, new object[] { System.EventArgs.Empty });
+            Assert.Equal("1", label.Tag);
+
+            form.baseLogic.setChangeFlg(true);
+            ((Button)form.getControl("btnF01")).PerformClick();
+            Assert.Equal("tok_cd", db("SELECT mark_key FROM t_den_mark WHERE den_no = '10002'"));
+            Assert.Equal("1", open("10002").getControl("tok_cd_label").Tag);
+
+            doubleClick.Invoke(label, new object[] { System.EventArgs.Empty });
+            ((Button)form.getControl("btnF01")).PerformClick();
+            Assert.Null(db("SELECT mark_key FROM t_den_mark WHERE den_no = '10002'"));
+        }
     }
 }

@@ -616,7 +616,7 @@ namespace torrelio
             setChangeFlg(true);
         }
 
-        /// <summary>カレント行の削除(confirm なら確認)</summary>
+        /// <summary>カレント行の削除(confirm なら確認)。消したら delete_row_&lt;グリッドID&gt; のイベント</summary>
         public bool deleteSelectedRow(string gridId, bool confirm)
         {
             BaseGrid g = getGrid(gridId);
@@ -624,6 +624,8 @@ namespace torrelio
             if (confirm && MessageUtil.showMessage("HMSVCOMN_15") != DialogResult.OK) return false;
             g.Rows.RemoveAt(g.CurrentCell.RowIndex);
             setChangeFlg(true);
+            // 合計などを直す定義のイベント
+            checkFormEvent("delete_row_" + gridId);
             return true;
         }
 
