@@ -229,6 +229,11 @@ ALTER TABLE w_den_dtl ADD PRIMARY KEY (s_id, row_no);
 -- 伝票の項目マーク(ラベルの右クリック・ダブルクリックでつける印)と、その画面ごとのワーク
 CREATE TABLE t_den_mark (den_no varchar(20) NOT NULL, mark_key varchar(40) NOT NULL, PRIMARY KEY (den_no, mark_key));
 CREATE TABLE w_den_mark (s_id bigint NOT NULL, mark_key varchar(40) NOT NULL, PRIMARY KEY (s_id, mark_key));
+-- 伝票の添付資料と、その画面ごとのワーク(row_no は 0 から)
+CREATE TABLE t_den_atch (den_no varchar(20) NOT NULL, row_no integer NOT NULL, file_name varchar(200), del_flg varchar(1),
+    cre_id varchar(20), cre_time timestamp, upd_id varchar(20), upd_time timestamp, file_image bytea);
+CREATE TABLE w_den_atch (s_id bigint NOT NULL, row_no integer NOT NULL, file_name varchar(200), del_flg varchar(1),
+    cre_id varchar(20), cre_time timestamp, upd_id varchar(20), upd_time timestamp, file_image bytea);
 
 -- 端数処理(区分 81: 0 切捨て、1 切上げ、2 四捨五入)
 CREATE FUNCTION hasu(v numeric, kbn text) RETURNS numeric LANGUAGE sql IMMUTABLE AS

@@ -191,5 +191,23 @@ namespace BASV0210.Tests
             ((Button)form.getControl("btnF01")).PerformClick();
             Assert.Null(db("SELECT mark_key FROM t_den_mark WHERE den_no = '10002'"));
         }
+        [Fact]
+        public void droppedFileIsAttachedAndKeptWithTheSlip()
+        {
+            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "図面.txt");
+            System.IO.File.WriteAllText(path, "drawing");
+            torrelio.BASV0210 form = open("10002");
+            BaseGrid doc = (BaseGrid)form.getControl("grdList_doc");
+            DataObject data = new DataObject(DataFormats.FileDrop, new[] { path });
+            typeof(Control).GetMethod("OnDragDrop", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(doc, new object[] { new DragEventArgs(data, 0, 0, 0, DragDropEffects.All, DragDropEffects.All) });
+            Assert.Equal("図面.txt", doc.readCellString(0, "file_name"));
+
+            form.baseLogic.setChangeFlg(true);
+            ((Button)form.getControl("btnF01")).PerformClick();
+            Assert.Equal("7", db("SELECT length(file_image) FROM t_den_atch WHERE den_no = '10002' AND file_name = '図面.txt'"));
+            Assert.Equal("図面.txt", ((BaseGrid)open("10002").getControl("grdList_doc")).readCellString(0, "file_name"));
+            DbUtil.executeCommit("DELETE FROM t_den_atch WHERE den_no = '10002'", k => null);
+        }
     }
 }
