@@ -209,5 +209,29 @@ namespace BASV0210.Tests
             Assert.Equal("図面.txt", ((BaseGrid)open("10002").getControl("grdList_doc")).readCellString(0, "file_name"));
             DbUtil.executeCommit("DELETE FROM t_den_atch WHERE den_no = '10002'", k => null);
         }
+        [Fact]
+        public void slipsSavedOneAfterAnotherOnOneScreenKeepTheirOwnLines()
+        {
+            torrelio.BASV0210 form = open(null);
+            input(form, "tok_cd", "C001");
+            input(form, "loc_no", "01");
+            inputLine(form.grdList, 0, "hin_cd", "A100");
+            inputLine(form.grdList, 0, "suryo", "1");
+            ((Button)form.getControl("btnF01")).PerformClick();
+            string first = field(form, "den_no");
+
+            ((Button)form.getControl("btnF10")).PerformClick();
+            input(form, "tok_cd", "C001");
+            input(form, "loc_no", "01");
+            inputLine(form.grdList, 0, "hin_cd", "B300");
+            inputLine(form.grdList, 0, "suryo", "1");
+            ((Button)form.getControl("btnF01")).PerformClick();
+            string second = field(form, "den_no");
+
+            Assert.NotEqual(first, second);
+            Assert.Equal("A100", db("SELECT string_agg(hin_cd, ',') FROM t_den_dtl WHERE den_no = '" + first + "'"));
+            Assert.Equal("B300", db("SELECT string_agg(hin_cd, ',') FROM t_den_dtl WHERE den_no = '" + second + "'"));
+            DbUtil.executeCommit("DELETE FROM t_den_dtl WHERE den_no IN ('" + first + "', '" + second + "'); DELETE FROM t_den WHERE den_no IN ('" + first + "', '" + second + "')", k => null);
+        }
     }
 }
