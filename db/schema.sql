@@ -238,3 +238,81 @@ CREATE TABLE w_den_atch (s_id bigint NOT NULL, row_no integer NOT NULL, file_nam
 -- 端数処理(区分 81: 0 切捨て、1 切上げ、2 四捨五入)
 CREATE FUNCTION hasu(v numeric, kbn text) RETURNS numeric LANGUAGE sql IMMUTABLE AS
 $$ SELECT CASE kbn WHEN '1' THEN ceil(v) WHEN '2' THEN round(v) ELSE trunc(v) END $$;
+
+-- issue9: 見積の拾い出し(原価内訳 BASV0213)・見積書の帳票ワーク・得意先別の分類掛率
+
+-- 見積明細ごとの拾い出し(資材・原価・掛率・単価)。orow_no は明細のリンク番号(行位置、0 から)
+CREATE TABLE IF NOT EXISTS t_mitsu_genka (
+    den_no         varchar(20) NOT NULL,
+    orow_no        integer NOT NULL,
+    row_no         integer NOT NULL,
+    cat_cd         varchar(10),
+    hin_cd         varchar(20),
+    hin_nm         varchar(100),
+    hin_sts        varchar(20),
+    brand_cd       varchar(20),
+    hosoku1        varchar(100),
+    konpo_biko     varchar(100),
+    hosoku2        varchar(100),
+    tani           varchar(10),
+    jucyu_su       numeric(12,2),
+    genka_gaku     numeric(12,2),
+    sum_genka_gaku numeric(14,2),
+    price_rate     numeric(6,2),
+    tanka          numeric(12,2),
+    kingaku        numeric(14,2),
+    meisai_biko    varchar(200),
+    PRIMARY KEY (den_no, orow_no, row_no)
+);
+-- その画面ごとのワーク(行挿入でリンク番号をずらすので主キーは置かない)
+CREATE TABLE IF NOT EXISTS w_mitsu_genka (
+    s_id           bigint NOT NULL,
+    orow_no        integer NOT NULL,
+    row_no         integer NOT NULL,
+    cat_cd         varchar(10),
+    hin_cd         varchar(20),
+    hin_nm         varchar(100),
+    hin_sts        varchar(20),
+    brand_cd       varchar(20),
+    hosoku1        varchar(100),
+    konpo_biko     varchar(100),
+    hosoku2        varchar(100),
+    tani           varchar(10),
+    jucyu_su       numeric(12,2),
+    genka_gaku     numeric(12,2),
+    sum_genka_gaku numeric(14,2),
+    price_rate     numeric(6,2),
+    tanka          numeric(12,2),
+    kingaku        numeric(14,2),
+    meisai_biko    varchar(200)
+);
+CREATE INDEX IF NOT EXISTS w_mitsu_genka_s_id ON w_mitsu_genka (s_id, orow_no);
+
+-- 拾い出し画面の分類ごとの掛率(画面ごと)と、得意先ごとの既定の掛率
+CREATE TABLE IF NOT EXISTS w_mitsu_rate (
+    s_id       bigint NOT NULL,
+    cat_cd     varchar(10) NOT NULL,
+    price_rate numeric(6,2),
+    PRIMARY KEY (s_id, cat_cd)
+);
+CREATE TABLE IF NOT EXISTS m_tok_rate (
+    tok_cd     varchar(10) NOT NULL,
+    cat_cd     varchar(10) NOT NULL,
+    price_rate numeric(6,2) NOT NULL,
+    PRIMARY KEY (tok_cd, cat_cd)
+);
+
+-- 見積書(BASR0310)の印刷行: 印刷オプションを当てた明細・小計・値引・消費税・合計(row_kbn 0/1/2/3/9)
+CREATE TABLE IF NOT EXISTS w_mitsu_print (
+    s_id        bigint NOT NULL,
+    row_no      integer NOT NULL,
+    row_kbn     varchar(1) NOT NULL,
+    hin_cd      varchar(20),
+    hin_nm      varchar(100),
+    suryo       numeric(12,2),
+    tani        varchar(10),
+    tanka       numeric(12,2),
+    kingaku     numeric(14,2),
+    meisai_biko varchar(200),
+    PRIMARY KEY (s_id, row_no)
+);

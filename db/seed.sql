@@ -179,3 +179,32 @@ INSERT INTO t_den_dtl (den_no, row_no, hin_cd, hin_nm, suryo, uri_tani, htanka, 
 INSERT INTO t_den_dtl (den_no, row_no, hin_cd, hin_nm, jucyu_su, jucyu_zan, uri_tani, htanka, tanka, jucyu_gaku, zei_kbn, zei_rate, jucyu_zeinuki_gaku) VALUES
  ('10003', 1, 'A200', 'ステンレス棚 3段', 2, 2, '台', 12800, 12800, 25600, '0', 10, 25600);
 SELECT setval('den_no_seq', 10004);
+
+-- 検索画面 BASV8090 の試用コード: 支払条件(02、伝票入力の支払条件)、文言(56、見積入力の支払条件・備考など)
+INSERT INTO m_code (kbn, han_cd, han_name, sort_key) VALUES
+ ('02', '01', '月末締め当月末払い', '1'), ('02', '02', '月末締め翌月末払い', '2'), ('02', '03', '20日締め翌月10日払い', '3'),
+ ('56', '01', '御見積有効期限は発行日より30日間', '1'), ('56', '02', '運賃は別途申し受けます', '2'), ('56', '03', '月末締め翌月末払い', '3')
+ON CONFLICT (kbn, han_cd) DO NOTHING;
+
+-- issue9: 見積入力の印刷・拾い出し・見積一覧
+-- F7:拾い出し(BASV0213)を見積入力に出す
+INSERT INTO m_code (kbn, han_cd, han_name) VALUES ('99', 'gc-v0212', '1') ON CONFLICT DO NOTHING;
+-- 見積の帳票種類(区分 73、koumoku1..4 が帳票ID。見積入力の既定 1 は値引・印刷条件の画面を通る)と帳票名(区分 92)
+INSERT INTO m_code (kbn, han_cd, han_name, sort_key, koumoku1) VALUES ('73', '1', '見積書(値引・印刷条件)', '2', 'BASR0310') ON CONFLICT DO NOTHING;
+INSERT INTO m_code (kbn, han_cd, han_name) VALUES ('92', 'BASR0310', '見積書') ON CONFLICT DO NOTHING;
+-- 商品の分類(区分 14、koumoku1 '1' は支給品)
+INSERT INTO m_code (kbn, han_cd, han_name, sort_key, koumoku1) VALUES
+ ('14', '01', '用紙', '1', ''), ('14', '02', '什器', '2', ''), ('14', '05', '食品', '3', ''), ('14', '09', '工事', '4', '')
+ ON CONFLICT DO NOTHING;
+-- 見積一覧の見出し(区分 98)
+INSERT INTO m_code (kbn, han_cd, han_name) VALUES ('98', 'uri-title1', '件名'), ('98', 'uri-hinnm', '品名'), ('98', 'uri-mbiko', '摘要')
+ ON CONFLICT DO NOTHING;
+-- 得意先ごとの分類の掛率(拾い出しの単価 = 原価 x (100 + 掛率) / 100)
+INSERT INTO m_tok_rate (tok_cd, cat_cd, price_rate) VALUES ('C001', '01', 50), ('C001', '02', 25) ON CONFLICT DO NOTHING;
+-- 見積は拾い出し(明細のダブルクリック・F7 で BASV0213)と値引画面を通る印刷(帳票種類 1..5)の方式
+INSERT INTO m_code (kbn, han_cd, han_name) VALUES ('99', 'mitsumori', '2') ON CONFLICT DO NOTHING;
+-- 見積書・請書の帳票種類を選ぶ権限(区分 AU の名称が権限コード)を管理者に
+INSERT INTO m_code (kbn, han_cd, han_name) VALUES ('AU', 'reportju', 'URI.REPORTJU') ON CONFLICT DO NOTHING;
+INSERT INTO m_auth (login_id, auth_cd) VALUES ('admin', 'URI.REPORTJU') ON CONFLICT DO NOTHING;
+-- 見積の受付担当の権限(区分 AU jucyu_in の名称。持つ人は状態を固定し、印刷・削除・受注処理ができず、他で状態が変わった見積は登録できない)。既定では誰にも与えない
+INSERT INTO m_code (kbn, han_cd, han_name) VALUES ('AU', 'jucyu_in', 'URI.JUCYU_IN') ON CONFLICT DO NOTHING;

@@ -1,22 +1,37 @@
 using System.Collections;
 using System.Collections.Generic;
+using System.IO;
 using System.Windows.Forms;
+using ClosedXML.Excel;
 using torrelio;
 using Xunit;
 
 namespace BASV0210.Tests
 {
     /// <summary>
-    /// 見積入力: 起動と同じ作り方の画面で入力・計算・登録(採番)・見積番号での読込
+    /// 見積入力: 起動と同じ作り方の画面で入力・計算・登録(採番)・見積番号での読込、
+    /// 印刷(値引画面 BASV0214)、拾い出し(BASV0213)、見積一覧からの明細複写(BASV0215)、受付担当の権限
     /// </summary>
-    public class BASV0212Tests
+    public class BASV0212Tests : System.IDisposable
     {
         private readonly List<string> messages = new List<string>();
+        private static readonly List<BaseForm> opened = new List<BaseForm>();
 
         public BASV0212Tests()
         {
             Program.setup();
             MessageUtil.handler = (id, text, buttons) => { messages.Add(id); if (id == "HMSVCOMN_99") System.Console.Error.WriteLine(text); return buttons == MessageBoxButtons.YesNo ? DialogResult.Yes : DialogResult.OK; };
+        }
+
+        /// <summary>開いた画面を閉じる</summary>
+        public void Dispose()
+        {
+            foreach (BaseForm f in opened)
+            {
+                f.baseLogic.setChangeFlg(false);
+                f.Close();
+            }
+            opened.Clear();
         }
 
         private static torrelio.BASV0212 open(Hashtable initValues)
@@ -25,6 +40,7 @@ namespace BASV0210.Tests
             form.initValues = initValues;
             form.Show();
             Application.DoEvents();
+            opened.Add(form);
             return form;
         }
 
@@ -50,6 +66,57 @@ namespace BASV0210.Tests
         {
             List<Hashtable> rows = DbUtil.select(sql, k => null);
             return rows.Count == 0 ? null : DbUtil.getDbString(new ArrayList(rows[0].Values)[0]);
+        }
+
+        /// <summary>得意先 C001 で明細を入れて登録した見積画面(読込み済み)</summary>
+        private torrelio.BASV0212 savedQuote(params string[] lines)
+        {
+            torrelio.BASV0212 form = open(new Hashtable { { "search_cd", "" } });
+            input(form, "tok_cd", "C001");
+            for (int i = 0; i < lines.Length; i += 2)
+            {
+                inputLine(form.grdList, i / 2, "hin_cd", lines[i]);
+                inputLine(form.grdList, i / 2, "jucyu_su", lines[i + 1]);
+            }
+            ((Button)form.getControl("btnF01")).PerformClick();
+            Assert.DoesNotContain("HMSVCOMN_99", messages);
+            return form;
+        }
+
+        /// <summary>見積を消す(明細・拾い出しも)</summary>
+        private static void deleteQuote(string denNo)
+        {
+            DbUtil.executeCommit("DELETE FROM t_mitsu_genka WHERE den_no = :d; DELETE FROM t_den_dtl WHERE den_no = :d; DELETE FROM t_den WHERE den_no = :d", k => denNo);
+        }
+
+        /// <summary>次に開くモーダル画面 T を一度だけ操作する</summary>
+        private static Timer onDialog<T>(System.Action<T> action) where T : Form
+        {
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (f is T && f.Visible)
+                    {
+                        timer.Stop();
+                        action((T)f);
+                        return;
+                    }
+                }
+            };
+            timer.Start();
+            return timer;
+        }
+
+        /// <summary>Excel の列 col で text の行の、列 valueCol の値</summary>
+        private static string cellBeside(IXLWorksheet sheet, int col, string text, int valueCol)
+        {
+            foreach (IXLRow row in sheet.RowsUsed())
+            {
+                if (row.Cell(col).GetString() == text) return row.Cell(valueCol).GetString();
+            }
+            return null;
         }
 
         [Fact]
@@ -89,6 +156,163 @@ namespace BASV0210.Tests
             int rows = nouki.RowCount;
             ((Button)loaded.getControl("btnAddNoki")).PerformClick();
             Assert.Equal(rows + 1, nouki.RowCount);
+            deleteQuote(field(loaded, "den_no"));
+        }
+
+        [Fact]
+        public void printPutsTheDiscountOnTheQuoteAndTheOptionsIntoTheReport()
+        {
+            // A100 x 10 = 4000(外税 10%)。印刷の前の値引画面で 500 を値引、単価は印刷せず、消費税を印字する
+            torrelio.BASV0212 form = savedQuote("A100", "10");
+            string denNo = field(form, "den_no");
+            string file = Path.Combine(ConfigUtil.getAppConfig("outputPath"),
+                "見積書_" + System.DateTime.Today.ToString("yyyy-MM-dd") + "_株式会社山田商事_" + denNo + ".xlsx");
+            File.Delete(file);
+            string shown = null;
+            Timer dialog = onDialog<BASV0214>(d =>
+            {
+                shown = ((BaseForm)d).baseLogic.getFieldString("jucyu_gaku");
+                ((TextBox)d.getControl("nebiki")).Text = "500";
+                ((CheckBox)d.getControl("print_op2")).Checked = false;
+                ((CheckBox)d.getControl("chkTax")).Checked = true;
+                ((Button)d.getControl("btnF01")).PerformClick();
+            });
+            try
+            {
+                ((Button)form.getControl("btnF02")).PerformClick();
+
+                Assert.DoesNotContain("HMSVCOMN_99", messages);
+                Assert.Equal("4000", shown);
+                Assert.Equal("出精値引", form.grdList.readCellString(1, "hin_nm"));
+                Assert.Equal("-500", form.grdList.readCellString(1, "kingaku"));
+                Assert.Equal("3900", field(form, "zeikomi_gaku"));
+                Assert.Equal("-500", db("SELECT kingaku FROM t_den_dtl WHERE den_no = '" + denNo + "' AND hin_cd = '99'"));
+                using (XLWorkbook book = new XLWorkbook(file))
+                {
+                    IXLWorksheet sheet = book.Worksheet(1);
+                    Assert.Equal("見積書", sheet.Cell(1, 1).GetString());
+                    Assert.Equal("3900", cellBeside(sheet, 1, "御見積金額", 2));
+                    Assert.Equal("", cellBeside(sheet, 2, "A100", 6));
+                    Assert.Equal("4000", cellBeside(sheet, 3, "小計", 7));
+                    Assert.Equal("-500", cellBeside(sheet, 3, "出精値引", 7));
+                    Assert.Equal("400", cellBeside(sheet, 3, "消費税", 7));
+                }
+            }
+            finally
+            {
+                dialog.Stop();
+                deleteQuote(denNo);
+            }
+        }
+
+        [Fact]
+        public void costBreakdownOfTheCurrentLineGivesTheLineItsPrice()
+        {
+            // 設置工事 1式の拾い出し: A200 x 2(原価 8000、C001 の什器の掛率 25% で単価 10000)と A100 x 10(原価 300、用紙 50% で 450)
+            torrelio.BASV0212 form = savedQuote("B300", "1");
+            string denNo = field(form, "den_no");
+            string price = null, total = null;
+            Timer dialog = onDialog<BASV0213>(d =>
+            {
+                BaseGrid materials = (BaseGrid)d.getControl("grdList");
+                inputLine(materials, 0, "hin_cd", "A200");
+                inputLine(materials, 0, "jucyu_su", "2");
+                inputLine(materials, 1, "hin_cd", "A100");
+                inputLine(materials, 1, "jucyu_su", "10");
+                price = materials.readCellString(0, "tanka");
+                total = ((BaseForm)d).baseLogic.getFieldString("sum_tanka");
+                ((Button)d.getControl("btnF12")).PerformClick();
+            });
+            try
+            {
+                form.grdList.CurrentCell = form.grdList.Rows[0].Cells["hin_nm"];
+                ((Button)form.getControl("btnF07")).PerformClick();
+
+                Assert.DoesNotContain("HMSVCOMN_99", messages);
+                Assert.Equal("10000", price);
+                Assert.Equal("24500", total);
+                Assert.Equal("24500", form.grdList.readCellString(0, "tanka"));
+                Assert.Equal("19000", form.grdList.readCellString(0, "genka_gaku"));
+                Assert.Equal("24500", field(form, "zeinuki_gaku"));
+
+                ((Button)form.getControl("btnF01")).PerformClick();
+                Assert.Equal("24500", db("SELECT tanka FROM t_den_dtl WHERE den_no = '" + denNo + "'"));
+                Assert.Equal("2", db("SELECT count(*) FROM t_mitsu_genka WHERE den_no = '" + denNo + "' AND orow_no = 0"));
+            }
+            finally
+            {
+                dialog.Stop();
+                deleteQuote(denNo);
+            }
+        }
+
+        [Fact]
+        public void lineOfAnotherQuotePickedFromTheQuoteListIsCopiedIn()
+        {
+            // 見積一覧で別の見積の番号を検索し、その明細(A200 x 3 @12800)を選ぶと新しい見積の明細に写る
+            torrelio.BASV0212 source = savedQuote("A200", "3");
+            string sourceDenNo = field(source, "den_no");
+            string sourceNo = field(source, "mitsumori_no");
+            torrelio.BASV0212 form = open(new Hashtable { { "search_cd", "" } });
+            input(form, "tok_cd", "C001");
+            int found = 0;
+            Timer dialog = onDialog<BASV0215>(d =>
+            {
+                ((BaseTextBox)d.getControl("mitsumori_no")).Value = sourceNo;
+                ((Button)d.getControl("btnF01")).PerformClick();
+                BaseGrid list = d.grdList;
+                found = list.RowCount;
+                list.CurrentCell = list.Rows[list.getMatchRowNo("den_no", sourceDenNo)].Cells["hin_nm"];
+                ((Button)d.getControl("btnF09")).PerformClick();
+            });
+            try
+            {
+                ((Button)form.getControl("btnBASV0215")).PerformClick();
+
+                Assert.DoesNotContain("HMSVCOMN_99", messages);
+                Assert.Equal(1, found);
+                Assert.Equal("A200", form.grdList.readCellString(0, "hin_cd"));
+                Assert.Equal("3", form.grdList.readCellString(0, "jucyu_su"));
+                Assert.Equal("38400", form.grdList.readCellString(0, "kingaku"));
+                Assert.Equal("38400", field(form, "zeinuki_gaku"));
+            }
+            finally
+            {
+                dialog.Stop();
+                deleteQuote(sourceDenNo);
+            }
+        }
+
+        [Fact]
+        public void userWithTheQuoteIntakeRightCannotPrintNorSaveAQuoteWhoseStatusChangedElsewhere()
+        {
+            // 受付担当の権限があると状態は 02 に固定、印刷・削除は出ない。他で状態が変わった見積は登録できない
+            DbUtil.executeCommit("INSERT INTO m_auth (login_id, auth_cd) VALUES (:login_id, 'URI.JUCYU_IN')", k => GlobalInf.getSessionString(k));
+            string denNo = null;
+            try
+            {
+                torrelio.BASV0212 form = savedQuote("A100", "1");
+                denNo = field(form, "den_no");
+                Assert.False(form.getControl("btnF02").Visible);
+                Assert.False(form.getControl("btnSF10").Visible);
+                Assert.False(form.getControl("prc_sts").Enabled);
+                Assert.Equal("02", db("SELECT prc_sts FROM t_den WHERE den_no = '" + denNo + "'"));
+
+                inputLine(form.grdList, 0, "jucyu_su", "2");
+                ((Button)form.getControl("btnF01")).PerformClick();
+                Assert.Equal("800", db("SELECT kingaku FROM t_den_dtl WHERE den_no = '" + denNo + "'"));
+
+                DbUtil.executeCommit("UPDATE t_den SET prc_sts = '20' WHERE den_no = :d", k => denNo);
+                inputLine(form.grdList, 0, "jucyu_su", "3");
+                ((Button)form.getControl("btnF01")).PerformClick();
+                Assert.Contains("BASV0212_01", messages);
+                Assert.Equal("800", db("SELECT kingaku FROM t_den_dtl WHERE den_no = '" + denNo + "'"));
+            }
+            finally
+            {
+                DbUtil.executeCommit("DELETE FROM m_auth WHERE login_id = :login_id AND auth_cd = 'URI.JUCYU_IN'", k => GlobalInf.getSessionString(k));
+                if (denNo != null) deleteQuote(denNo);
+            }
         }
     }
 }

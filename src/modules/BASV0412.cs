@@ -46,9 +46,13 @@ namespace torrelio
             search(false);
         }
 
+        /// <summary>
+        /// 見積入力(見積番号を渡して開く)には見積番号、伝票入力の見積表示(伝票番号で読む)には伝票番号を返す。
+        /// 改版した見積は同じ見積番号で伝票番号が別になる
+        /// </summary>
         protected override string[] getSelectIds()
         {
-            return new string[] { "mitsumori_no" };
+            return new string[] { thisForm.initValues.ContainsKey("mitsumori_no") ? "mitsumori_no" : "den_no" };
         }
     }
 }

@@ -93,13 +93,14 @@ namespace torrelio
             }
         }
 
-        /// <summary>値（書式なし）。設定すると表示形式で Text に入る</summary>
+        /// <summary>値（書式なし）。設定すると表示形式で Text に入る(コードで入れた値は入力の変更としない)</summary>
         public string Value
         {
             get { return _value; }
             set
             {
                 Text = ControlUtil.getDispValue(value, _textKind, MaxLength, "");
+                lastValue = _value;
                 if (!isInitEnd())
                 {
                     updateName();

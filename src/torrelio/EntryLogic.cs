@@ -158,7 +158,7 @@ namespace torrelio
             }
         }
 
-        /// <summary>別のキーを読む前の状態に(参照モード)</summary>
+        /// <summary>別のキーを読む前の状態に(参照モード: 新規ではなくする)</summary>
         public void modeRef()
         {
             modeRef(EntryInf.REFMODE.ALL);
@@ -166,6 +166,7 @@ namespace torrelio
 
         public void modeRef(EntryInf.REFMODE refMode)
         {
+            thisForm.entryMode = EntryInf.MODE.Upd;
             setChangeFlg(false);
         }
 
