@@ -316,3 +316,304 @@ CREATE TABLE IF NOT EXISTS w_mitsu_print (
     meisai_biko varchar(200),
     PRIMARY KEY (s_id, row_no)
 );
+
+-- issue11: 発注(BASV0211/BASV0220)
+-- 発注番号
+CREATE SEQUENCE IF NOT EXISTS hacyu_no_seq START 50001;
+
+-- 発注ヘッダ(受注 jucyu_no から作る。cyokus_kbn 0:自社入れ 1:直送。s_id は最後に保存した画面)
+CREATE TABLE IF NOT EXISTS t_hacyu (
+    hacyu_no        varchar(20) PRIMARY KEY,
+    s_id            bigint,
+    jucyu_no        varchar(20),
+    hacyu_ymd       date,
+    nyuka_yotei_ymd date,
+    sir_cd          varchar(10),
+    sir_nm          varchar(80),
+    cyokus_kbn      varchar(1),
+    kanri_no        varchar(20),
+    biko1           varchar(200),
+    hacyu_gaku      numeric(14,2),
+    cre_id          varchar(20),
+    cre_time        timestamp DEFAULT now(),
+    upd_id          varchar(20),
+    upd_time        timestamp DEFAULT now()
+);
+
+-- 発注明細(元の受注の伝票No jucyu_no・行No jucyu_row_no)と、その画面ごとのワーク(s_id)
+CREATE TABLE IF NOT EXISTS t_hacyu_dtl (
+    hacyu_no        varchar(20) NOT NULL,
+    row_no          integer NOT NULL,
+    jucyu_no        varchar(20),
+    jucyu_row_no    integer,
+    hin_cd          varchar(20),
+    hin_nm          varchar(100),
+    suryo           numeric(12,2),
+    tani            varchar(10),
+    tanka           numeric(12,2),
+    kingaku         numeric(14,2),
+    nyuka_yotei_ymd date,
+    meisai_biko     varchar(200),
+    PRIMARY KEY (hacyu_no, row_no)
+);
+CREATE INDEX IF NOT EXISTS t_hacyu_dtl_jucyu ON t_hacyu_dtl (jucyu_no, jucyu_row_no);
+CREATE TABLE IF NOT EXISTS w_hacyu_dtl (
+    s_id            bigint NOT NULL,
+    row_no          integer NOT NULL,
+    jucyu_no        varchar(20),
+    jucyu_row_no    integer,
+    hin_cd          varchar(20),
+    hin_nm          varchar(100),
+    suryo           numeric(12,2),
+    tani            varchar(10),
+    tanka           numeric(12,2),
+    kingaku         numeric(14,2),
+    nyuka_yotei_ymd date,
+    meisai_biko     varchar(200),
+    PRIMARY KEY (s_id, row_no)
+);
+
+-- 発注する受注明細の受け渡し(BASV0211 で選んだ行、ログインユーザーごと)
+CREATE TABLE IF NOT EXISTS w_basv0211 (
+    login_id varchar(20) NOT NULL,
+    den_no   varchar(20) NOT NULL,
+    row_no   integer NOT NULL,
+    hin_cd   varchar(20),
+    PRIMARY KEY (login_id, den_no, row_no)
+);
+
+-- issue11: 入出庫(BASV0640、売上伝票 uri_no からの仕入入庫。ns_kbn は区分 ns_kbn 1:入庫 2:出庫)
+CREATE SEQUENCE IF NOT EXISTS ns_no_seq START 70001;
+CREATE TABLE IF NOT EXISTS t_nyusyuko (
+    ns_no     varchar(20) PRIMARY KEY,
+    s_id      bigint,
+    ns_kbn    varchar(2),
+    ns_ymd    date,
+    uri_no    varchar(20),
+    loc_no    varchar(10),
+    biko1     varchar(200),
+    cre_id    varchar(20),
+    cre_time  timestamp DEFAULT now(),
+    upd_id    varchar(20),
+    upd_time  timestamp DEFAULT now()
+);
+CREATE TABLE IF NOT EXISTS t_nyusyuko_dtl (
+    ns_no      varchar(20) NOT NULL,
+    row_no     integer NOT NULL,
+    uri_row_no integer,
+    hin_cd     varchar(20),
+    hin_nm     varchar(100),
+    suryo      numeric(12,2),
+    tani       varchar(10),
+    tanka      numeric(12,2),
+    kingaku    numeric(14,2),
+    PRIMARY KEY (ns_no, row_no)
+);
+CREATE TABLE IF NOT EXISTS w_nyusyuko_dtl (
+    s_id       bigint NOT NULL,
+    row_no     integer NOT NULL,
+    uri_row_no integer,
+    hin_cd     varchar(20),
+    hin_nm     varchar(100),
+    suryo      numeric(12,2),
+    tani       varchar(10),
+    tanka      numeric(12,2),
+    kingaku    numeric(14,2),
+    PRIMARY KEY (s_id, row_no)
+);
+
+-- issue11: 原価情報(BASV0250/0252/0254/0256)と製造情報(BASV0255)。伝票入力の画面のワーク(伝票の s_id、明細のリンクNo link_no、
+-- 伝票全体は -1)に書く
+CREATE TABLE IF NOT EXISTS w_genka_head (
+    s_id       bigint NOT NULL,
+    link_no    integer NOT NULL,
+    uri_tanka  numeric(12,2),
+    kousu      numeric(10,2),
+    genka_gaku numeric(14,2),
+    PRIMARY KEY (s_id, link_no)
+);
+CREATE TABLE IF NOT EXISTS w_genka (
+    s_id       bigint NOT NULL,
+    link_no    integer NOT NULL,
+    row_no     integer NOT NULL,
+    genka_nm   varchar(100),
+    suryo      numeric(12,2),
+    tani       varchar(10),
+    gentanka   numeric(12,2),
+    genka_gaku numeric(14,2),
+    sir_cd     varchar(10),
+    biko       varchar(200),
+    PRIMARY KEY (s_id, link_no, row_no)
+);
+CREATE TABLE IF NOT EXISTS w_seizou (
+    s_id       bigint NOT NULL,
+    link_no    integer NOT NULL,
+    row_no     integer NOT NULL,
+    koutei_nm  varchar(100),
+    tan_cd     varchar(10),
+    yotei_ymd  date,
+    kanryo_ymd date,
+    biko       varchar(200),
+    PRIMARY KEY (s_id, link_no, row_no)
+);
+
+-- issue8: 伝票入力 BASV0210 から開くダイアログ(BASV0216〜BASV021H)のテーブル。committed schema の上に何度でも流せる
+
+-- 発行履歴(帳票を発行するたびに1行。cancel_flg '1' は発行解除)
+CREATE TABLE IF NOT EXISTS t_print_his (
+    his_seq     serial PRIMARY KEY,
+    den_no      varchar(20) NOT NULL,
+    print_kind  varchar(10) NOT NULL,
+    print_nm    varchar(100) NOT NULL DEFAULT '',
+    login_id    varchar(20),
+    print_time  timestamp NOT NULL DEFAULT now(),
+    cancel_flg  varchar(1) NOT NULL DEFAULT '',
+    cancel_id   varchar(20),
+    cancel_time timestamp
+);
+CREATE INDEX IF NOT EXISTS t_print_his_den_no ON t_print_his (den_no);
+
+-- 帳票オプション(BASV0216)で選んだ明細。s_id は呼出し元の画面
+CREATE TABLE IF NOT EXISTS w_print_sel (
+    s_id   bigint NOT NULL,
+    den_no varchar(20),
+    row_no integer NOT NULL,
+    PRIMARY KEY (s_id, row_no)
+);
+
+-- 請求予定(BASV021D): 伝票画面(s_id)の明細(link_no)ごとの請求予定行
+CREATE TABLE IF NOT EXISTS w_seikyu_plan (
+    s_id             bigint NOT NULL,
+    link_no          integer NOT NULL,
+    seq_no           integer NOT NULL,
+    syori_ymd        date,
+    seikyu_yotei_ymd date,
+    kingaku          numeric(14,2),
+    zei_rate         numeric(5,2),
+    meisai_biko      varchar(200),
+    meisai_biko2     varchar(200),
+    uri_no           varchar(20),
+    seikyu_flg       varchar(1) NOT NULL DEFAULT '',
+    PRIMARY KEY (s_id, link_no, seq_no)
+);
+
+-- 送品内訳(BASV021A/021B): 伝票画面(s_id)の明細(link_no)ごとの出荷の分け(uchi_seq)。最初の分けの数量は明細の残り
+CREATE TABLE IF NOT EXISTS w_den_sohin (
+    s_id          bigint NOT NULL,
+    link_no       integer NOT NULL,
+    uchi_seq      integer NOT NULL,
+    suryo         numeric(12,2),
+    syotei_ymd    date,
+    nonyu_ymd     date,
+    uri_yotei_ymd date,
+    nonyu_hh      varchar(40),
+    nonyu_hoho    varchar(10),
+    skonpo_keijyo varchar(10),
+    unsobin       varchar(10),
+    sohin_pay     varchar(10),
+    sunpo_kbn     varchar(10),
+    konpo_tokki   varchar(200),
+    sohin_tokki   varchar(200),
+    nohinsyo_kbn  varchar(10),
+    nonyu_no      varchar(10),
+    nonyu_nm      varchar(80),
+    nonyu_zip_no  varchar(10),
+    nonyu_addr1   varchar(80),
+    nonyu_addr2   varchar(80),
+    nonyu_addr3   varchar(80),
+    nonyu_addr4   varchar(80),
+    nonyu_tel_no  varchar(20),
+    nonyu_fax_no  varchar(20),
+    nonyu_tan     varchar(40),
+    koyu_nm       varchar(100),
+    manual_flg    varchar(1) NOT NULL DEFAULT '',
+    syukka_flg    varchar(1) NOT NULL DEFAULT '',
+    uri_flg       varchar(1) NOT NULL DEFAULT '',
+    PRIMARY KEY (s_id, link_no, uchi_seq)
+);
+-- 送品先の見出し(伝票の送品先タブ)。個別設定でない分けはこれに従う
+CREATE TABLE IF NOT EXISTS w_den_sohin_head (
+    s_id          bigint PRIMARY KEY,
+    tok_cd        varchar(10),
+    sohin_no      varchar(10),
+    sohin_nm      varchar(80),
+    sohin_zip_no  varchar(10),
+    sohin_addr1   varchar(80),
+    sohin_addr2   varchar(80),
+    sohin_addr3   varchar(80),
+    sohin_addr4   varchar(80),
+    sohin_tel_no  varchar(20),
+    sohin_fax_no  varchar(20),
+    sohin_tan     varchar(40),
+    nohinsyo_kbn  varchar(10)
+);
+
+-- 担当者按分(BASV021E): 伝票画面(s_id)の明細(link_no)の金額を担当者ごとに分ける
+CREATE TABLE IF NOT EXISTS w_tan_anbun (
+    s_id    bigint NOT NULL,
+    link_no integer NOT NULL,
+    tan_cd  varchar(20) NOT NULL,
+    seq_no  integer,
+    kingaku numeric(14,2),
+    biko    varchar(200),
+    PRIMARY KEY (s_id, link_no, tan_cd)
+);
+
+-- 連絡履歴(BASV0218): 伝票画面(s_id)の納期の依頼(cont_kbn '1')と回答('2')。回答は答えた履歴(ans_rireki_seq)を持つ
+CREATE TABLE IF NOT EXISTS w_den_cont (
+    s_id                bigint NOT NULL,
+    rireki_seq          integer NOT NULL,
+    cont_kbn            varchar(1) NOT NULL DEFAULT '1',
+    kibo_nonyu_ymd_kind varchar(10),
+    kibo_nonyu_stt_ymd  date,
+    kibo_nonyu_end_ymd  date,
+    kibo_comment        varchar(400),
+    nonyu_ymd           date,
+    mitsu_kigen_ymd     date,
+    konpo_biko          varchar(400),
+    unchin_kind1        varchar(10),
+    unchin_kind2        varchar(10),
+    unchin              numeric(12,2),
+    ans_comment         varchar(400),
+    ans_rireki_seq      integer,
+    login_id            varchar(20),
+    cre_time            timestamp NOT NULL DEFAULT now(),
+    PRIMARY KEY (s_id, rireki_seq)
+);
+
+-- 梱包(BASV0219): 伝票画面(s_id)の梱包(pack_seq, pack_seq_c)と、梱包に入れる明細(row_no)の数量
+CREATE TABLE IF NOT EXISTS w_den_pack (
+    s_id              bigint NOT NULL,
+    pack_seq          integer NOT NULL,
+    pack_seq_c        integer NOT NULL DEFAULT 0,
+    konpo_keijyo      varchar(10),
+    pack_net_weight   numeric(10,2),
+    pack_gross_weight numeric(10,2),
+    PRIMARY KEY (s_id, pack_seq, pack_seq_c)
+);
+CREATE TABLE IF NOT EXISTS w_pack_link (
+    s_id       bigint NOT NULL,
+    pack_seq   integer NOT NULL,
+    pack_seq_c integer NOT NULL DEFAULT 0,
+    row_no     integer NOT NULL,
+    suryo      numeric(12,2),
+    PRIMARY KEY (s_id, pack_seq, pack_seq_c, row_no)
+);
+
+-- 工程情報(BASV021F)の画像: 伝票画面(s_id)の工程の画像のワーク(row_no が工程行の atch_work_row_no)と、登録済みの画像(koutei_atch_no)
+CREATE TABLE IF NOT EXISTS w_koutei_atch (
+    s_id       bigint NOT NULL,
+    row_no     integer NOT NULL,
+    file_name  varchar(200),
+    file_image bytea,
+    upd_id     varchar(20),
+    upd_time   timestamp NOT NULL DEFAULT now(),
+    PRIMARY KEY (s_id, row_no)
+);
+CREATE TABLE IF NOT EXISTS t_koutei_atch (
+    koutei_atch_no serial PRIMARY KEY,
+    file_name      varchar(200),
+    file_image     bytea,
+    upd_id         varchar(20),
+    upd_time       timestamp NOT NULL DEFAULT now()
+);

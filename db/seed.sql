@@ -208,3 +208,31 @@ INSERT INTO m_code (kbn, han_cd, han_name) VALUES ('AU', 'reportju', 'URI.REPORT
 INSERT INTO m_auth (login_id, auth_cd) VALUES ('admin', 'URI.REPORTJU') ON CONFLICT DO NOTHING;
 -- 見積の受付担当の権限(区分 AU jucyu_in の名称。持つ人は状態を固定し、印刷・削除・受注処理ができず、他で状態が変わった見積は登録できない)。既定では誰にも与えない
 INSERT INTO m_code (kbn, han_cd, han_name) VALUES ('AU', 'jucyu_in', 'URI.JUCYU_IN') ON CONFLICT DO NOTHING;
+
+-- issue11: 発注ボタン(F6、BASV0211 から発注登録 BASV0220)を使う。入出庫区分
+INSERT INTO m_code (kbn, han_cd, han_name) VALUES ('99', 'uri-hacyu', '1') ON CONFLICT DO NOTHING;
+INSERT INTO m_code (kbn, han_cd, han_name, sort_key) VALUES ('ns_kbn', '1', '入庫', '1'), ('ns_kbn', '2', '出庫', '2') ON CONFLICT DO NOTHING;
+
+-- issue8: ダイアログを出す機能設定(区分 99)と帳票区分。何度流してもよい
+-- 印刷管理(uri-prtmng: koumoku2 は発行済にする帳票区分、':' 区切り)、発行履歴ボタン(uri-prthis)
+INSERT INTO m_code (kbn, han_cd, han_name, koumoku2) VALUES ('99', 'uri-prtmng', '1', '04'), ('99', 'uri-prthis', '1', '')
+ON CONFLICT (kbn, han_cd) DO UPDATE SET han_name = EXCLUDED.han_name, koumoku2 = EXCLUDED.koumoku2;
+-- 明細を選んで印刷する納品書(koumoku9 'M' で帳票オプション BASV0216 を出す)
+INSERT INTO m_code (kbn, han_cd, han_name, sort_key, koumoku1, koumoku9) VALUES ('03', '04', '納品書(明細選択)', '4', 'BASR0210', 'M')
+ON CONFLICT (kbn, han_cd) DO UPDATE SET han_name = EXCLUDED.han_name, sort_key = EXCLUDED.sort_key, koumoku1 = EXCLUDED.koumoku1, koumoku9 = EXCLUDED.koumoku9;
+-- 明細のボタン: 仕様詳細(uri-specd)、請求予定(sei-plan)、集計表示(dsum-v0210)、按分(uri-tanabn)
+INSERT INTO m_code (kbn, han_cd, han_name) VALUES ('99', 'uri-specd', '1'), ('99', 'sei-plan', '1'), ('99', 'dsum-v0210', '1'), ('99', 'uri-tanabn', '1')
+ON CONFLICT (kbn, han_cd) DO UPDATE SET han_name = EXCLUDED.han_name;
+-- 請求予定の種別(区分 BP: koumoku1 基準日 F 最初の処理日・M 行ごと・他 最後の処理日、koumoku2 加える月数、koumoku3 '1' は備考必須)
+INSERT INTO m_code (kbn, han_cd, han_name, sort_key, koumoku1, koumoku2, koumoku3) VALUES
+ ('BP', '1', '都度請求', '1', '', '', ''), ('BP', '2', '翌月一括請求', '2', 'F', '1', ''), ('BP', '3', '分割請求(要理由)', '3', 'M', '', '1')
+ON CONFLICT (kbn, han_cd) DO UPDATE SET han_name = EXCLUDED.han_name, sort_key = EXCLUDED.sort_key, koumoku1 = EXCLUDED.koumoku1, koumoku2 = EXCLUDED.koumoku2, koumoku3 = EXCLUDED.koumoku3;
+-- 送品内訳(uri-sohin): 受注伝票の SF3 と送品先タブ
+INSERT INTO m_code (kbn, han_cd, han_name) VALUES ('99', 'uri-sohin', '1')
+ON CONFLICT (kbn, han_cd) DO UPDATE SET han_name = EXCLUDED.han_name;
+-- 連絡履歴タブ(uri-cont)と梱包タブ(uri-pack)
+INSERT INTO m_code (kbn, han_cd, han_name) VALUES ('99', 'uri-cont', '1'), ('99', 'uri-pack', '1')
+ON CONFLICT (kbn, han_cd) DO UPDATE SET han_name = EXCLUDED.han_name;
+-- 納期回答の運賃区分(A1: 元払・着払、A2: 運賃の扱い)
+INSERT INTO m_code (kbn, han_cd, han_name, sort_key) VALUES ('A1', '1', '元払', '1'), ('A1', '2', '着払', '2'), ('A2', '1', '運賃込み', '1'), ('A2', '2', '運賃別途', '2')
+ON CONFLICT (kbn, han_cd) DO UPDATE SET han_name = EXCLUDED.han_name, sort_key = EXCLUDED.sort_key;

@@ -233,5 +233,15 @@ namespace BASV0210.Tests
             Assert.Equal("B300", db("SELECT string_agg(hin_cd, ',') FROM t_den_dtl WHERE den_no = '" + second + "'"));
             DbUtil.executeCommit("DELETE FROM t_den_dtl WHERE den_no IN ('" + first + "', '" + second + "'); DELETE FROM t_den WHERE den_no IN ('" + first + "', '" + second + "')", k => null);
         }
+        [Fact]
+        public void allSalesSellsTheOrderBalance()
+        {
+            torrelio.BASV0210 form = open("10003");
+            ((Button)form.getControl("btnSF01")).PerformClick();
+            Assert.Equal("2", form.grdList.readCellString(0, "suryo"));
+            Assert.Equal("25600", field(form, "zeinuki_gaku"));
+
+            form.baseLogic.setChangeFlg(false);
+        }
     }
 }

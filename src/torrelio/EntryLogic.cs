@@ -138,6 +138,8 @@ namespace torrelio
                 {
                     setFieldString(e.Key.ToString(), getNullString(e.Value));
                 }
+                // 読んだ伝票のキーはセッションにも(スクリプトと子画面が den_no で使う)
+                if (((Hashtable)rows[0]).ContainsKey("den_no")) setSessionLocalString("den_no", getNullString(((Hashtable)rows[0])["den_no"]));
             }
             searchAllGrids();
             thisForm.entryMode = EntryInf.MODE.Upd;
@@ -193,6 +195,7 @@ namespace torrelio
         {
             thisForm.entryMode = EntryInf.MODE.NEW;
             if (initEndFlg) clearFields(true);
+            if (session.ContainsKey("den_no")) setSessionLocalString("den_no", "");
             if (getFormDef().scripts.ContainsKey("new")) updateScriptCommit("new");
             searchAllGrids();
             updateLocked = deleteLocked = false;

@@ -1,0 +1,403 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using torrelio;
+using Xunit;
+
+namespace BASV0210.Tests
+{
+    /// <summary>
+    /// 伝票入力から開くダイアログ: 伝票のボタンで開き、ダイアログの操作の結果が伝票(またはデータベース)に戻る
+    /// </summary>
+    public class SlipDialogTests : IDisposable
+    {
+        private readonly List<string> messages = new List<string>();
+        private readonly List<string> errors = new List<string>();
+        private readonly List<string> sIds = new List<string>();
+        private readonly List<string> slips = new List<string>();
+        private readonly List<EventHandler> idleHandlers = new List<EventHandler>();
+
+        public SlipDialogTests()
+        {
+            Program.setup();
+            CodeUtil.clearAll();
+            MessageUtil.handler = (id, text, buttons) => { messages.Add(id); if (id == "HMSVCOMN_99") errors.Add(text); return buttons == MessageBoxButtons.YesNo ? DialogResult.Yes : DialogResult.OK; };
+        }
+
+        /// <summary>試しに作った伝票と、その画面のワーク・履歴を消す</summary>
+        public void Dispose()
+        {
+            foreach (string denNo in slips)
+            {
+                DbUtil.executeCommit("DELETE FROM t_print_his WHERE den_no = :d; DELETE FROM t_hacyu_dtl WHERE jucyu_no = :d; DELETE FROM t_hacyu WHERE jucyu_no = :d;"
+                    + "DELETE FROM t_den_dtl WHERE den_no = :d; DELETE FROM t_den WHERE den_no = :d", k => denNo);
+            }
+            foreach (string sId in sIds)
+            {
+                DbUtil.executeCommit("DELETE FROM w_print_sel WHERE s_id = :s::bigint; DELETE FROM w_seikyu_plan WHERE s_id = :s::bigint;"
+                    + "DELETE FROM w_den_sohin WHERE s_id = :s::bigint; DELETE FROM w_den_sohin_head WHERE s_id = :s::bigint; DELETE FROM w_tan_anbun WHERE s_id = :s::bigint;"
+                    + "DELETE FROM w_den_cont WHERE s_id = :s::bigint; DELETE FROM w_pack_link WHERE s_id = :s::bigint; DELETE FROM w_den_pack WHERE s_id = :s::bigint;"
+                    + "DELETE FROM w_den_dtl WHERE s_id = :s::bigint", k => sId);
+            }
+            foreach (EventHandler h in idleHandlers) Application.Idle -= h;
+            CodeUtil.clearAll();
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+            {
+                BaseForm b = f as BaseForm;
+                if (b != null && b.baseLogic != null) b.baseLogic.setChangeFlg(false);
+                f.Close();
+            }
+        }
+
+        /// <summary>試用の伝票 src を別の番号に複写する(テストの終わりに消す)</summary>
+        private string copySlip(string src)
+        {
+            string denNo = "8" + DateTime.Now.ToString("HHmmssff");
+            DbUtil.executeCommit("INSERT INTO t_den SELECT (jsonb_populate_record(NULL::t_den, to_jsonb(d) || jsonb_build_object('den_no', :d::text))).* FROM t_den d WHERE den_no = :s;"
+                + "INSERT INTO t_den_dtl SELECT (jsonb_populate_record(NULL::t_den_dtl, to_jsonb(d) || jsonb_build_object('den_no', :d::text))).* FROM t_den_dtl d WHERE den_no = :s",
+                k => k == "d" ? denNo : src);
+            slips.Add(denNo);
+            return denNo;
+        }
+
+        /// <summary>伝票入力を起動と同じ作り方で開いて伝票を読む</summary>
+        private torrelio.BASV0210 open(string denNo)
+        {
+            torrelio.BASV0210 form = new torrelio.BASV0210();
+            form.initValues = new Hashtable { { "search_cd", "" }, { "den_no", denNo } };
+            form.Show();
+            Application.DoEvents();
+            sIds.Add(form.baseLogic.getSessionString("s_id"));
+            return form;
+        }
+
+        /// <summary>T のダイアログが開いたら act を一度だけ実行する(モーダルの間の Idle で)</summary>
+        private void onDialog<T>(Action<T> act) where T : BaseForm
+        {
+            EventHandler h = null;
+            h = (s, e) =>
+            {
+                T f = Application.OpenForms.OfType<T>().FirstOrDefault();
+                if (f == null || !f.Visible || !f.initEnd) return;
+                Application.Idle -= h;
+                act(f);
+            };
+            Application.Idle += h;
+            idleHandlers.Add(h);
+        }
+
+        /// <summary>
+        /// 区分 99 の設定をこのテストの間だけ使う(読み込んだコードマスタの行を書き換え、データベースは変えない。Dispose で読み直す)
+        /// </summary>
+        private static void setting(string key, string name, string koumoku2)
+        {
+            SortedList map = CodeUtil.getCodeMap("99");
+            Hashtable row = (Hashtable)map[key] ?? new Hashtable { { CodeUtil.id_han_cd, key } };
+            row[CodeUtil.id_han_nm] = name;
+            row["koumoku2"] = koumoku2;
+            map[key] = row;
+        }
+
+        private static void click(BaseForm form, string id)
+        {
+            ((Button)form.getControl(id)).PerformClick();
+        }
+
+        private static BaseGrid grid(BaseForm form, string id)
+        {
+            return (BaseGrid)form.getControl(id);
+        }
+
+        private static string field(BaseForm form, string id)
+        {
+            return form.baseLogic.getFieldString(id);
+        }
+
+        private static string db(string sql, string param)
+        {
+            List<Hashtable> rows = DbUtil.select(sql, k => param);
+            return rows.Count == 0 ? null : DbUtil.getDbString(new ArrayList(rows[0].Values)[0]);
+        }
+
+        [Fact]
+        public void printOptionsPrintTheTickedLinesAndTheHistoryCancelsTheIssue()
+        {
+            string denNo = copySlip("10001");
+            torrelio.BASV0210 form = open(denNo);
+            ((BaseComboBox)form.getControl("report_kind")).Value = "04";
+            onDialog<BASV0216>(d =>
+            {
+                BaseGrid g = grid(d, "grdList");
+                g.writeCellString(1, "checkbox", "");
+                click(d, "btnF01");
+            });
+
+            click(form, "btnF02");
+
+            string sId = form.baseLogic.getSessionString("s_id");
+            Assert.Empty(errors);
+            Assert.Equal("1", db("SELECT string_agg(row_no::text, ',') FROM w_print_sel WHERE s_id = :s::bigint", sId));
+            Assert.Equal(DateTime.Today.ToString("yyyy/MM/dd") + "発行", field(form, "print_ymd_str"));
+            Assert.True(form.getControl("print_ymd_str").Visible);
+            Assert.Equal("納品書(明細選択)", db("SELECT print_nm FROM t_print_his WHERE den_no = :d", denNo));
+
+            string state = null;
+            onDialog<BASV021H>(h =>
+            {
+                BaseGrid g = grid(h, "grdList");
+                g.CurrentCell = g.Rows[0].Cells["den_no"];
+                click(h, "btnSF10");
+                state = g.readCellString(0, "cancel_nm");
+                click(h, "btnF12");
+            });
+            click(form, "btnViewOutputHisx");
+
+            Assert.Equal("解除", state);
+            Assert.Contains("BASV021H_01", messages);
+            Assert.Equal("1", db("SELECT cancel_flg FROM t_print_his WHERE den_no = :d", denNo));
+            Assert.Null(db("SELECT print_ymd FROM t_den WHERE den_no = :d AND print_ymd IS NOT NULL", denNo));
+        }
+
+        [Fact]
+        public void specDetailOpensWithTheLineAndReturnsItsRemarksAndDate()
+        {
+            torrelio.BASV0210 form = open(copySlip("10001"));
+            BaseGrid lines = form.grdList;
+            lines.writeCellString(1, "meisai_biko2", "既存の設計伝達");
+            lines.CurrentCell = lines.Rows[1].Cells["hin_cd"];
+            string opened = null;
+            onDialog<BASV0217>(d =>
+            {
+                opened = field(d, "meisai_biko2");
+                d.baseLogic.setFieldString("meisai_biko", "壁面取付");
+                d.baseLogic.setFieldString("nonyu_ymd", "20240620");
+                click(d, "btnF01");
+            });
+
+            click(form, "btnSF04");
+
+            Assert.Empty(errors);
+            Assert.Equal("既存の設計伝達", opened);
+            Assert.Equal("壁面取付", lines.readCellString(1, "meisai_biko"));
+            Assert.Equal("既存の設計伝達", lines.readCellString(1, "meisai_biko2"));
+            Assert.Equal("20240620", lines.readCellString(1, "nonyu_ymd"));
+            Assert.Equal("", lines.readCellString(0, "meisai_biko"));
+        }
+
+        [Fact]
+        public void billingPlanIsSplitIntoTheSlipsWorkAndItsKindComesBackOnTheLine()
+        {
+            torrelio.BASV0210 form = open(copySlip("10003"));
+            form.grdList.CurrentCell = form.grdList.Rows[0].Cells["hin_cd"];
+            string amount = null, total = null, diff = null;
+            onDialog<BASV021D>(d =>
+            {
+                amount = field(d, "kingaku");
+                BaseGrid g = grid(d, "grdList");
+                g.Focus();
+                click(d, "btnSF05");
+                click(d, "btnSF05");
+                foreach (int i in new[] { 0, 1 })
+                {
+                    g.writeCellString(i, "syori_ymd", i == 0 ? "20240415" : "20240515");
+                    g.writeCellString(i, "kingaku", "12800");
+                    g.raiseRowEvent(i, "kingaku");
+                }
+                total = field(d, "total_gaku");
+                diff = field(d, "sagaku");
+                d.baseLogic.setFieldString("seikyu_plan_kind", "2");
+                d.raiseFieldEvent("seikyu_plan_kind");
+                click(d, "btnF01");
+                click(d, "btnF12");
+            });
+
+            click(form, "btnSF02");
+
+            Assert.Empty(errors);
+            Assert.Equal("25600", amount);
+            Assert.Equal("25600", total);
+            Assert.Equal("0", diff);
+            Assert.Equal("2", form.grdList.readCellString(0, "seikyu_plan_kind"));
+            Assert.True(form.baseLogic.isChanged());
+            // 翌月一括: 最初の処理日の翌月を全行の請求予定日に
+            Assert.Equal("2024-05-15,2024-05-15", db("SELECT string_agg(seikyu_yotei_ymd::text, ',' ORDER BY seq_no) FROM w_seikyu_plan WHERE s_id = :s::bigint AND link_no = 0",
+                form.baseLogic.getSessionString("s_id")));
+        }
+
+        [Fact]
+        public void shipmentBreakdownDateAndASplitsOwnDestinationComeBackOnTheSlip()
+        {
+            torrelio.BASV0210 form = open(copySlip("10003"));
+            string listed = null, destination = null;
+            onDialog<BASV021A>(a =>
+            {
+                BaseGrid g = grid(a, "grdList");
+                listed = g.RowCount + ":" + g.readCellString(0, "suryo");
+                a.baseLogic.setFieldString("syotei_ymd", "20240425");
+                click(a, "btnUpdateDate");
+                onDialog<BASV021B>(b =>
+                {
+                    b.baseLogic.setFieldString("manual_flg", "1");
+                    b.baseLogic.setFieldString("nonyu_nm", "川口工業 第二工場");
+                    click(b, "btnF01");
+                });
+                g.CurrentCell = g.Rows[0].Cells["hin_cd"];
+                click(a, "btnF09");
+                destination = g.readCellString(0, "nonyu_nm");
+                click(a, "btnF12");
+            });
+
+            click(form, "btnSF03");
+
+            Assert.Empty(errors);
+            Assert.Equal("1:2", listed);
+            Assert.Equal("川口工業 第二工場", destination);
+            Assert.Equal("20240425", field(form, "syotei_ymd"));
+            Assert.Equal("2024-04-25", db("SELECT syotei_ymd::text FROM w_den_sohin WHERE s_id = :s::bigint AND manual_flg = '1'", form.baseLogic.getSessionString("s_id")));
+            Assert.Equal(GlobalInf.getSystemColor("yellow"), form.getControl("btnSF03").BackColor);
+        }
+
+        [Fact]
+        public void summaryTotalsTheSlipsLinesByCategoryIncludingUnsavedEdits()
+        {
+            torrelio.BASV0210 form = open(copySlip("10001"));
+            form.grdList.writeCellString(0, "suryo", "10");
+            form.grdList.raiseRowEvent(0, "suryo");
+            form.baseLogic.setChangeFlg(true);
+            List<string> rows = new List<string>();
+            onDialog<BASV021C>(c =>
+            {
+                BaseGrid g = grid(c, "grdList");
+                for (int i = 0; i < g.RowCount; i++) rows.Add(g.readCellString(i, "cat_cd") + ":" + g.readCellString(i, "cat_nm") + ":" + g.readCellString(i, "uri_gaku"));
+                click(c, "btnF12");
+            });
+
+            click(form, "btnViewSummary");
+
+            Assert.Empty(errors);
+            Assert.Equal(3, rows.Count);
+            Assert.Equal("01", rows[0].Split(':')[0]);
+            Assert.Equal("4000", rows[0].Split(':')[2]);
+            Assert.Equal(":合計:34000", rows[2]);
+        }
+
+        [Fact]
+        public void allocationSplitsTheLineAmountAmongStaffAndMarksTheSlipChanged()
+        {
+            torrelio.BASV0210 form = open(copySlip("10001"));
+            form.grdList.CurrentCell = form.grdList.Rows[1].Cells["hin_cd"];
+            string opened = null, diff = null;
+            onDialog<BASV021E>(d =>
+            {
+                opened = field(d, "hin_nm") + ":" + field(d, "kingaku");
+                BaseGrid g = grid(d, "grdList");
+                int t01 = g.getMatchRowNo("tan_cd", "T01"), t02 = g.getMatchRowNo("tan_cd", "T02");
+                g.writeCellString(t01, "kingaku", "18000");
+                g.raiseRowEvent(t01, "kingaku");
+                g.writeCellString(t02, "kingaku", "12000");
+                g.raiseRowEvent(t02, "kingaku");
+                diff = field(d, "sagaku");
+                click(d, "btnF01");
+                click(d, "btnF12");
+            });
+
+            click(form, "btnSF11");
+
+            Assert.Empty(errors);
+            Assert.Equal("設置工事:30000", opened);
+            Assert.Equal("0", diff);
+            Assert.True(form.baseLogic.isChanged());
+            Assert.Equal("0", form.grdList.readCellString(1, "link_no"));
+            Assert.Equal("T01:18000,T02:12000", db("SELECT string_agg(tan_cd || ':' || kingaku::int, ',' ORDER BY tan_cd) FROM w_tan_anbun WHERE s_id = :s::bigint AND link_no = 0",
+                form.baseLogic.getSessionString("s_id")));
+        }
+
+        [Fact]
+        public void deliveryAnswerIsAddedToTheSlipsContactHistory()
+        {
+            torrelio.BASV0210 form = open(copySlip("10003"));
+            ((TabControl)form.getControl("ext_info")).SelectedTab = (TabPage)form.getControl("tab_cont");
+            bool answerShown = false;
+            onDialog<BASV0218>(c =>
+            {
+                answerShown = c.getControl("grpAnswer").Visible;
+                c.baseLogic.setFieldString("nonyu_ymd", "20240510");
+                c.baseLogic.setFieldString("konpo_biko", "木枠梱包('天地無用')");
+                c.baseLogic.setFieldString("ans_comment", "5月10日に納品できます");
+                click(c, "btnF01");
+            });
+
+            click(form, "btnContAdd");
+
+            Assert.Empty(errors);
+            Assert.True(answerShown);
+            Assert.Equal("2:2024-05-10:木枠梱包('天地無用'):5月10日に納品できます", db("SELECT cont_kbn || ':' || nonyu_ymd || ':' || konpo_biko || ':' || ans_comment FROM w_den_cont WHERE s_id = :s::bigint AND rireki_seq = 1",
+                form.baseLogic.getSessionString("s_id")));
+        }
+
+        [Fact]
+        public void packingLinkPutsALinesQuantityIntoThePickedPackage()
+        {
+            torrelio.BASV0210 form = open(copySlip("10001"));
+            string sId = form.baseLogic.getSessionString("s_id");
+            // 梱包タブの梱包(伝票画面のワーク)
+            DbUtil.executeCommit("INSERT INTO w_den_pack (s_id, pack_seq, konpo_keijyo) VALUES (:s::bigint, 1, 'C'), (:s::bigint, 2, 'C')", k => sId);
+            ((TabControl)form.getControl("ext_info")).SelectedTab = (TabPage)form.getControl("tab_pack");
+            string remain = null, linked = null;
+            onDialog<BASV0219>(p =>
+            {
+                BaseGrid lines = grid(p, "grdList_m"), packs = grid(p, "grdList_pack");
+                lines.CurrentCell = lines.Rows[0].Cells["hin_cd"];
+                packs.CurrentCell = packs.Rows[1].Cells["pack_no"];
+                click(p, "btnLinkAdd");
+                remain = lines.readCellString(0, "suryo");
+                linked = grid(p, "grdList_link").readCellString(0, "pack_no") + ":" + packs.readCellString(1, "link_cnt");
+                click(p, "btnF12");
+            });
+
+            click(form, "btnPackLink");
+
+            Assert.Empty(errors);
+            Assert.Equal("0", remain);
+            Assert.Equal("2:1", linked);
+            Assert.Equal("2:1:5", db("SELECT pack_seq || ':' || row_no || ':' || suryo::int FROM w_pack_link WHERE s_id = :s::bigint", sId));
+        }
+
+        [Fact]
+        public void purchaseOrderInfoOpensThePickedOrderForTheLine()
+        {
+            string denNo = copySlip("10003"), hacyuNo = "H" + denNo;
+            DbUtil.executeCommit("INSERT INTO t_hacyu (hacyu_no, jucyu_no, hacyu_ymd, sir_cd, sir_nm, cyokus_kbn) VALUES (:h, :d, '2024-04-16', 'S02', '北斗金属株式会社', '1');"
+                + "INSERT INTO t_hacyu_dtl (hacyu_no, row_no, jucyu_no, jucyu_row_no, hin_cd, hin_nm, suryo) VALUES (:h, 1, :d, 1, 'A200', 'ステンレス棚 3段', 2)",
+                k => k == "h" ? hacyuNo : denNo);
+            // 発注は発注情報から(uri-hacyu 2)、受付(10)の受注は発注できる(uri-mark の koumoku2)
+            setting("uri-hacyu", "2", "");
+            setting("uri-mark", "1", "[10]");
+            torrelio.BASV0210 form = open(denNo);
+            form.grdList.CurrentCell = form.grdList.Rows[0].Cells["hin_cd"];
+            string listed = null, opened = null;
+            onDialog<BASV021G>(g =>
+            {
+                BaseGrid list = grid(g, "grdList");
+                ((RadioButton)g.getControl("rdo_mode_one")).Checked = true;
+                listed = field(g, "hin_nm") + ":" + list.RowCount + ":" + list.readCellString(0, "cyokus_nm");
+                list.CurrentCell = list.Rows[0].Cells["hacyu_no"];
+                click(g, "btnF10");
+            });
+            onDialog<BASV0220>(e =>
+            {
+                opened = DbUtil.getDbString(e.initValues["den_no"]);
+                e.baseLogic.setChangeFlg(false);
+                e.Close();
+            });
+
+            click(form, "btnF06");
+
+            Assert.Empty(errors);
+            Assert.Equal("ステンレス棚 3段:1:直送", listed);
+            Assert.Equal(hacyuNo, opened);
+        }
+    }
+}
