@@ -219,6 +219,15 @@ CREATE TABLE t_den_dtl (
     mark_flg     varchar(1),
     mark2_flg    varchar(1),
     mark3_flg    varchar(1),
+    hosoku3      varchar(100),
+    hosoku4      varchar(100),
+    hosoku5      varchar(100),
+    weight       numeric(10,2),
+    repeat_kbn   varchar(2),
+    mitsu_den_no varchar(20),
+    mitsu_row_no integer,
+    seikyu_plan_kind varchar(2),
+    seikyu_plan_biko varchar(200),
     PRIMARY KEY (den_no, row_no)
 );
 CREATE TABLE w_den_dtl (LIKE t_den_dtl INCLUDING DEFAULTS);
@@ -617,3 +626,25 @@ CREATE TABLE IF NOT EXISTS t_koutei_atch (
     upd_id         varchar(20),
     upd_time       timestamp NOT NULL DEFAULT now()
 );
+
+-- 伝票のダイアログが画面のワーク(s_id)に書いた行の保存先: 登録で伝票ごとに写し(keep_den_work)、読込・新規で戻す(load_den_work)。
+-- 写すワークテーブルは画面定義がカンマ区切りで渡す
+CREATE TABLE t_den_work (den_no varchar(20) NOT NULL, tbl varchar(40) NOT NULL, rows jsonb NOT NULL, PRIMARY KEY (den_no, tbl));
+CREATE FUNCTION keep_den_work(p_s_id bigint, p_den_no text, p_tbls text) RETURNS void LANGUAGE plpgsql AS $$
+DECLARE t text;
+BEGIN
+  DELETE FROM t_den_work WHERE den_no = p_den_no;
+  FOREACH t IN ARRAY string_to_array(p_tbls, ',') LOOP
+    EXECUTE format('INSERT INTO t_den_work SELECT $2, %L, jsonb_agg(to_jsonb(w) - ''s_id'') FROM %I w WHERE s_id = $1 HAVING count(*) > 0', t, t)
+      USING p_s_id, p_den_no;
+  END LOOP;
+END $$;
+CREATE FUNCTION load_den_work(p_s_id bigint, p_den_no text, p_tbls text) RETURNS void LANGUAGE plpgsql AS $$
+DECLARE t text;
+BEGIN
+  FOREACH t IN ARRAY string_to_array(p_tbls, ',') LOOP
+    EXECUTE format('DELETE FROM %I WHERE s_id = $1', t) USING p_s_id;
+    EXECUTE format('INSERT INTO %I SELECT (jsonb_populate_record(NULL::%I, e || jsonb_build_object(''s_id'', $1))).*
+      FROM t_den_work, jsonb_array_elements(rows) e WHERE den_no = $2 AND tbl = %L', t, t, t) USING p_s_id, p_den_no;
+  END LOOP;
+END $$;

@@ -554,7 +554,7 @@ namespace torrelio
             {
                 this.setSessionLocalString("_hin_cd", this.sqlString(val));
 
-                this.setSessionLocalString("cat_nm", "");
+                this.setSessionLocalString("cat_cd", "");
                 this.setSessionLocalString("hin_nm", "");
                 this.setSessionLocalString("hosoku1", "");
                 this.setSessionLocalString("hin_sts", "");

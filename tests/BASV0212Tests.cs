@@ -247,6 +247,35 @@ namespace BASV0210.Tests
         }
 
         [Fact]
+        public void unknownProductInTheBreakdownGetsNoCategoryOfTheLineBefore()
+        {
+            torrelio.BASV0212 form = savedQuote("B300", "1");
+            string denNo = field(form, "den_no");
+            string category = null;
+            Timer dialog = onDialog<BASV0213>(d =>
+            {
+                BaseGrid materials = (BaseGrid)d.getControl("grdList");
+                inputLine(materials, 0, "hin_cd", "A200");
+                inputLine(materials, 1, "hin_cd", "NO-SUCH");
+                category = materials.readCellString(1, "cat_cd");
+                ((BaseForm)d).baseLogic.setChangeFlg(false);
+                ((Button)d.getControl("btnF12")).PerformClick();
+            });
+            try
+            {
+                form.grdList.CurrentCell = form.grdList.Rows[0].Cells["hin_nm"];
+                ((Button)form.getControl("btnF07")).PerformClick();
+                Assert.Equal("", category);
+            }
+            finally
+            {
+                dialog.Stop();
+                form.baseLogic.setChangeFlg(false);
+                deleteQuote(denNo);
+            }
+        }
+
+        [Fact]
         public void lineOfAnotherQuotePickedFromTheQuoteListIsCopiedIn()
         {
             // 見積一覧で別の見積の番号を検索し、その明細(A200 x 3 @12800)を選ぶと新しい見積の明細に写る

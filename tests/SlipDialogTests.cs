@@ -32,7 +32,7 @@ namespace BASV0210.Tests
             foreach (string denNo in slips)
             {
                 DbUtil.executeCommit("DELETE FROM t_print_his WHERE den_no = :d; DELETE FROM t_hacyu_dtl WHERE jucyu_no = :d; DELETE FROM t_hacyu WHERE jucyu_no = :d;"
-                    + "DELETE FROM t_den_dtl WHERE den_no = :d; DELETE FROM t_den WHERE den_no = :d", k => denNo);
+                    + "DELETE FROM t_den_work WHERE den_no = :d; DELETE FROM t_den_dtl WHERE den_no = :d; DELETE FROM t_den WHERE den_no = :d", k => denNo);
             }
             foreach (string sId in sIds)
             {
@@ -224,6 +224,15 @@ namespace BASV0210.Tests
             // 翌月一括: 最初の処理日の翌月を全行の請求予定日に
             Assert.Equal("2024-05-15,2024-05-15", db("SELECT string_agg(seikyu_yotei_ymd::text, ',' ORDER BY seq_no) FROM w_seikyu_plan WHERE s_id = :s::bigint AND link_no = 0",
                 form.baseLogic.getSessionString("s_id")));
+
+            // 登録すると請求予定は伝票とともに残り、読み直すと戻る
+            string denNo = form.baseLogic.getFieldString("den_no");
+            click(form, "btnF01");
+            Assert.Equal("2", db("SELECT seikyu_plan_kind FROM t_den_dtl WHERE den_no = :d AND row_no = 1", denNo));
+            Assert.Equal("2", db("SELECT jsonb_array_length(rows) FROM t_den_work WHERE den_no = :d AND tbl = 'w_seikyu_plan'", denNo));
+            torrelio.BASV0210 loaded = open(denNo);
+            Assert.Equal("2", loaded.grdList.readCellString(0, "seikyu_plan_kind"));
+            Assert.Equal("2", db("SELECT count(*) FROM w_seikyu_plan WHERE s_id = :s::bigint", loaded.baseLogic.getSessionString("s_id")));
         }
 
         [Fact]
