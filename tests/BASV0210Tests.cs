@@ -243,5 +243,21 @@ namespace BASV0210.Tests
 
             form.baseLogic.setChangeFlg(false);
         }
+        [Fact]
+        public void orderWithASalesSlipCannotBeDeleted()
+        {
+            DbUtil.executeCommit("INSERT INTO t_den (den_no, mitsumori_mode, jucyu_no, tok_cd) VALUES ('99001', '0', '10003', 'C002')", k => null);
+            try
+            {
+                torrelio.BASV0210 form = open("10003");
+                Assert.Contains("BASV0210_23", messages);
+                Assert.False(form.getControl("btnSF10").Enabled);
+                Assert.True(form.getControl("btnF01").Enabled);
+            }
+            finally
+            {
+                DbUtil.executeCommit("DELETE FROM t_den WHERE den_no = '99001'", k => null);
+            }
+        }
     }
 }
