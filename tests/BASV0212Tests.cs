@@ -276,6 +276,44 @@ namespace BASV0210.Tests
         }
 
         [Fact]
+        public void productMasterOpensFromTheBreakdownWithTheLinesProduct()
+        {
+            DbUtil.executeCommit("INSERT INTO m_auth (login_id, auth_cd) VALUES ('admin', 'MENU_HIN') ON CONFLICT DO NOTHING", k => null);
+            torrelio.BASV0212 form = savedQuote("B300", "1");
+            string denNo = field(form, "den_no");
+            string listed = null;
+            Timer master = null;
+            Timer dialog = onDialog<BASV0213>(d =>
+            {
+                BaseGrid materials = (BaseGrid)d.getControl("grdList");
+                inputLine(materials, 0, "hin_cd", "A200");
+                materials.setEventRowNo(0);
+                master = onDialog<BASV1015>(m =>
+                {
+                    listed = ((BaseGrid)m.getControl("grdList")).readCellString(0, "hin_nm") + "/" + ((BaseGrid)m.getControl("grdList")).RowCount;
+                    m.Close();
+                });
+                ((Button)d.getControl("btnF11")).PerformClick();
+                ((BaseForm)d).baseLogic.setChangeFlg(false);
+                ((Button)d.getControl("btnF12")).PerformClick();
+            });
+            try
+            {
+                form.grdList.CurrentCell = form.grdList.Rows[0].Cells["hin_nm"];
+                ((Button)form.getControl("btnF07")).PerformClick();
+                Assert.Equal("ステンレス棚 3段/1", listed);
+            }
+            finally
+            {
+                dialog.Stop();
+                if (master != null) master.Stop();
+                form.baseLogic.setChangeFlg(false);
+                deleteQuote(denNo);
+                DbUtil.executeCommit("DELETE FROM m_auth WHERE login_id = 'admin' AND auth_cd = 'MENU_HIN'", k => null);
+            }
+        }
+
+        [Fact]
         public void lineOfAnotherQuotePickedFromTheQuoteListIsCopiedIn()
         {
             // 見積一覧で別の見積の番号を検索し、その明細(A200 x 3 @12800)を選ぶと新しい見積の明細に写る
