@@ -314,6 +314,48 @@ namespace BASV0210.Tests
         }
 
         [Fact]
+        public void itemSearchOfTheBreakdownPutsThePickedItemOnItsLine()
+        {
+            torrelio.BASV0212 form = savedQuote("B300", "1");
+            string denNo = field(form, "den_no");
+            string hinCd = null, hinNm = null;
+            Timer search = null;
+            Timer dialog = onDialog<BASV0213>(d =>
+            {
+                BaseGrid materials = (BaseGrid)d.getControl("grdList");
+                materials.Rows.Add();
+                materials.setEventRowNo(0);
+                search = onDialog<BASV8012>(m =>
+                {
+                    ((BaseTextBox)m.getControl("hin_nm")).Value = "ステンレス";
+                    ((Button)m.getControl("btnF01")).PerformClick();
+                    BaseGrid list = (BaseGrid)m.getControl("grdList");
+                    list.CurrentCell = list.Rows[0].Cells["hin_cd"];
+                    ((Button)m.getControl("btnF09")).PerformClick();
+                });
+                ((Button)d.getControl("btnSF03")).PerformClick();
+                hinCd = materials.readCellString(0, "hin_cd");
+                hinNm = materials.readCellString(0, "hin_nm");
+                ((BaseForm)d).baseLogic.setChangeFlg(false);
+                ((Button)d.getControl("btnF12")).PerformClick();
+            });
+            try
+            {
+                form.grdList.CurrentCell = form.grdList.Rows[0].Cells["hin_nm"];
+                ((Button)form.getControl("btnF07")).PerformClick();
+                Assert.Equal("A200", hinCd);
+                Assert.Equal("ステンレス棚 3段", hinNm);
+            }
+            finally
+            {
+                dialog.Stop();
+                if (search != null) search.Stop();
+                form.baseLogic.setChangeFlg(false);
+                deleteQuote(denNo);
+            }
+        }
+
+        [Fact]
         public void lineOfAnotherQuotePickedFromTheQuoteListIsCopiedIn()
         {
             // 見積一覧で別の見積の番号を検索し、その明細(A200 x 3 @12800)を選ぶと新しい見積の明細に写る
@@ -379,6 +421,40 @@ namespace BASV0210.Tests
             {
                 DbUtil.executeCommit("DELETE FROM m_auth WHERE login_id = :login_id AND auth_cd = 'URI.JUCYU_IN'", k => GlobalInf.getSessionString(k));
                 if (denNo != null) deleteQuote(denNo);
+            }
+        }
+
+        [Fact]
+        public void quoteHandedOverBecomesAnOrderOpenedInTheOrderEntry()
+        {
+            // 登録した見積(A100 x 10 = 4000、F001 x 2 = 5000)の受注処理: 見積を写した受注伝票ができ、受注入力がそれを開く
+            torrelio.BASV0212 form = savedQuote("A100", "10", "F001", "2");
+            string quoteDenNo = field(form, "den_no");
+            string mitsumoriNo = field(form, "mitsumori_no");
+            string orderDenNo = null, orderMitsumoriNo = null, line2 = null;
+            Timer dialog = onDialog<torrelio.BASV0210>(d =>
+            {
+                orderDenNo = field(d, "den_no");
+                orderMitsumoriNo = field(d, "mitsumori_no");
+                line2 = d.grdList.readCellString(1, "hin_cd") + "/" + d.grdList.readCellString(1, "jucyu_su") + "/" + d.grdList.readCellString(1, "jucyu_zan");
+                d.baseLogic.setChangeFlg(false);
+                d.Close();
+            });
+            try
+            {
+                ((Button)form.getControl("btnBASV0210")).PerformClick();
+
+                Assert.DoesNotContain("HMSVCOMN_99", messages);
+                Assert.NotEqual(quoteDenNo, orderDenNo);
+                Assert.Equal(mitsumoriNo, orderMitsumoriNo);
+                Assert.Equal("F001/2/2", line2);
+                Assert.Equal("1/0/9000", db("SELECT jucyu_flg || '/' || mitsumori_mode || '/' || (SELECT sum(jucyu_gaku)::int FROM t_den_dtl WHERE den_no = h.den_no) FROM t_den h WHERE den_no = '" + orderDenNo + "'"));
+            }
+            finally
+            {
+                dialog.Stop();
+                if (orderDenNo != null && orderDenNo != quoteDenNo) deleteQuote(orderDenNo);
+                deleteQuote(quoteDenNo);
             }
         }
     }
