@@ -648,3 +648,7 @@ BEGIN
       FROM t_den_work, jsonb_array_elements(rows) e WHERE den_no = $2 AND tbl = %L', t, t, t) USING p_s_id, p_den_no;
   END LOOP;
 END $$;
+
+-- issue8b: マイナス伝票(赤伝)から元の伝票(プラス伝票)への結び付け
+ALTER TABLE t_den ADD COLUMN IF NOT EXISTS plus_den_no varchar(20);
+CREATE INDEX IF NOT EXISTS t_den_plus_den_no_idx ON t_den (plus_den_no);

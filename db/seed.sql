@@ -236,3 +236,7 @@ ON CONFLICT (kbn, han_cd) DO UPDATE SET han_name = EXCLUDED.han_name;
 -- 納期回答の運賃区分(A1: 元払・着払、A2: 運賃の扱い)
 INSERT INTO m_code (kbn, han_cd, han_name, sort_key) VALUES ('A1', '1', '元払', '1'), ('A1', '2', '着払', '2'), ('A2', '1', '運賃込み', '1'), ('A2', '2', '運賃別途', '2')
 ON CONFLICT (kbn, han_cd) DO UPDATE SET han_name = EXCLUDED.han_name, sort_key = EXCLUDED.sort_key;
+
+-- issue8b: F8 取込はファイル(Excel)から、契約納品メールの送り先はメールの代わり(stubs/mail_server.py 18090 番)
+INSERT INTO m_code (kbn, han_cd, han_name) VALUES ('99', 'imp-v0210', '1') ON CONFLICT (kbn, han_cd) DO UPDATE SET han_name = EXCLUDED.han_name;
+INSERT INTO m_code (kbn, han_cd, han_name) VALUES ('90', 'web-url', 'http://127.0.0.1:18090/') ON CONFLICT (kbn, han_cd) DO UPDATE SET han_name = EXCLUDED.han_name;

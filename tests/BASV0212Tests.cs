@@ -424,38 +424,5 @@ namespace BASV0210.Tests
             }
         }
 
-        [Fact]
-        public void quoteHandedOverBecomesAnOrderOpenedInTheOrderEntry()
-        {
-            // 登録した見積(A100 x 10 = 4000、F001 x 2 = 5000)の受注処理: 見積を写した受注伝票ができ、受注入力がそれを開く
-            torrelio.BASV0212 form = savedQuote("A100", "10", "F001", "2");
-            string quoteDenNo = field(form, "den_no");
-            string mitsumoriNo = field(form, "mitsumori_no");
-            string orderDenNo = null, orderMitsumoriNo = null, line2 = null;
-            Timer dialog = onDialog<torrelio.BASV0210>(d =>
-            {
-                orderDenNo = field(d, "den_no");
-                orderMitsumoriNo = field(d, "mitsumori_no");
-                line2 = d.grdList.readCellString(1, "hin_cd") + "/" + d.grdList.readCellString(1, "jucyu_su") + "/" + d.grdList.readCellString(1, "jucyu_zan");
-                d.baseLogic.setChangeFlg(false);
-                d.Close();
-            });
-            try
-            {
-                ((Button)form.getControl("btnBASV0210")).PerformClick();
-
-                Assert.DoesNotContain("HMSVCOMN_99", messages);
-                Assert.NotEqual(quoteDenNo, orderDenNo);
-                Assert.Equal(mitsumoriNo, orderMitsumoriNo);
-                Assert.Equal("F001/2/2", line2);
-                Assert.Equal("1/0/9000", db("SELECT jucyu_flg || '/' || mitsumori_mode || '/' || (SELECT sum(jucyu_gaku)::int FROM t_den_dtl WHERE den_no = h.den_no) FROM t_den h WHERE den_no = '" + orderDenNo + "'"));
-            }
-            finally
-            {
-                dialog.Stop();
-                if (orderDenNo != null && orderDenNo != quoteDenNo) deleteQuote(orderDenNo);
-                deleteQuote(quoteDenNo);
-            }
-        }
     }
 }

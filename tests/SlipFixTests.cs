@@ -114,6 +114,7 @@ namespace BASV0210.Tests
         [Fact]
         public void pasteFromTheSecondRowGivesEveryLineItsOwnRow()
         {
+            string before = CodeUtil.getName("99", "imp-v0210");
             setting("imp-v0210", null, null, null);
             DbUtil.executeCommit("INSERT INTO m_code (kbn, han_cd, han_name) VALUES ('99', 'imp-v0210', '2')", k => null);
             CodeUtil.clearAll();
@@ -143,6 +144,8 @@ namespace BASV0210.Tests
             {
                 cancel.Stop();
                 setting("imp-v0210", null, null, null);
+                if (before.Length > 0) DbUtil.executeCommit("INSERT INTO m_code (kbn, han_cd, han_name) VALUES ('99', 'imp-v0210', :v)", k => before);
+                CodeUtil.clearAll();
             }
         }
     }
