@@ -5,14 +5,14 @@ BASV0210Logic.sendEcMail posts the form fields x, y, z, den_no, kind to the "90"
 + "remote-mail.php" (ServerUtil.RequestSimple). This server accepts a POST to any path, appends
 the received fields as one JSON line to a log file and answers "OK"; it sends no mail.
 Start:  python3 stubs/mail_server.py [port] [logfile]
-        (port defaults to 8090; logfile to $MAIL_RECEIVED_LOG, else /tmp/mail_received.log)
-and point the "90"/"web-url" setting at http://127.0.0.1:8090/ .
+        (port defaults to 18090, the port of the seed's "90"/"web-url"; logfile to $MAIL_RECEIVED_LOG, else /tmp/mail_received.log)
+the setting points at http://127.0.0.1:18090/ .
 """
 import json, os, sys, time
 from http.server import BaseHTTPRequestHandler, HTTPServer
 from urllib.parse import parse_qsl
 
-PORT = int(sys.argv[1]) if len(sys.argv) > 1 else 8090
+PORT = int(sys.argv[1]) if len(sys.argv) > 1 else 18090
 LOG = sys.argv[2] if len(sys.argv) > 2 else os.environ.get("MAIL_RECEIVED_LOG", "/tmp/mail_received.log")
 
 
