@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using torrelio;
 using Xunit;
+using static BASV0210.Tests.TestUtil;
 
 namespace BASV0210.Tests
 {
@@ -27,30 +28,6 @@ namespace BASV0210.Tests
             form.Show();
             Application.DoEvents();
             return form;
-        }
-
-        private static void input(BaseForm form, string id, string value)
-        {
-            ((BaseTextBox)form.getControl(id)).Value = value;
-            form.raiseFieldEvent(id);
-        }
-
-        private static void inputLine(BaseGrid grid, int row, string col, string value)
-        {
-            if (row >= grid.RowCount - 1) grid.Rows.Add();
-            grid.writeCellString(row, col, value);
-            grid.raiseRowEvent(row, col);
-        }
-
-        private static string field(BaseForm form, string id)
-        {
-            return form.baseLogic.getFieldString(id);
-        }
-
-        private static string db(string sql)
-        {
-            List<Hashtable> rows = DbUtil.select(sql, k => null);
-            return rows.Count == 0 ? null : DbUtil.getDbString(new ArrayList(rows[0].Values)[0]);
         }
 
         [Fact]

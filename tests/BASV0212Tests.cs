@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using ClosedXML.Excel;
 using torrelio;
 using Xunit;
+using static BASV0210.Tests.TestUtil;
 
 namespace BASV0210.Tests
 {
@@ -42,30 +43,6 @@ namespace BASV0210.Tests
             Application.DoEvents();
             opened.Add(form);
             return form;
-        }
-
-        private static void input(BaseForm form, string id, string value)
-        {
-            ((BaseTextBox)form.getControl(id)).Value = value;
-            form.raiseFieldEvent(id);
-        }
-
-        private static void inputLine(BaseGrid grid, int row, string col, string value)
-        {
-            if (row >= grid.RowCount - 1) grid.Rows.Add();
-            grid.writeCellString(row, col, value);
-            grid.raiseRowEvent(row, col);
-        }
-
-        private static string field(BaseForm form, string id)
-        {
-            return form.baseLogic.getFieldString(id);
-        }
-
-        private static string db(string sql)
-        {
-            List<Hashtable> rows = DbUtil.select(sql, k => null);
-            return rows.Count == 0 ? null : DbUtil.getDbString(new ArrayList(rows[0].Values)[0]);
         }
 
         /// <summary>得意先 C001 で明細を入れて登録した見積画面(読込み済み)</summary>

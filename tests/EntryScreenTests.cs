@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using torrelio;
 using Xunit;
+using static BASV0210.Tests.TestUtil;
 
 namespace BASV0210.Tests
 {
@@ -139,16 +140,6 @@ namespace BASV0210.Tests
                 .Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index, row) });
         }
 
-        private static string field(BaseForm form, string id)
-        {
-            return form.baseLogic.getFieldString(id);
-        }
-
-        private static string db(string sql, string param)
-        {
-            List<Hashtable> rows = DbUtil.select(sql, k => param);
-            return rows.Count == 0 ? null : DbUtil.getDbString(new ArrayList(rows[0].Values)[0]);
-        }
         #endregion
 
         #region 発注(F6)

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using torrelio;
 using Xunit;
+using static BASV0210.Tests.TestUtil;
 
 namespace BASV0210.Tests
 {
@@ -108,17 +109,6 @@ namespace BASV0210.Tests
         private static BaseGrid grid(BaseForm form, string id)
         {
             return (BaseGrid)form.getControl(id);
-        }
-
-        private static string field(BaseForm form, string id)
-        {
-            return form.baseLogic.getFieldString(id);
-        }
-
-        private static string db(string sql, string param)
-        {
-            List<Hashtable> rows = DbUtil.select(sql, k => param);
-            return rows.Count == 0 ? null : DbUtil.getDbString(new ArrayList(rows[0].Values)[0]);
         }
 
         [Fact]

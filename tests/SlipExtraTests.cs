@@ -10,6 +10,7 @@ using System.Windows.Forms;
 using ClosedXML.Excel;
 using torrelio;
 using Xunit;
+using static BASV0210.Tests.TestUtil;
 
 namespace BASV0210.Tests
 {
@@ -97,12 +98,6 @@ namespace BASV0210.Tests
             Hashtable row = (Hashtable)map[key] ?? new Hashtable { { CodeUtil.id_han_cd, key } };
             row[CodeUtil.id_han_nm] = name;
             map[key] = row;
-        }
-
-        private static string db(string sql, string value)
-        {
-            List<Hashtable> rows = DbUtil.select(sql, k => value);
-            return rows.Count == 0 ? null : DbUtil.getDbString(new ArrayList(rows[0].Values)[0]);
         }
 
         [Fact]

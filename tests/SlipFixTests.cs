@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using torrelio;
 using Xunit;
+using static BASV0210.Tests.TestUtil;
 
 namespace BASV0210.Tests
 {
@@ -33,19 +34,6 @@ namespace BASV0210.Tests
         {
             form.baseLogic.setChangeFlg(false);
             form.Close();
-        }
-
-        private static void input(BaseForm form, string id, string value)
-        {
-            ((BaseTextBox)form.getControl(id)).Value = value;
-            form.raiseFieldEvent(id);
-        }
-
-        private static void inputLine(BaseGrid grid, int row, string col, string value)
-        {
-            if (row >= grid.RowCount - 1) grid.Rows.Add();
-            grid.writeCellString(row, col, value);
-            grid.raiseRowEvent(row, col);
         }
 
         /// <summary>区分 99 の設定行(han_name "1")を入れる。null なら消すだけ</summary>

@@ -13,22 +13,7 @@ namespace torrelio
         {
             Text = "BASV0410";
             ClientSize = new Size(950, 500);
-            splitContainer1.SplitterDistance = 40;
-            splitContainer2.SplitterDistance = 25;
-            int x = 10;
-            foreach (string[] f in new string[][] { new[] { "den_no", "伝票No", "90" }, new[] { "tok_nm", "得意先", "200" }, new[] { "from_ymd", "処理日", "90" }, new[] { "to_ymd", "～", "90" } })
-            {
-                splitContainer1.Panel1.Controls.Add(new BaseLabel { Name = "lbl_" + f[0], Text = f[1], Location = new Point(x, 12), AutoSize = true });
-                x += f[1].Length * 12 + 10;
-                BaseTextBox t = new BaseTextBox { Name = f[0], Location = new Point(x, 9), Size = new Size(int.Parse(f[2]), 19) };
-                if (f[0].EndsWith("_ymd")) t.TextKind = ControlUtil.TextKinds.DATE_SEP_EXIST;
-                splitContainer1.Panel1.Controls.Add(t);
-                x += t.Width + 10;
-            }
-            lbl_listCount.Location = new Point(850, 6);
-            btnF05.Visible = btnF06.Visible = btnF10.Visible = false;
-            btnF09.Location = new Point(760, 0);
-            btnF12.Location = new Point(855, 0);
+            addConditions(new string[][] { new[] { "den_no", "伝票No", "90" }, new[] { "tok_nm", "得意先", "200" }, new[] { "from_ymd", "処理日", "90" }, new[] { "to_ymd", "～", "90" } });
             logic = new BASV0410Logic(this);
         }
     }
@@ -47,7 +32,7 @@ namespace torrelio
         /// </summary>
         protected override void initCustom()
         {
-            search(false);
+            searchOnOpen(true);
         }
 
         protected override string[] getSelectIds()

@@ -12,19 +12,7 @@ namespace torrelio
         public BASV0412()
         {
             Text = "BASV0412";
-            splitContainer1.SplitterDistance = 40;
-            splitContainer2.SplitterDistance = 25;
-            int x = 10;
-            foreach (string[] f in new string[][] { new[] { "mitsumori_no", "見積No", "90" }, new[] { "tok_nm", "得意先", "200" }, new[] { "from_ymd", "見積日", "90" }, new[] { "to_ymd", "～", "90" } })
-            {
-                splitContainer1.Panel1.Controls.Add(new BaseLabel { Name = "lbl_" + f[0], Text = f[1], Location = new Point(x, 12), AutoSize = true });
-                x += 60;
-                BaseTextBox t = new BaseTextBox { Name = f[0], Location = new Point(x, 9), Size = new Size(int.Parse(f[2]), 19) };
-                if (f[0].EndsWith("_ymd")) t.TextKind = ControlUtil.TextKinds.DATE_SEP_EXIST;
-                splitContainer1.Panel1.Controls.Add(t);
-                x += t.Width + 10;
-            }
-            btnF06.Visible = false;
+            addConditions(new string[][] { new[] { "mitsumori_no", "見積No", "90" }, new[] { "tok_nm", "得意先", "200" }, new[] { "from_ymd", "見積日", "90" }, new[] { "to_ymd", "～", "90" } });
             logic = new BASV0412Logic(this);
         }
     }
@@ -43,7 +31,7 @@ namespace torrelio
         /// </summary>
         protected override void initCustom()
         {
-            search(false);
+            searchOnOpen(true);
         }
 
         /// <summary>

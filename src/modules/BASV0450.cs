@@ -14,21 +14,7 @@ namespace torrelio
         {
             Text = "BASV0450";
             ClientSize = new Size(1000, 500);
-            splitContainer1.SplitterDistance = 40;
-            splitContainer2.SplitterDistance = 25;
-            int x = 10;
-            foreach (string[] f in new string[][] { new[] { "tok_cd", "得意先", "80" }, new[] { "hin_cd", "品番", "100" } })
-            {
-                splitContainer1.Panel1.Controls.Add(new BaseLabel { Name = "lbl_" + f[0], Text = f[1], Location = new Point(x, 12), AutoSize = true });
-                x += f[1].Length * 12 + 10;
-                BaseTextBox t = new BaseTextBox { Name = f[0], Location = new Point(x, 9), Size = new Size(int.Parse(f[2]), 19) };
-                splitContainer1.Panel1.Controls.Add(t);
-                x += t.Width + 10;
-            }
-            lbl_listCount.Location = new Point(900, 6);
-            btnF05.Visible = btnF06.Visible = btnF10.Visible = false;
-            btnF09.Location = new Point(810, 0);
-            btnF12.Location = new Point(905, 0);
+            addConditions(new string[][] { new[] { "tok_cd", "得意先", "80" }, new[] { "hin_cd", "品番", "100" } });
             logic = new BASV0450Logic(this);
         }
     }
@@ -47,12 +33,7 @@ namespace torrelio
         /// </summary>
         protected override void initCustom()
         {
-            foreach (DictionaryEntry e in thisForm.initValues)
-            {
-                if ("".Equals(getFieldString(e.Key.ToString()))) continue;
-                search(false);
-                return;
-            }
+            searchOnOpen(false);
         }
 
         protected override string[] getSelectIds()

@@ -14,21 +14,7 @@ namespace torrelio
         {
             Text = "BASV8062";
             ClientSize = new Size(800, 500);
-            splitContainer1.SplitterDistance = 40;
-            splitContainer2.SplitterDistance = 25;
-            int x = 10;
-            foreach (string[] f in new string[][] { new[] { "addr_nm", "名称", "200" } })
-            {
-                splitContainer1.Panel1.Controls.Add(new BaseLabel { Name = "lbl_" + f[0], Text = f[1], Location = new Point(x, 12), AutoSize = true });
-                x += f[1].Length * 12 + 10;
-                BaseTextBox t = new BaseTextBox { Name = f[0], Location = new Point(x, 9), Size = new Size(int.Parse(f[2]), 19) };
-                splitContainer1.Panel1.Controls.Add(t);
-                x += t.Width + 10;
-            }
-            lbl_listCount.Location = new Point(700, 6);
-            btnF05.Visible = btnF06.Visible = btnF10.Visible = false;
-            btnF09.Location = new Point(610, 0);
-            btnF12.Location = new Point(705, 0);
+            addConditions(new string[][] { new[] { "addr_nm", "名称", "200" } });
             logic = new BASV8062Logic(this);
         }
     }
@@ -48,15 +34,7 @@ namespace torrelio
         /// </summary>
         protected override void initCustom()
         {
-            bool given = thisForm.AutoSelectMode;
-            foreach (DictionaryEntry e in thisForm.initValues) given |= !"".Equals(getFieldString(e.Key.ToString()));
-            if (!given) return;
-            search(false);
-            if (thisForm.AutoSelectMode && getGrid("grdList").RowCount == 1)
-            {
-                getGrid("grdList").focusCell(0, "addr_cd");
-                select();
-            }
+            searchOnOpen(false);
         }
 
         protected override string[] getSelectIds()

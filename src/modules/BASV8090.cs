@@ -34,15 +34,7 @@ namespace torrelio
         {
             Text = "BASV8090";
             ClientSize = new Size(640, 480);
-            splitContainer1.SplitterDistance = 40;
-            splitContainer2.SplitterDistance = 25;
-            BaseLabel lbl = new BaseLabel { Name = "lbl_search_nm", Text = "名称", Location = new Point(10, 12), AutoSize = true };
-            BaseTextBox searchNm = new BaseTextBox { Name = "search_nm", Location = new Point(60, 9), Size = new Size(200, 19) };
-            splitContainer1.Panel1.Controls.Add(lbl);
-            splitContainer1.Panel1.Controls.Add(searchNm);
-            lbl_listCount.Location = new Point(560, 6);
-            btnF05.Visible = btnF06.Visible = btnF10.Visible = false;
-            btnF12.Location = new Point(540, 0);
+            addConditions(new string[][] { new[] { "search_nm", "名称", "200" } });
             logic = new BASV8090Logic(this);
         }
     }

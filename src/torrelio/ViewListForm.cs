@@ -44,5 +44,30 @@ namespace torrelio
             Load += (s, e) => run(() => logic.init());
             ResumeLayout(false);
         }
+
+        /// <summary>
+        /// 検索条件の項目 {ID, 見出し, 幅} を条件欄に並べ(ID が _ymd で終わる項目は日付)、
+        /// 件数と F9・F12 を画面の右端に寄せる(F5・F6・F10 は使わない)
+        /// </summary>
+        protected void addConditions(string[][] fields)
+        {
+            splitContainer1.SplitterDistance = 40;
+            splitContainer2.SplitterDistance = 25;
+            int x = 10;
+            foreach (string[] f in fields)
+            {
+                splitContainer1.Panel1.Controls.Add(new BaseLabel { Name = "lbl_" + f[0], Text = f[1], Location = new Point(x, 12), AutoSize = true });
+                x += f[1].Length * 12 + 10;
+                BaseTextBox t = new BaseTextBox { Name = f[0], Location = new Point(x, 9), Size = new Size(int.Parse(f[2]), 19) };
+                if (f[0].EndsWith("_ymd")) t.TextKind = ControlUtil.TextKinds.DATE_SEP_EXIST;
+                splitContainer1.Panel1.Controls.Add(t);
+                x += t.Width + 10;
+            }
+            int width = ClientSize.Width;
+            lbl_listCount.Location = new Point(width - 100, 6);
+            btnF05.Visible = btnF06.Visible = btnF10.Visible = false;
+            btnF09.Location = new Point(width - 190, 0);
+            btnF12.Location = new Point(width - 95, 0);
+        }
     }
 }

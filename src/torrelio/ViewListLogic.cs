@@ -55,6 +55,24 @@ namespace torrelio
             checkFormEvent("setting_list");
         }
 
+        /// <summary>
+        /// 開いたときの検索: always か、呼出し元が条件を渡したか自動選択のとき。
+        /// 自動選択で1件ならそれを選んで閉じる(Load 中なので一覧は出ない)
+        /// </summary>
+        protected void searchOnOpen(bool always)
+        {
+            bool given = always || thisForm.AutoSelectMode;
+            foreach (DictionaryEntry e in thisForm.initValues) given |= !"".Equals(getFieldString(e.Key.ToString()));
+            if (!given) return;
+            search(false);
+            BaseGrid g = getGrid("grdList");
+            if (thisForm.AutoSelectMode && g.RowCount == 1)
+            {
+                g.focusCell(0, getSelectIds()[0]);
+                select();
+            }
+        }
+
         public void searchNoCheck()
         {
             search(false);
