@@ -248,7 +248,7 @@ CREATE TABLE w_den_atch (s_id bigint NOT NULL, row_no integer NOT NULL, file_nam
 CREATE FUNCTION hasu(v numeric, kbn text) RETURNS numeric LANGUAGE sql IMMUTABLE AS
 $$ SELECT CASE kbn WHEN '1' THEN ceil(v) WHEN '2' THEN round(v) ELSE trunc(v) END $$;
 
--- issue9: 見積の拾い出し(原価内訳 BASV0213)・見積書の帳票ワーク・得意先別の分類掛率
+-- 見積の拾い出し(原価内訳 BASV0213)・見積書の帳票ワーク・得意先別の分類掛率
 
 -- 見積明細ごとの拾い出し(資材・原価・掛率・単価)。orow_no は明細のリンク番号(行位置、0 から)
 CREATE TABLE IF NOT EXISTS t_mitsu_genka (
@@ -326,7 +326,7 @@ CREATE TABLE IF NOT EXISTS w_mitsu_print (
     PRIMARY KEY (s_id, row_no)
 );
 
--- issue11: 発注(BASV0211/BASV0220)
+-- 発注(BASV0211/BASV0220)
 -- 発注番号
 CREATE SEQUENCE IF NOT EXISTS hacyu_no_seq START 50001;
 
@@ -391,7 +391,7 @@ CREATE TABLE IF NOT EXISTS w_basv0211 (
     PRIMARY KEY (login_id, den_no, row_no)
 );
 
--- issue11: 入出庫(BASV0640、売上伝票 uri_no からの仕入入庫。ns_kbn は区分 ns_kbn 1:入庫 2:出庫)
+-- 入出庫(BASV0640、売上伝票 uri_no からの仕入入庫。ns_kbn は区分 ns_kbn 1:入庫 2:出庫)
 CREATE SEQUENCE IF NOT EXISTS ns_no_seq START 70001;
 CREATE TABLE IF NOT EXISTS t_nyusyuko (
     ns_no     varchar(20) PRIMARY KEY,
@@ -431,7 +431,7 @@ CREATE TABLE IF NOT EXISTS w_nyusyuko_dtl (
     PRIMARY KEY (s_id, row_no)
 );
 
--- issue11: 原価情報(BASV0250/0252/0254/0256)と製造情報(BASV0255)。伝票入力の画面のワーク(伝票の s_id、明細のリンクNo link_no、
+-- 原価情報(BASV0250/0252/0254/0256)と製造情報(BASV0255)。伝票入力の画面のワーク(伝票の s_id、明細のリンクNo link_no、
 -- 伝票全体は -1)に書く
 CREATE TABLE IF NOT EXISTS w_genka_head (
     s_id       bigint NOT NULL,
@@ -466,7 +466,7 @@ CREATE TABLE IF NOT EXISTS w_seizou (
     PRIMARY KEY (s_id, link_no, row_no)
 );
 
--- issue8: 伝票入力 BASV0210 から開くダイアログ(BASV0216〜BASV021H)のテーブル。committed schema の上に何度でも流せる
+-- 伝票入力 BASV0210 から開くダイアログ(BASV0216〜BASV021H)のテーブル。committed schema の上に何度でも流せる
 
 -- 発行履歴(帳票を発行するたびに1行。cancel_flg '1' は発行解除)
 CREATE TABLE IF NOT EXISTS t_print_his (
@@ -649,6 +649,6 @@ BEGIN
   END LOOP;
 END $$;
 
--- issue8b: マイナス伝票(赤伝)から元の伝票(プラス伝票)への結び付け
+-- マイナス伝票(赤伝)から元の伝票(プラス伝票)への結び付け
 ALTER TABLE t_den ADD COLUMN IF NOT EXISTS plus_den_no varchar(20);
 CREATE INDEX IF NOT EXISTS t_den_plus_den_no_idx ON t_den (plus_den_no);

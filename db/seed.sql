@@ -186,7 +186,7 @@ INSERT INTO m_code (kbn, han_cd, han_name, sort_key) VALUES
  ('56', '01', '御見積有効期限は発行日より30日間', '1'), ('56', '02', '運賃は別途申し受けます', '2'), ('56', '03', '月末締め翌月末払い', '3')
 ON CONFLICT (kbn, han_cd) DO NOTHING;
 
--- issue9: 見積入力の印刷・拾い出し・見積一覧
+-- 見積入力の印刷・拾い出し・見積一覧
 -- F7:拾い出し(BASV0213)を見積入力に出す
 INSERT INTO m_code (kbn, han_cd, han_name) VALUES ('99', 'gc-v0212', '1') ON CONFLICT DO NOTHING;
 -- 見積の帳票種類(区分 73、koumoku1..4 が帳票ID。見積入力の既定 1 は値引・印刷条件の画面を通る)と帳票名(区分 92)
@@ -209,11 +209,11 @@ INSERT INTO m_auth (login_id, auth_cd) VALUES ('admin', 'URI.REPORTJU') ON CONFL
 -- 見積の受付担当の権限(区分 AU jucyu_in の名称。持つ人は状態を固定し、印刷・削除・受注処理ができず、他で状態が変わった見積は登録できない)。既定では誰にも与えない
 INSERT INTO m_code (kbn, han_cd, han_name) VALUES ('AU', 'jucyu_in', 'URI.JUCYU_IN') ON CONFLICT DO NOTHING;
 
--- issue11: 発注ボタン(F6、BASV0211 から発注登録 BASV0220)を使う。入出庫区分
+-- 発注ボタン(F6、BASV0211 から発注登録 BASV0220)を使う。入出庫区分
 INSERT INTO m_code (kbn, han_cd, han_name) VALUES ('99', 'uri-hacyu', '1') ON CONFLICT DO NOTHING;
 INSERT INTO m_code (kbn, han_cd, han_name, sort_key) VALUES ('ns_kbn', '1', '入庫', '1'), ('ns_kbn', '2', '出庫', '2') ON CONFLICT DO NOTHING;
 
--- issue8: ダイアログを出す機能設定(区分 99)と帳票区分。何度流してもよい
+-- ダイアログを出す機能設定(区分 99)と帳票区分。何度流してもよい
 -- 印刷管理(uri-prtmng: koumoku2 は発行済にする帳票区分、':' 区切り)、発行履歴ボタン(uri-prthis)
 INSERT INTO m_code (kbn, han_cd, han_name, koumoku2) VALUES ('99', 'uri-prtmng', '1', '04'), ('99', 'uri-prthis', '1', '')
 ON CONFLICT (kbn, han_cd) DO UPDATE SET han_name = EXCLUDED.han_name, koumoku2 = EXCLUDED.koumoku2;
@@ -237,6 +237,6 @@ ON CONFLICT (kbn, han_cd) DO UPDATE SET han_name = EXCLUDED.han_name;
 INSERT INTO m_code (kbn, han_cd, han_name, sort_key) VALUES ('A1', '1', '元払', '1'), ('A1', '2', '着払', '2'), ('A2', '1', '運賃込み', '1'), ('A2', '2', '運賃別途', '2')
 ON CONFLICT (kbn, han_cd) DO UPDATE SET han_name = EXCLUDED.han_name, sort_key = EXCLUDED.sort_key;
 
--- issue8b: F8 取込はファイル(Excel)から、契約納品メールの送り先はメールの代わり(stubs/mail_server.py 18090 番)
+-- F8 取込はファイル(Excel)から、契約納品メールの送り先はメールの代わり(stubs/mail_server.py 18090 番)
 INSERT INTO m_code (kbn, han_cd, han_name) VALUES ('99', 'imp-v0210', '1') ON CONFLICT (kbn, han_cd) DO UPDATE SET han_name = EXCLUDED.han_name;
 INSERT INTO m_code (kbn, han_cd, han_name) VALUES ('90', 'web-url', 'http://127.0.0.1:18090/') ON CONFLICT (kbn, han_cd) DO UPDATE SET han_name = EXCLUDED.han_name;

@@ -109,7 +109,7 @@ namespace BASV0210.Tests
             Assert.True(form.getControl("btnF08").Visible);
 
             // 2列目 品番、7列目 数量(1行目は見出し、数量のない行は取り込まない)
-            string path = Path.Combine(Path.GetTempPath(), "issue8b_import_" + Guid.NewGuid().ToString("N") + ".xlsx");
+            string path = Path.Combine(Path.GetTempPath(), "basv_import_" + Guid.NewGuid().ToString("N") + ".xlsx");
             using (XLWorkbook book = new XLWorkbook(XLEventTracking.Disabled))
             {
                 IXLWorksheet sheet = book.AddWorksheet("明細");
@@ -170,7 +170,7 @@ namespace BASV0210.Tests
             // 90/web-url (http://127.0.0.1:18090/) に代わりのメールサーバを立てる
             string url = CodeUtil.getName("90", "web-url");
             int port = new Uri(url).Port;
-            string log = Path.Combine(Path.GetTempPath(), "issue8b_mail_" + Guid.NewGuid().ToString("N") + ".log");
+            string log = Path.Combine(Path.GetTempPath(), "basv_mail_" + Guid.NewGuid().ToString("N") + ".log");
             string stub = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/mail_server.py"));
             Process server = Process.Start(new ProcessStartInfo("python3", "\"" + stub + "\" " + port + " \"" + log + "\"") { UseShellExecute = false });
             try
