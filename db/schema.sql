@@ -439,6 +439,14 @@ CREATE TABLE IF NOT EXISTS w_genka_head (
     uri_tanka  numeric(12,2),
     kousu      numeric(10,2),
     genka_gaku numeric(14,2),
+    -- 生産受注(BASV0252): 伝票の明細から受けた品番・固有名・寸法・数量。登録で明細へ返す
+    hin_cd     varchar(20),
+    koyu_nm    varchar(100),
+    sunpo_kbn  varchar(10),
+    size_l     numeric(10,1),
+    size_w     numeric(10,1),
+    size_h     numeric(10,1),
+    suryo      numeric(12,2),
     PRIMARY KEY (s_id, link_no)
 );
 CREATE TABLE IF NOT EXISTS w_genka (
@@ -652,3 +660,71 @@ END $$;
 -- マイナス伝票(赤伝)から元の伝票(プラス伝票)への結び付け
 ALTER TABLE t_den ADD COLUMN IF NOT EXISTS plus_den_no varchar(20);
 CREATE INDEX IF NOT EXISTS t_den_plus_den_no_idx ON t_den (plus_den_no);
+
+-- 拾い出し(BASV0213)の Excel 取込: 読んだ行を画面ごとに一旦置き、まとめて資材のワーク(w_mitsu_genka)の後ろへ足す
+CREATE TABLE IF NOT EXISTS w_mitsu_import (
+    s_id         bigint NOT NULL,
+    row_no       integer NOT NULL,
+    hin_nm       varchar(100),
+    katashiki_no varchar(100),
+    brand1       varchar(100),
+    suryo        numeric(12,2),
+    meisai_biko  varchar(200)
+);
+CREATE INDEX IF NOT EXISTS w_mitsu_import_s_id ON w_mitsu_import (s_id);
+
+-- 伝票入力 BASV0210 の工程タブ(grdList_koutei)のワーク: 伝票画面(s_id)の工程行。row_no は行の順(1 から)。
+-- seizou_biko と atch_work_row_no は工程情報(BASV021F)が返す製造備考と画像の行(w_koutei_atch.row_no)。
+-- 登録で伝票ごとに t_den_work へ写し(keep_den_work)、読込・新規で戻す(load_den_work)
+CREATE TABLE IF NOT EXISTS w_koutei (
+    s_id             bigint NOT NULL,
+    row_no           integer NOT NULL,
+    select_flg       varchar(1),
+    koutei_nm        varchar(100),
+    seizou_tan_cd    varchar(10),
+    seizou_biko      varchar(1000),
+    seizou_hosoku    varchar(200),
+    koutei_atch_no   integer,
+    atch_work_row_no integer,
+    PRIMARY KEY (s_id, row_no)
+);
+
+-- 見積明細一覧(BASV0215): 一覧表 BASR0110 のワークと、F8 の入金入力(BASV0230)
+
+-- 見積明細一覧表(BASR0110)のワーク: 一覧画面(s_id)の条件で出した明細。seq は一覧の並び
+CREATE TABLE IF NOT EXISTS w_basr0110 (
+    s_id         bigint NOT NULL,
+    seq          integer NOT NULL,
+    den_no       varchar(20),
+    row_no       integer,
+    mitsumori_no varchar(20),
+    syori_ymd    date,
+    prc_sts_nm   varchar(200),
+    tok_nm       varchar(80),
+    title1       varchar(100),
+    hin_cd       varchar(20),
+    hin_nm       varchar(100),
+    jucyu_su     numeric(12,2),
+    tani         varchar(10),
+    tanka        numeric(12,2),
+    zeinuki_gaku numeric(14,2),
+    zeikomi_gaku numeric(14,2),
+    meisai_biko  varchar(200),
+    tan_nm       varchar(200),
+    PRIMARY KEY (s_id, seq)
+);
+
+-- 入金(BASV0230、一覧の伝票 uri_no への入金。一覧は入金額の計が税込金額に届いた伝票を消込済にする)
+CREATE SEQUENCE IF NOT EXISTS nyukin_no_seq START 80001;
+CREATE TABLE IF NOT EXISTS t_nyukin (
+    nyukin_no   varchar(20) PRIMARY KEY,
+    s_id        bigint,
+    uri_no      varchar(20) NOT NULL,
+    nyukin_ymd  date,
+    nyukin_gaku numeric(14,2),
+    cre_id      varchar(20),
+    cre_time    timestamp DEFAULT now(),
+    upd_id      varchar(20),
+    upd_time    timestamp DEFAULT now()
+);
+CREATE INDEX IF NOT EXISTS t_nyukin_uri_no ON t_nyukin (uri_no);

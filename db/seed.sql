@@ -217,8 +217,8 @@ INSERT INTO m_code (kbn, han_cd, han_name, sort_key) VALUES ('ns_kbn', '1', '入
 -- 印刷管理(uri-prtmng: koumoku2 は発行済にする帳票区分、':' 区切り)、発行履歴ボタン(uri-prthis)
 INSERT INTO m_code (kbn, han_cd, han_name, koumoku2) VALUES ('99', 'uri-prtmng', '1', '04'), ('99', 'uri-prthis', '1', '')
 ON CONFLICT (kbn, han_cd) DO UPDATE SET han_name = EXCLUDED.han_name, koumoku2 = EXCLUDED.koumoku2;
--- 明細を選んで印刷する納品書(koumoku9 'M' で帳票オプション BASV0216 を出す)
-INSERT INTO m_code (kbn, han_cd, han_name, sort_key, koumoku1, koumoku9) VALUES ('03', '04', '納品書(明細選択)', '4', 'BASR0210', 'M')
+-- 明細を選んで印刷する納品書(koumoku9 'M' で帳票オプション BASV0216 を出す。帳票 BASR0211 は選んだ明細だけ)
+INSERT INTO m_code (kbn, han_cd, han_name, sort_key, koumoku1, koumoku9) VALUES ('03', '04', '納品書(明細選択)', '4', 'BASR0211', 'M')
 ON CONFLICT (kbn, han_cd) DO UPDATE SET han_name = EXCLUDED.han_name, sort_key = EXCLUDED.sort_key, koumoku1 = EXCLUDED.koumoku1, koumoku9 = EXCLUDED.koumoku9;
 -- 明細のボタン: 仕様詳細(uri-specd)、請求予定(sei-plan)、集計表示(dsum-v0210)、按分(uri-tanabn)
 INSERT INTO m_code (kbn, han_cd, han_name) VALUES ('99', 'uri-specd', '1'), ('99', 'sei-plan', '1'), ('99', 'dsum-v0210', '1'), ('99', 'uri-tanabn', '1')
@@ -240,3 +240,27 @@ ON CONFLICT (kbn, han_cd) DO UPDATE SET han_name = EXCLUDED.han_name, sort_key =
 -- F8 取込はファイル(Excel)から、契約納品メールの送り先はメールの代わり(stubs/mail_server.py 18090 番)
 INSERT INTO m_code (kbn, han_cd, han_name) VALUES ('99', 'imp-v0210', '1') ON CONFLICT (kbn, han_cd) DO UPDATE SET han_name = EXCLUDED.han_name;
 INSERT INTO m_code (kbn, han_cd, han_name) VALUES ('90', 'web-url', 'http://127.0.0.1:18090/') ON CONFLICT (kbn, han_cd) DO UPDATE SET han_name = EXCLUDED.han_name;
+
+-- 見積入力の受注処理ボタン(見積を受注伝票へ移す)
+INSERT INTO m_code (kbn, han_cd, han_name) VALUES ('99', 'ju-v0212', '1') ON CONFLICT (kbn, han_cd) DO UPDATE SET han_name = EXCLUDED.han_name;
+
+-- 拾い出しの F4:ﾌｧｲﾙ取込で選ぶ明細テンプレート(区分 61、han_cd が取込の種類: 0 は 12 行目から・仕様は 6 列目、他は 1 行目から・仕様は 5 列目。
+-- どちらも 1 列目 品名、2 列目 型式、3 列目 メーカー、4 列目 数量)
+INSERT INTO m_code (kbn, han_cd, han_name, sort_key) VALUES
+ ('61', '0', '明細テンプレート', '1'), ('61', '1', '型式一覧', '2')
+ON CONFLICT (kbn, han_cd) DO NOTHING;
+
+-- 工程タブ(uri-koutei): koumoku3 '1' は行挿入・行削除と入力行、koumoku4 '1' は工程情報(BASV021F)の詳細ボタン。koumoku2 は空(出力の列を出す)
+INSERT INTO m_code (kbn, han_cd, han_name, koumoku2, koumoku3, koumoku4) VALUES ('99', 'uri-koutei', '1', '', '1', '1')
+ON CONFLICT (kbn, han_cd) DO UPDATE SET han_name = EXCLUDED.han_name, koumoku2 = EXCLUDED.koumoku2, koumoku3 = EXCLUDED.koumoku3, koumoku4 = EXCLUDED.koumoku4;
+
+-- 見積明細一覧(BASV0215): 一覧表 F3(権限 BASR0110、帳票名 区分 92)、送り状CSV(uri_csv と区分 40 の種類)
+INSERT INTO m_auth (login_id, auth_cd) VALUES ('admin', 'BASR0110') ON CONFLICT DO NOTHING;
+INSERT INTO m_code (kbn, han_cd, han_name) VALUES ('92', 'BASR0110', '見積明細一覧表') ON CONFLICT DO NOTHING;
+INSERT INTO m_code (kbn, han_cd, han_name) VALUES ('99', 'uri_csv', '1') ON CONFLICT (kbn, han_cd) DO UPDATE SET han_name = EXCLUDED.han_name;
+-- 送り状CSVの種類(1 佐川急便・2 ヤマト運輸 B2・3 伝票番号)。koumoku1..4 はご依頼主(名称・郵便番号・住所・電話番号)、koumoku5 は運送会社のお客様コード
+INSERT INTO m_code (kbn, han_cd, han_name, sort_key, koumoku1, koumoku2, koumoku3, koumoku4, koumoku5) VALUES
+ ('40', '1', '佐川急便(e飛伝)', '1', '株式会社サンプル販売', '105-0011', '東京都港区芝公園4-2-8', '03-3000-1000', '123456789012'),
+ ('40', '2', 'ヤマト運輸(B2)', '2', '株式会社サンプル販売', '105-0011', '東京都港区芝公園4-2-8', '03-3000-1000', '0312345678'),
+ ('40', '3', '伝票番号', '3', '', '', '', '', '')
+ON CONFLICT (kbn, han_cd) DO NOTHING;

@@ -244,6 +244,26 @@ namespace torrelio
         }
 
         /// <summary>
+        /// 明細テンプレート選択(F4:ﾌｧｲﾙ取込)。選んだ区分 61 のコードが import に入り、その変更で取込(dispatch import)
+        /// </summary>
+        private void searchImport()
+        {
+            //サーチ画面の起動
+            BASV8090 frm = new BASV8090();
+            frm._title = "明細テンプレート選択";
+            frm._kbn = "61";
+            frm._Header2 = "明細テンプレート";
+            frm._Header2_v = true;
+            frm._Header3_v = false;
+            frm._Header4_v = false;
+            frm._Header5_v = false;
+            frm._Header6_v = false;
+            frm._Header7_v = false;
+
+            this.searchWithParams(frm, new string[] { }, "import");
+        }
+
+        /// <summary>
         /// 型式で品名検索
         /// </summary>
         public void search_hin_nm()
@@ -750,6 +770,10 @@ namespace torrelio
             {
                 searchCodeList("cat_cd", "hin_nm", "hin_sts", "brand_cd", "search_hin_nm", "get_hin_nm", true, "", "hosoku2");
 
+            }
+            else if ("import".Equals(procId))
+            {
+                searchImport();
             }
 
             return null;

@@ -21,6 +21,7 @@ namespace torrelio {
         private BaseLabel baseLabel2;
         private BaseTextBox biko1;
         private BaseButton btnF07;
+        private BaseButton btnF08;
         private BaseButton btnF03;
         private BaseTextBox total_gaku_zk;
         private BaseLabel baseLabel5;
@@ -76,6 +77,7 @@ namespace torrelio {
             this.calendarButton1 = new torrelio.CalendarButton();
             this.baseLabel3 = new torrelio.BaseLabel();
             this.btnF07 = new torrelio.BaseButton();
+            this.btnF08 = new torrelio.BaseButton();
             this.btnF03 = new torrelio.BaseButton();
             this.total_gaku_zk = new torrelio.BaseTextBox();
             this.baseLabel5 = new torrelio.BaseLabel();
@@ -129,6 +131,7 @@ namespace torrelio {
             // 
             this.pnlfooter.Controls.Add(this.btnF03);
             this.pnlfooter.Controls.Add(this.btnF07);
+            this.pnlfooter.Controls.Add(this.btnF08);
             this.pnlfooter.Controls.SetChildIndex(this.btnF01, 0);
             this.pnlfooter.Controls.SetChildIndex(this.btnF12, 0);
             this.pnlfooter.Controls.SetChildIndex(this.btnF05, 0);
@@ -608,6 +611,22 @@ namespace torrelio {
             this.btnF07.UseVisualStyleBackColor = false;
             this.btnF07.Visible = false;
             this.btnF07.Click += new System.EventHandler(this.btnF07_Click);
+            // 
+            // btnF08
+            // 
+            this.btnF08.BackColor = System.Drawing.SystemColors.ControlLight;
+            this.btnF08.Font = new System.Drawing.Font("ＭＳ ゴシック", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.btnF08.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(192)))));
+            this.btnF08.GroupId = "tsudo";
+            this.btnF08.Location = new System.Drawing.Point(590, 0);
+            this.btnF08.Name = "btnF08";
+            this.btnF08.NoCheckFlg = false;
+            this.btnF08.Size = new System.Drawing.Size(100, 30);
+            this.btnF08.TabIndex = 135;
+            this.btnF08.TabStop = false;
+            this.btnF08.Text = "F8:入金";
+            this.btnF08.UseVisualStyleBackColor = false;
+            this.btnF08.Click += new System.EventHandler(this.btnF08_Click);
             // 
             // btnF03
             // 

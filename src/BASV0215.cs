@@ -15,6 +15,11 @@ namespace torrelio
         public BASV0215()
         {
             InitializeComponent();
+            // 条件欄は高さ固定、一覧は上(Panel1)、合計と送り状CSVは下の帯(Panel2、高さ固定)
+            splitContainer1.FixedPanel = FixedPanel.Panel1;
+            splitContainer2.Panel1.Controls.Add(grdList);
+            splitContainer2.FixedPanel = FixedPanel.Panel2;
+            PerformLayout();
             // Set after InitializeComponent so these splitter positions apply over the layout it
             // builds.
             splitContainer2.SplitterDistance = 1000;

@@ -1,6 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using ClosedXML.Excel;
 using torrelio;
@@ -66,26 +67,6 @@ namespace BASV0210.Tests
             DbUtil.executeCommit("DELETE FROM t_mitsu_genka WHERE den_no = :d; DELETE FROM t_den_dtl WHERE den_no = :d; DELETE FROM t_den WHERE den_no = :d", k => denNo);
         }
 
-        /// <summary>次に開くモーダル画面 T を一度だけ操作する</summary>
-        private static Timer onDialog<T>(System.Action<T> action) where T : Form
-        {
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms)
-                {
-                    if (f is T && f.Visible)
-                    {
-                        timer.Stop();
-                        action((T)f);
-                        return;
-                    }
-                }
-            };
-            timer.Start();
-            return timer;
-        }
-
         /// <summary>Excel の列 col で text の行の、列 valueCol の値</summary>
         private static string cellBeside(IXLWorksheet sheet, int col, string text, int valueCol)
         {
@@ -94,6 +75,19 @@ namespace BASV0210.Tests
                 if (row.Cell(col).GetString() == text) return row.Cell(valueCol).GetString();
             }
             return null;
+        }
+
+        /// <summary>拾い出しの行(品番:品名:メーカー:型式:数量:単価:仕様、新規行を除く)</summary>
+        private static string materialLines(BaseGrid materials)
+        {
+            List<string> lines = new List<string>();
+            foreach (DataGridViewRow row in materials.Rows)
+            {
+                if (row.IsNewRow) continue;
+                lines.Add(string.Join(":", new[] { "hin_cd", "hin_nm", "hosoku1", "hosoku2", "jucyu_su", "tanka", "meisai_biko" }
+                    .Select(c => materials.readCellString(row.Index, c))));
+            }
+            return string.Join(",", lines);
         }
 
         [Fact]
@@ -333,6 +327,109 @@ namespace BASV0210.Tests
         }
 
         [Fact]
+        public void breakdownIsWrittenToTheExcelFileChosenByF8()
+        {
+            // F8:EXCEL出力: 保存のダイアログで選んだ xlsx に、1行目 見積番号、2行目 見出し、3行目から資材の行(No・品番・分類・品名・..・数量・原価・単価)
+            torrelio.BASV0212 form = savedQuote("B300", "1");
+            string denNo = field(form, "den_no");
+            string file = Path.Combine(Path.GetTempPath(), "basv0213_" + System.Guid.NewGuid().ToString("N") + ".xlsx");
+            Timer save = null;
+            Timer dialog = onDialog<BASV0213>(d =>
+            {
+                BaseGrid materials = (BaseGrid)d.getControl("grdList");
+                inputLine(materials, 0, "hin_cd", "A200");
+                inputLine(materials, 0, "jucyu_su", "2");
+                save = onFileDialog(file, "Save");
+                ((Button)d.getControl("btnF08")).PerformClick();
+                ((BaseForm)d).baseLogic.setChangeFlg(false);
+                ((Button)d.getControl("btnF12")).PerformClick();
+            });
+            try
+            {
+                form.grdList.CurrentCell = form.grdList.Rows[0].Cells["hin_nm"];
+                ((Button)form.getControl("btnF07")).PerformClick();
+
+                Assert.DoesNotContain("HMSVCOMN_99", messages);
+                Assert.Contains("HMSVCOMN_12", messages);
+                using (XLWorkbook book = new XLWorkbook(file))
+                {
+                    IXLWorksheet sheet = book.Worksheet(1);
+                    Assert.Equal("見積番号:" + field(form, "mitsumori_no"), sheet.Cell(1, 4).GetString());
+                    Assert.Equal("品番", sheet.Cell(2, 2).GetString());
+                    Assert.Equal("1|A200|02|ステンレス棚 3段|北斗金属株式会社|台|2|8000|10000",
+                        string.Join("|", new[] { 1, 2, 3, 4, 5, 9, 10, 11, 12 }.Select(c => sheet.Cell(3, c).GetString())));
+                    Assert.Equal("", sheet.Cell(4, 2).GetString());
+                }
+            }
+            finally
+            {
+                dialog.Stop();
+                if (save != null) save.Stop();
+                File.Delete(file);
+                form.baseLogic.setChangeFlg(false);
+                deleteQuote(denNo);
+            }
+        }
+
+        [Fact]
+        public void excelTemplateChosenByF4IsImportedBehindTheBreakdownLines()
+        {
+            // F4:ﾌｧｲﾙ取込: 明細テンプレート「型式一覧」(区分 61 の 1、1行目から 品名・型式・メーカー・数量・仕様)を選んで Excel を開く。
+            // 行は今の行の後ろに足され、型式で商品が一つに決まる行は商品・原価・掛率で単価が付く。型式も数量の数字も無い行は取り込まない
+            string file = Path.Combine(Path.GetTempPath(), "basv0213_" + System.Guid.NewGuid().ToString("N") + ".xlsx");
+            using (XLWorkbook book = new XLWorkbook())
+            {
+                IXLWorksheet sheet = book.AddWorksheet("資材");
+                sheet.Cell(1, 1).Value = "棚"; sheet.Cell(1, 2).Value = "A200"; sheet.Cell(1, 3).Value = "北斗"; sheet.Cell(1, 4).Value = "2台"; sheet.Cell(1, 5).Value = "壁付け";
+                sheet.Cell(2, 5).Value = "メモ";
+                sheet.Cell(3, 1).Value = "配線材"; sheet.Cell(3, 2).Value = "XYZ-1"; sheet.Cell(3, 4).Value = 5;
+                book.SaveAs(file);
+            }
+            torrelio.BASV0212 form = savedQuote("B300", "1");
+            string denNo = field(form, "den_no");
+            string lines = null, total = null;
+            Timer pick = null, open = null;
+            Timer dialog = onDialog<BASV0213>(d =>
+            {
+                BaseGrid materials = (BaseGrid)d.getControl("grdList");
+                inputLine(materials, 0, "hin_cd", "A100");
+                inputLine(materials, 0, "jucyu_su", "10");
+                pick = onDialog<BASV8090>(m =>
+                {
+                    BaseGrid list = (BaseGrid)m.getControl("grdList");
+                    list.CurrentCell = list.Rows[list.getMatchRowNo("han_cd", "1")].Cells["han_name"];
+                    ((Button)m.getControl("btnF09")).PerformClick();
+                });
+                open = onFileDialog(file, "Open");
+                ((Button)d.getControl("btnF04")).PerformClick();
+                lines = materialLines(materials);
+                total = ((BaseForm)d).baseLogic.getFieldString("sum_tanka");
+                ((Button)d.getControl("btnF12")).PerformClick();
+            });
+            try
+            {
+                form.grdList.CurrentCell = form.grdList.Rows[0].Cells["hin_nm"];
+                ((Button)form.getControl("btnF07")).PerformClick();
+
+                Assert.DoesNotContain("HMSVCOMN_99", messages);
+                Assert.Equal("A100:コピー用紙 A4 500枚:東洋紙業株式会社::10:450:"
+                    + ",A200:ステンレス棚 3段:北斗金属株式会社:A200:2:10000:壁付け"
+                    + ",:配線材::XYZ-1:5::", lines);
+                Assert.Equal("24500", total);
+                Assert.Equal("24500", form.grdList.readCellString(0, "tanka"));
+            }
+            finally
+            {
+                dialog.Stop();
+                if (pick != null) pick.Stop();
+                if (open != null) open.Stop();
+                File.Delete(file);
+                form.baseLogic.setChangeFlg(false);
+                deleteQuote(denNo);
+            }
+        }
+
+        [Fact]
         public void lineOfAnotherQuotePickedFromTheQuoteListIsCopiedIn()
         {
             // 見積一覧で別の見積の番号を検索し、その明細(A200 x 3 @12800)を選ぶと新しい見積の明細に写る
@@ -398,6 +495,62 @@ namespace BASV0210.Tests
             {
                 DbUtil.executeCommit("DELETE FROM m_auth WHERE login_id = :login_id AND auth_cd = 'URI.JUCYU_IN'", k => GlobalInf.getSessionString(k));
                 if (denNo != null) deleteQuote(denNo);
+            }
+        }
+
+        [Fact]
+        public void choosingAStatusWarnsWhenTheQuotesStatusWasChangedElsewhere()
+        {
+            torrelio.BASV0212 form = savedQuote("A100", "1");
+            string denNo = field(form, "den_no");
+            try
+            {
+                DbUtil.executeCommit("UPDATE t_den SET prc_sts = '20' WHERE den_no = :d", k => denNo);
+                ((BaseComboBox)form.getControl("prc_sts")).Value = "90";
+                form.raiseFieldEvent("prc_sts");
+                Assert.Contains("BASV0212_02", messages);
+            }
+            finally
+            {
+                deleteQuote(denNo);
+            }
+        }
+
+        [Fact]
+        public void quoteIsTakenOverAsANewOrderWithItsLinesAndNumber()
+        {
+            // 受注処理: 見積の明細と見積番号を持った新しい伝票が開き、登録すると見積とは別の伝票になる
+            torrelio.BASV0212 quote = savedQuote("A100", "3");
+            string quoteDen = field(quote, "den_no");
+            string mitsumoriNo = field(quote, "mitsumori_no");
+            string orderDen = null, mode = null, lineHin = null, lineSu = null, total = null;
+            onDialog<torrelio.BASV0210>(f =>
+            {
+                mode = f.entryMode == EntryInf.MODE.NEW ? "NEW" : "UPD";
+                lineHin = f.grdList.readCellString(0, "hin_cd");
+                lineSu = f.grdList.readCellString(0, "jucyu_su");
+                total = field(f, "zeinuki_gaku");
+                input(f, "loc_no", "01");
+                ((Button)f.getControl("btnF01")).PerformClick();
+                orderDen = field(f, "den_no");
+                f.baseLogic.setChangeFlg(false);
+                f.Close();
+            });
+            try
+            {
+                ((Button)quote.getControl("btnBASV0210")).PerformClick();
+                Assert.Equal("NEW", mode);
+                Assert.Equal("A100", lineHin);
+                Assert.Equal("3", lineSu);
+                Assert.Equal("1200", total);
+                Assert.NotEqual(quoteDen, orderDen);
+                Assert.Equal("0|" + mitsumoriNo + "|3", db("SELECT h.mitsumori_mode || '|' || h.mitsumori_no || '|' || d.jucyu_su::int FROM t_den h JOIN t_den_dtl d ON d.den_no = h.den_no WHERE h.den_no = :d", orderDen));
+                Assert.Equal("1", db("SELECT mitsumori_mode FROM t_den WHERE den_no = :d", quoteDen));
+            }
+            finally
+            {
+                if (orderDen != null) DbUtil.executeCommit("DELETE FROM t_den_dtl WHERE den_no = :d; DELETE FROM t_den WHERE den_no = :d", k => orderDen);
+                deleteQuote(quoteDen);
             }
         }
 

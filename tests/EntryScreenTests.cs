@@ -357,6 +357,39 @@ namespace BASV0210.Tests
         }
 
         [Fact]
+        public void productionOrderLineGoesToTheCostScreenAndComesBackChanged()
+        {
+            // 生産受注では F4 は見積参照の伝票に出る
+            setting("ju-entgen", "1", "");
+            setting("seisan-ju", "1", "");
+            torrelio.BASV0210 form = new torrelio.BASV0210 { initValues = new Hashtable { { "search_cd", "" }, { "den_no", order() }, { "mitsumori_mode", "1" } } };
+            form.Show();
+            Application.DoEvents();
+            form.grdList.EditMode = DataGridViewEditMode.EditProgrammatically;
+            form.grdList.writeCellString(1, "size_l", "1200");
+            form.grdList.writeCellString(1, "koyu_nm", "3段 特注");
+            form.grdList.CurrentCell = form.grdList.Rows[1].Cells["hin_cd"];
+
+            string shown = null;
+            onDialog<BASV0252>(g =>
+            {
+                shown = field(g, "hin_cd") + "|" + field(g, "suryo") + "|" + field(g, "size_l") + "|" + field(g, "koyu_nm");
+                ((BaseTextBox)g.getControl("suryo")).Value = "3";
+                ((BaseTextBox)g.getControl("uri_tanka")).Value = "15000";
+                g.raiseFieldEvent("uri_tanka");
+                click(g, "btnF01");
+            });
+            click(form, "btnF04");
+
+            Assert.DoesNotContain("HMSVCOMN_99", messages);
+            Assert.Equal("A200|2|1200|3段 特注", shown);
+            Assert.Equal("3", form.grdList.readCellString(1, "suryo"));
+            Assert.Equal("15000", form.grdList.readCellString(1, "tanka"));
+            Assert.Equal("45000", form.grdList.readCellString(1, "kingaku"));
+            form.baseLogic.setChangeFlg(false);
+        }
+
+        [Fact]
         public void productionStepsAreKeptWithTheSlipBeingEdited()
         {
             setting("ju-entsei", "1", "");

@@ -40,6 +40,7 @@ namespace BASV0210.Tests
                 DbUtil.executeCommit("DELETE FROM w_print_sel WHERE s_id = :s::bigint; DELETE FROM w_seikyu_plan WHERE s_id = :s::bigint;"
                     + "DELETE FROM w_den_sohin WHERE s_id = :s::bigint; DELETE FROM w_den_sohin_head WHERE s_id = :s::bigint; DELETE FROM w_tan_anbun WHERE s_id = :s::bigint;"
                     + "DELETE FROM w_den_cont WHERE s_id = :s::bigint; DELETE FROM w_pack_link WHERE s_id = :s::bigint; DELETE FROM w_den_pack WHERE s_id = :s::bigint;"
+                    + "DELETE FROM w_koutei WHERE s_id = :s::bigint; DELETE FROM w_koutei_atch WHERE s_id = :s::bigint;"
                     + "DELETE FROM w_den_dtl WHERE s_id = :s::bigint", k => sId);
             }
             foreach (EventHandler h in idleHandlers) Application.Idle -= h;
@@ -124,11 +125,22 @@ namespace BASV0210.Tests
                 click(d, "btnF01");
             });
 
+            string file = System.IO.Path.Combine(ConfigUtil.getAppConfig("outputPath"), DateTime.Today.ToString("yyyy-MM-dd") + "_株式会社山田商事_" + denNo + ".xlsx");
+            System.IO.File.Delete(file);
             click(form, "btnF02");
 
             string sId = form.baseLogic.getSessionString("s_id");
             Assert.Empty(errors);
             Assert.Equal("1", db("SELECT string_agg(row_no::text, ',') FROM w_print_sel WHERE s_id = :s::bigint", sId));
+            // 帳票(BASR0211)の明細は選んだ 1 行目だけ
+            using (ClosedXML.Excel.XLWorkbook book = new ClosedXML.Excel.XLWorkbook(file))
+            {
+                ClosedXML.Excel.IXLWorksheet sheet = book.Worksheet(1);
+                Assert.Equal("納品書(明細選択)", sheet.Cell(1, 1).GetString());
+                Assert.Equal("1:A100", sheet.Cell(15, 1).GetString() + ":" + sheet.Cell(15, 2).GetString());
+                Assert.Equal("", sheet.Cell(16, 2).GetString());
+            }
+            System.IO.File.Delete(file);
             Assert.Equal(DateTime.Today.ToString("yyyy/MM/dd") + "発行", field(form, "print_ymd_str"));
             Assert.True(form.getControl("print_ymd_str").Visible);
             Assert.Equal("納品書(明細選択)", db("SELECT print_nm FROM t_print_his WHERE den_no = :d", denNo));
@@ -230,6 +242,7 @@ namespace BASV0210.Tests
         {
             torrelio.BASV0210 form = open(copySlip("10003"));
             string listed = null, destination = null;
+            bool firstFixed = false;
             onDialog<BASV021A>(a =>
             {
                 BaseGrid g = grid(a, "grdList");
@@ -238,6 +251,8 @@ namespace BASV0210.Tests
                 click(a, "btnUpdateDate");
                 onDialog<BASV021B>(b =>
                 {
+                    // 最初の分けは受注の数量のまま(数量は入力できない)
+                    firstFixed = !b.getControl("suryo").Enabled;
                     b.baseLogic.setFieldString("manual_flg", "1");
                     b.baseLogic.setFieldString("nonyu_nm", "川口工業 第二工場");
                     click(b, "btnF01");
@@ -252,6 +267,7 @@ namespace BASV0210.Tests
 
             Assert.Empty(errors);
             Assert.Equal("1:2", listed);
+            Assert.True(firstFixed);
             Assert.Equal("川口工業 第二工場", destination);
             Assert.Equal("20240425", field(form, "syotei_ymd"));
             Assert.Equal("2024-04-25", db("SELECT syotei_ymd::text FROM w_den_sohin WHERE s_id = :s::bigint AND manual_flg = '1'", form.baseLogic.getSessionString("s_id")));
@@ -334,6 +350,11 @@ namespace BASV0210.Tests
             Assert.True(answerShown);
             Assert.Equal("2:2024-05-10:木枠梱包('天地無用'):5月10日に納品できます", db("SELECT cont_kbn || ':' || nonyu_ymd || ':' || konpo_biko || ':' || ans_comment FROM w_den_cont WHERE s_id = :s::bigint AND rireki_seq = 1",
                 form.baseLogic.getSessionString("s_id")));
+            // 伝票の連絡履歴タブに回答の行
+            BaseGrid cont = grid(form, "grdList_cont");
+            Assert.Equal(1, cont.RowCount);
+            Assert.Equal("1:回答:2024/05/10:5月10日に納品できます", cont.readCellString(0, "rireki_seq") + ":" + cont.readCellString(0, "cont_kbn_nm") + ":"
+                + cont.readCellString(0, "cont_ymd") + ":" + cont.readCellString(0, "cont_comment"));
         }
 
         [Fact]
@@ -362,6 +383,12 @@ namespace BASV0210.Tests
             Assert.Equal("0", remain);
             Assert.Equal("2:1", linked);
             Assert.Equal("2:1:5", db("SELECT pack_seq || ':' || row_no || ':' || suryo::int FROM w_pack_link WHERE s_id = :s::bigint", sId));
+            // 伝票の梱包タブ: 対応付けの前に読んだ梱包、登録して読み直すと付けた明細の数と数量
+            BaseGrid slipPacks = grid(form, "grdList_pack");
+            Assert.Equal("1:C:0,2:C:0", string.Join(",", Enumerable.Range(0, slipPacks.RowCount).Select(i => slipPacks.readCellString(i, "pack_no") + ":" + slipPacks.readCellString(i, "konpo_keijyo") + ":" + slipPacks.readCellString(i, "link_cnt"))));
+            click(form, "btnF01");
+            Assert.Empty(errors);
+            Assert.Equal("2:1:5", slipPacks.readCellString(1, "pack_no") + ":" + slipPacks.readCellString(1, "link_cnt") + ":" + slipPacks.readCellString(1, "link_suryo").Split('.')[0]);
         }
 
         [Fact]
@@ -397,6 +424,48 @@ namespace BASV0210.Tests
             Assert.Empty(errors);
             Assert.Equal("ステンレス棚 3段:1:直送", listed);
             Assert.Equal(hacyuNo, opened);
+        }
+
+        [Fact]
+        public void processDetailPutsItsRemarkAndImageOnTheProcessRowAndBothAreKeptWithTheSlip()
+        {
+            string denNo = copySlip("10001");
+            torrelio.BASV0210 form = open(denNo);
+            ((TabControl)form.getControl("ext_info")).SelectedTab = (TabPage)form.getControl("tab_koutei");
+            BaseGrid koutei = grid(form, "grdList_koutei");
+            click(form, "btnKouteiIns");
+            inputLine(koutei, 0, "koutei_nm", "塗装");
+            string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "koutei_test");
+            System.IO.Directory.CreateDirectory(dir);
+            string image = System.IO.Path.Combine(dir, "koutei_zu.png");
+            using (System.Drawing.Bitmap b = new System.Drawing.Bitmap(8, 8)) b.Save(image, System.Drawing.Imaging.ImageFormat.Png);
+            Timer pick = null;
+            onDialog<BASV021F>(d =>
+            {
+                pick = onFileDialog(image, "Open");
+                click(d, "btnSelect");
+                d.baseLogic.setFieldString("seizou_biko", "下塗り2回");
+                click(d, "btnF01");
+            });
+
+            // 詳細ボタンの列を押す(グリッドがボタン列のクリックで起こす項目検索)
+            koutei.CurrentCell = koutei.Rows[0].Cells["detail_btn"];
+            koutei.doItemSearch(0, "detail_btn");
+            pick.Stop();
+
+            Assert.Empty(errors);
+            Assert.Equal("塗装:下塗り2回:1", koutei.readCellString(0, "koutei_nm") + ":" + koutei.readCellString(0, "seizou_biko") + ":" + koutei.readCellString(0, "atch_work_row_no"));
+            Assert.True(koutei.Columns["seizou_biko"].Visible);
+            Assert.Equal("koutei_zu.png", db("SELECT file_name FROM w_koutei_atch WHERE s_id = :s::bigint AND row_no = 1", form.baseLogic.getSessionString("s_id")));
+
+            // 登録して読み直しても工程行と画像は伝票に残る
+            click(form, "btnF01");
+            torrelio.BASV0210 loaded = open(denNo);
+            BaseGrid rows = grid(loaded, "grdList_koutei");
+            Assert.Equal("塗装:下塗り2回:1", rows.readCellString(0, "koutei_nm") + ":" + rows.readCellString(0, "seizou_biko") + ":" + rows.readCellString(0, "atch_work_row_no"));
+            Assert.Equal("koutei_zu.png", db("SELECT file_name FROM w_koutei_atch WHERE s_id = :s::bigint AND row_no = 1", loaded.baseLogic.getSessionString("s_id")));
+            // タブを開いたときに入力行から足された空の行は残らない
+            Assert.Equal("1", db("SELECT count(*) FROM w_koutei WHERE s_id = :s::bigint", loaded.baseLogic.getSessionString("s_id")));
         }
     }
 }

@@ -140,6 +140,8 @@ namespace BASV0210.Tests
             Assert.Equal("400", form.grdList.readCellString(0, "tanka"));
             Assert.Equal("4000", form.grdList.readCellString(0, "kingaku"));
             Assert.Equal("F001:5000:8", form.grdList.readCellString(1, "hin_cd") + ":" + form.grdList.readCellString(1, "kazei_gaku2") + ":" + form.grdList.readCellString(1, "zei_rate"));
+            // 合計は取り込んだ明細から: 4000 + 5000、税 4000 x 10% + 5000 x 8%
+            Assert.Equal("9000:800:9800", field(form, "zeinuki_gaku") + ":" + field(form, "zei_gaku") + ":" + field(form, "zeikomi_gaku"));
             Assert.True(form.baseLogic.isChanged());
         }
 
@@ -162,6 +164,12 @@ namespace BASV0210.Tests
             Assert.Equal("-35200", db("SELECT zeikomi_gaku::int FROM t_den WHERE den_no = :m", minus));
             Assert.Equal(db("SELECT string_agg(hin_cd || ':' || (-suryo)::text, ',' ORDER BY row_no) FROM t_den_dtl WHERE den_no = :p", plus),
                 db("SELECT string_agg(hin_cd || ':' || suryo::text, ',' ORDER BY row_no) FROM t_den_dtl WHERE den_no = :m", minus));
+
+            // マイナス伝票のある元の伝票を読み直すと、ボタンは出ない。マイナス伝票は変更できない(削除はできる)
+            Assert.False(open(plus).getControl("btnMinusDen").Visible);
+            messages.Clear();
+            open(minus);
+            Assert.Contains("BASV0210_50", messages);
         }
 
         [Fact]

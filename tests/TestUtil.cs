@@ -1,5 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
+using System.Windows.Forms;
 using torrelio;
 
 namespace BASV0210.Tests
@@ -39,6 +40,51 @@ namespace BASV0210.Tests
         public static string db(string sql)
         {
             return db(sql, null);
+        }
+
+        /// <summary>次に開くモーダル画面 T を一度だけ操作する</summary>
+        public static Timer onDialog<T>(System.Action<T> action) where T : Form
+        {
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (f is T && f.Visible)
+                    {
+                        timer.Stop();
+                        action((T)f);
+                        return;
+                    }
+                }
+            };
+            timer.Start();
+            return timer;
+        }
+
+        /// <summary>次に開くファイルのダイアログ(mono では画面の一つ)のファイル名の欄に path を入れて button(Open / Save)を押す</summary>
+        public static Timer onFileDialog(string path, string button)
+        {
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (f is BaseForm || !f.Visible) continue;
+                    timer.Stop();
+                    foreach (Control c in f.Controls)
+                    {
+                        if (c is ComboBox && c.Text == "") { c.Text = path; break; }
+                    }
+                    foreach (Control c in f.Controls)
+                    {
+                        if (c is Button && c.Text == button) { ((Button)c).PerformClick(); break; }
+                    }
+                    return;
+                }
+            };
+            timer.Start();
+            return timer;
         }
     }
 }

@@ -52,11 +52,21 @@ namespace torrelio
     }
 
     /// <summary>原価情報(生産受注)</summary>
+    /// <remarks>
+    /// 伝票が開く前に明細の品番・固有名・寸法・数量を原価の見出しのワークに書き(initGenkaSeisanJucyu)、ここで直して登録すると
+    /// 伝票は IsUpdated を見て売価とともに明細へ戻す(getUpdatedGenkaInfo)。
+    /// </remarks>
     public class BASV0252 : BASV0250
     {
         public BASV0252()
         {
             Text = "原価情報(生産)";
+            ClientSize = new Size(900, 550);
+            splitContainer1.SplitterDistance = 100;
+            addFields(splitContainer1.Panel1, 70, new string[][] {
+                new[] { "suryo", "数量", "70" }, new[] { "koyu_nm", "固有名", "150" }, new[] { "sunpo_kbn", "寸法区分", "40" },
+                new[] { "size_l", "長さ", "60" }, new[] { "size_w", "幅", "60" }, new[] { "size_h", "高さ", "60" } }, false);
+            logic = new BASV0252Logic(this);
         }
     }
 
@@ -101,6 +111,39 @@ namespace torrelio
         /// <summary>登録したら伝票へ戻る</summary>
         protected override bool isCloseAfterRegisted()
         {
+            return true;
+        }
+    }
+
+    /// <summary>
+    /// 原価情報(生産受注)ロジック
+    /// </summary>
+    public class BASV0252Logic : BASV0250Logic
+    {
+        public BASV0252Logic(BaseEntryForm _thisForm) : base(_thisForm)
+        {
+        }
+
+        /// <summary>売価・工数に加えて、伝票が明細から書いた数量・固有名・寸法。売価がまだ無ければ明細の単価</summary>
+        protected override void settingForm(bool isUpdated)
+        {
+            base.settingForm(isUpdated);
+            selectScript("getHeadSeisan");
+            foreach (string id in new string[] { "suryo", "koyu_nm", "sunpo_kbn", "size_l", "size_w", "size_h" })
+            {
+                setFieldString(id, getSessionString("w_" + id));
+            }
+            if ("".Equals(getFieldString("uri_tanka")))
+            {
+                setFieldString("uri_tanka", getFieldString("tanka"));
+                checkFormEvent("calc_total");
+            }
+        }
+
+        /// <summary>数量・固有名・寸法も見出しへ(伝票が明細へ戻す)</summary>
+        protected override bool updateCustom()
+        {
+            updateScript("saveSeisan");
             return true;
         }
     }

@@ -98,7 +98,7 @@ namespace torrelio
 
         #region 初期化・読込
         /// <summary>
-        /// 初期化: preInitCustom、項目の初期化と初期値、s_id、initCustom、読込(isInitSearch)か新規
+        /// 初期化: preInitCustom、項目の初期化と初期値、s_id、読込(isInitSearch)か新規、initCustom(読んだ内容で画面を整え、見積からの変換などをする)
         /// </summary>
         public new void init()
         {
@@ -106,7 +106,6 @@ namespace torrelio
             base.init();
             if ("".Equals(getSessionString("s_id"))) createSession();
             thisForm.BackColor = getWindowBackColor();
-            initCustom();
             if (isInitSearch())
             {
                 search();
@@ -115,6 +114,7 @@ namespace torrelio
             {
                 modeNewCore();
             }
+            initCustom();
             initEnd();
         }
 
@@ -273,7 +273,10 @@ namespace torrelio
             try
             {
                 if (!updateBeforeCustom()) { rollbackTran(); return false; }
-                foreach (string id in getEntryListIds() ?? allGridIds())
+                // 一覧(getEntryListIds)の順の後に、一覧に無い自動登録(RegistManualMode=false)のグリッドも書き戻す(伝票の工程タブなど)
+                ArrayList entryIds = new ArrayList(getEntryListIds() ?? allGridIds());
+                foreach (string id in allGridIds()) if (!entryIds.Contains(id)) entryIds.Add(id);
+                foreach (string id in entryIds)
                 {
                     BaseGrid g = getGrid(id);
                     if (g != null && !g.saveBind(this)) { rollbackTran(); return false; }
@@ -364,7 +367,7 @@ namespace torrelio
 
         #region 取込
         /// <summary>
-        /// Excel 取込: ファイルを選び、2行目から parseImportLine、true の行は定義の import スクリプト
+        /// Excel 取込: ファイルを選び、2行目から parseImportLine、true の行は定義の import スクリプト。読み直した後に after_import のイベント
         /// </summary>
         public void importStd()
         {
@@ -398,6 +401,8 @@ namespace torrelio
                 }
             }
             searchAllGrids();
+            // 合計などを直す定義のイベント
+            checkFormEvent("after_import");
             setChangeFlg(true);
         }
 

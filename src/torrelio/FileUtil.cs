@@ -55,10 +55,16 @@ namespace torrelio
         }
 
         /// <summary>
+        /// CSV 出力先の選択の代わりに呼ぶ処理(テスト用。null なら保存ダイアログを出す)
+        /// </summary>
+        public static Func<string> csvFilenameHandler = null;
+
+        /// <summary>
         /// CSV 出力先の選択。キャンセルは空文字
         /// </summary>
         public static string getCsvFilename()
         {
+            if (csvFilenameHandler != null) return csvFilenameHandler();
             using (SaveFileDialog dlg = new SaveFileDialog())
             {
                 dlg.Filter = "CSVファイル (*.csv)|*.csv|すべてのファイル (*.*)|*.*";

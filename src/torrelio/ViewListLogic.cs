@@ -13,6 +13,13 @@ namespace torrelio
         {
         }
 
+        /// <summary>初期化: 画面の s_id(帳票などのワーク用)を作り、BaseSearchLogic の初期化</summary>
+        public new void init()
+        {
+            if ("".Equals(getSessionString("s_id"))) createSession();
+            base.init();
+        }
+
         /// <summary>検索条件をセッションへ(画面ごと)</summary>
         protected virtual void setSearchCond()
         {
