@@ -728,3 +728,147 @@ CREATE TABLE IF NOT EXISTS t_nyukin (
     upd_time    timestamp DEFAULT now()
 );
 CREATE INDEX IF NOT EXISTS t_nyukin_uri_no ON t_nyukin (uri_no);
+
+-- 見積入力(BASV0212)の添付資料の画面ごとのワーク(ロジックの SQL が w_document(s_id, row_no, file_name, document) に書く。row_no は 0 から、
+-- 並べ直し(doc_sort)で付け直すので主キーは置かない)。見積の添付資料は伝票と同じ t_den_atch に置く
+CREATE TABLE IF NOT EXISTS w_document (s_id bigint NOT NULL, row_no integer NOT NULL, file_name varchar(200), document bytea);
+CREATE INDEX IF NOT EXISTS w_document_s_id ON w_document (s_id, row_no);
+
+-- 受領書(他モジュールの受領書画面で受けた得意先の注文書)。伝票入力は recv_no で引用し(loadRecv / loadRecvHead)、受領書照会 BASV6020 で見る
+CREATE TABLE IF NOT EXISTS t_recv (
+    recv_no       varchar(20) PRIMARY KEY,
+    recv_ymd      date,
+    tok_cd        varchar(10),
+    tok_hacyu_no  varchar(40),
+    sohin_no      varchar(10),
+    sohin_nm      varchar(80),
+    sohin_zip_no  varchar(10),
+    sohin_addr1   varchar(80),
+    sohin_addr2   varchar(80),
+    sohin_addr3   varchar(80),
+    sohin_addr4   varchar(80),
+    sohin_tel_no  varchar(20),
+    sohin_fax_no  varchar(20),
+    sohin_tan     varchar(40),
+    nohinsyo_kbn  varchar(10),
+    upd_time      timestamp NOT NULL DEFAULT now()
+);
+-- 受領書の資料(row_no は 0 から)
+CREATE TABLE IF NOT EXISTS t_recv_atch (
+    recv_no    varchar(20) NOT NULL,
+    row_no     integer NOT NULL,
+    file_name  varchar(200),
+    upd_time   timestamp NOT NULL DEFAULT now(),
+    file_image bytea,
+    PRIMARY KEY (recv_no, row_no)
+);
+-- 伝票が引用した受領書
+ALTER TABLE t_den ADD COLUMN IF NOT EXISTS recv_no varchar(20);
+
+-- 伝票の確認済フラグ(BASV0210 照会時の「確認済」ボタンで直接切り替える。sp-v0210-l)
+ALTER TABLE t_den ADD COLUMN IF NOT EXISTS mng1_flg varchar(1);
+-- 分割伝票(受注分割 uri-judiv)の分割元の受注番号。分割伝票一括作成(分割不要ボタン)で作った受注に入る
+ALTER TABLE t_den ADD COLUMN IF NOT EXISTS div_den_no varchar(20);
+CREATE INDEX IF NOT EXISTS t_den_div_den_no_idx ON t_den (div_den_no);
+
+-- FAX 送信する PDF の置き場(伝票画面 s_id ごと)。updateAtch で置き、sendFax で依頼に写し、deleteAtch で消す
+CREATE TABLE IF NOT EXISTS w_fax_atch (
+    s_id       bigint NOT NULL,
+    file_name  varchar(200) NOT NULL,
+    file_image bytea,
+    PRIMARY KEY (s_id, file_name)
+);
+-- FAX 送信依頼(sendFax が記録する。送信はサーバ側が send_flg を見て行う)
+CREATE TABLE IF NOT EXISTS t_fax_req (
+    fax_seq    serial PRIMARY KEY,
+    den_no     varchar(20) NOT NULL,
+    fax_no     varchar(20) NOT NULL DEFAULT '',
+    fax_nm     varchar(80) NOT NULL DEFAULT '',
+    file_name  varchar(200) NOT NULL,
+    file_image bytea,
+    login_id   varchar(20),
+    req_time   timestamp NOT NULL DEFAULT now(),
+    send_flg   varchar(1) NOT NULL DEFAULT '0'
+);
+CREATE INDEX IF NOT EXISTS t_fax_req_den_no ON t_fax_req (den_no);
+
+-- 伝票入力 BASV0210 の各種資料タブ(grdList_f2)・明細補足(grdList_h、ラバー)・仕様タブ(grdList_spec)の画面(s_id)ごとのワーク。
+-- row_no は行の順(1 から)。登録で伝票ごとに t_den_work へ写し(keep_den_work)、読込・新規で戻す(load_den_work)
+
+-- 各種資料: 伝票に結び付けたファイル・フォルダーのパス(file_kind 1 ファイル / 2 フォルダー)。ファイルそのものは持たない
+CREATE TABLE IF NOT EXISTS w_den_file (
+    s_id      bigint NOT NULL,
+    row_no    integer NOT NULL,
+    file_kind varchar(1),
+    file_name varchar(500),
+    PRIMARY KEY (s_id, row_no)
+);
+
+-- 明細補足(ラバー): 部品名(大・中・小 hin_part1..3 と、そのコード ddhin_cd・dhin_cd・hin_cd)、補足1..6(値・コード・分類)、数量・単価・金額。
+-- 下地(SMS)の親行は hin_cd 'SMS'、子行は dtl_kbn に種類と連番('21' など)
+CREATE TABLE IF NOT EXISTS w_den_dtl_h (
+    s_id        bigint NOT NULL,
+    row_no      integer NOT NULL,
+    dtl_kbn     varchar(2),
+    hin_cd      varchar(100),
+    ddhin_cd    varchar(40),
+    dhin_cd     varchar(60),
+    hin_part1   varchar(100),
+    hin_part2   varchar(100),
+    hin_part3   varchar(100),
+    hosoku1     varchar(100),
+    hosoku2     varchar(100),
+    hosoku3     varchar(100),
+    hosoku4     varchar(100),
+    hosoku5     varchar(100),
+    hosoku6     varchar(100),
+    hosoku1_id  varchar(20),
+    hosoku2_id  varchar(20),
+    hosoku3_id  varchar(20),
+    hosoku4_id  varchar(20),
+    hosoku5_id  varchar(20),
+    hosoku6_id  varchar(20),
+    hosoku1_cat varchar(10),
+    hosoku3_cat varchar(10),
+    hosoku4_cat varchar(10),
+    hosoku5_cat varchar(10),
+    hosoku6_cat varchar(10),
+    jucyu_su    numeric(12,2),
+    jucyu_zan   numeric(12,2),
+    suryo       numeric(12,2),
+    uri_tani    varchar(10),
+    price_rank  varchar(10),
+    tanka       numeric(12,2),
+    gentanka    numeric(12,2),
+    kingaku     numeric(14,2),
+    jucyu_gaku  numeric(14,2),
+    zei_kbn     varchar(2),
+    nonyu_ymd   date,
+    PRIMARY KEY (s_id, row_no)
+);
+
+-- 仕様: 出力の印(select_flg)、仕様の項目(spec_cd・spec_title、入力の種類 spec_type ymd / codelist / history とマスタの区分 spec_mst_kbn)、
+-- 内容(spec_naiyo、マスタから選んだときはそのコード search_cd)、備考
+CREATE TABLE IF NOT EXISTS w_den_spec (
+    s_id         bigint NOT NULL,
+    row_no       integer NOT NULL,
+    select_flg   varchar(1),
+    spec_cd      varchar(20),
+    spec_title   varchar(100),
+    spec_type    varchar(10),
+    spec_mst_kbn varchar(10),
+    search_cd    varchar(20),
+    spec_naiyo   varchar(500),
+    spec_biko    varchar(200),
+    PRIMARY KEY (s_id, row_no)
+);
+
+-- 得意先の添付書類(伝票入力の「得意先添付」で一時フォルダに書き出して開く)。row_no は得意先ごとの順
+CREATE TABLE IF NOT EXISTS m_tok_atch (
+    tok_cd     varchar(10) NOT NULL,
+    row_no     integer NOT NULL,
+    file_name  varchar(200) NOT NULL,
+    file_image bytea,
+    upd_time   timestamp NOT NULL DEFAULT now(),
+    PRIMARY KEY (tok_cd, row_no)
+);

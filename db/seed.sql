@@ -264,3 +264,29 @@ INSERT INTO m_code (kbn, han_cd, han_name, sort_key, koumoku1, koumoku2, koumoku
  ('40', '2', 'ヤマト運輸(B2)', '2', '株式会社サンプル販売', '105-0011', '東京都港区芝公園4-2-8', '03-3000-1000', '0312345678'),
  ('40', '3', '伝票番号', '3', '', '', '', '', '')
 ON CONFLICT (kbn, han_cd) DO NOTHING;
+
+-- 受領書(伝票入力の受領書引用・受領書照会 BASV6020 を試す): C001 の注文書1件と、その資料1つ
+INSERT INTO t_recv (recv_no, recv_ymd, tok_cd, tok_hacyu_no, sohin_nm, sohin_zip_no, sohin_addr1, sohin_addr2, sohin_tel_no, sohin_tan) VALUES
+ ('R0001', '2024-05-07', 'C001', 'PO-2405-018', '山田商事 横浜営業所', '220-0011', '神奈川県横浜市西区高島2-1', '横浜第二ビル5F', '045-222-3333', '佐藤 花子')
+ON CONFLICT DO NOTHING;
+INSERT INTO t_recv_atch (recv_no, row_no, file_name, upd_time, file_image) VALUES
+ ('R0001', 0, '注文書_PO-2405-018.txt', '2024-05-07 10:15', convert_to(E'注文書 PO-2405-018\r\nコピー用紙 A4 500枚 x 20\r\n納品先: 山田商事 横浜営業所\r\n', 'UTF8'))
+ON CONFLICT DO NOTHING;
+
+-- 受注分割ができるステータス(区分 01 の koumoku4 '1')。ステータスの一覧(区分 prc_sts)にも足す
+INSERT INTO m_code (kbn, han_cd, han_name, sort_key, koumoku4) VALUES ('01', '15', '手配中', '1', '1') ON CONFLICT DO NOTHING;
+INSERT INTO m_code (kbn, han_cd, han_name, sort_key) VALUES ('prc_sts', '15', '手配中', '1') ON CONFLICT DO NOTHING;
+-- FAX で送る納品書(区分 03 の koumoku10 'fax': PDF に変換して sendFax で送信を依頼する)
+INSERT INTO m_code (kbn, han_cd, han_name, sort_key, koumoku1, koumoku10) VALUES ('03', '05', '納品書(FAX)', '5', 'BASR0210', 'fax') ON CONFLICT DO NOTHING;
+
+-- 伝票入力の各種資料タブ(uri-file: ファイル・フォルダーのリンクと共有フォルダ)、仕様タブ(uri-spec: koumoku2 '1' 案件区分、koumoku3 '1' 雛形の行だけ、
+-- koumoku4 '1' 内容の選択ボタン。どれも使わない)、得意先添付ボタン(mtok-atch)。
+-- 明細補足(hsk2-v0210 '1' で明細がラバーの補足明細 grdList_h に切り替わる。koumoku2 '1' は補足単価の取得)は使わない
+INSERT INTO m_code (kbn, han_cd, han_name) VALUES ('99', 'uri-file', '1'), ('99', 'uri-spec', '1'), ('99', 'mtok-atch', '1'), ('99', 'hsk2-v0210', '0')
+ON CONFLICT (kbn, han_cd) DO UPDATE SET han_name = EXCLUDED.han_name;
+-- 共有フォルダ作成の置き場所(区分 90 spath.1 の koumoku1、末尾は区切り文字)。伝票のフォルダは この下の 処理年/得意先コード_得意先名/伝票No
+INSERT INTO m_code (kbn, han_cd, han_name, koumoku1) VALUES ('90', 'spath.1', '共有フォルダ', '/tmp/basv_share/')
+ON CONFLICT (kbn, han_cd) DO UPDATE SET han_name = EXCLUDED.han_name, koumoku1 = EXCLUDED.koumoku1;
+-- 得意先の添付書類(試用)
+INSERT INTO m_tok_atch (tok_cd, row_no, file_name, file_image) VALUES ('C001', 1, '取引条件.txt', convert_to('締め日: 月末 / 支払: 翌月末 銀行振込', 'UTF8'))
+ON CONFLICT (tok_cd, row_no) DO NOTHING;

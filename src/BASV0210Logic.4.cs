@@ -611,9 +611,9 @@ namespace torrelio
                 MessageUtil.showMessage("HMSVCOMN_99", new string[] { rtnCd });
             }
             if (isPreview) {
-                ProcessStartInfo psi = new ProcessStartInfo();
-                psi.FileName = pdfFile;            //実行したいファイルを設定
-                Process p = Process.Start(psi);    //プロセスを起動し、Processオブジェクト取得
+                // The PDF is opened through the framework, which shows the file name when no
+                // viewer can be started.
+                FileUtil.openFile(pdfFile);
             }
             return pdfFile;
         }

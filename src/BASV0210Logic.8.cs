@@ -289,15 +289,10 @@ namespace torrelio {
             // argument.
             if (File.Exists(localFilename)) {
                 // ファイルは関連付けられたソフトで開く
-                System.Diagnostics.ProcessStartInfo p_info = new System.Diagnostics.ProcessStartInfo();
-                p_info.FileName = localFilename;
-                System.Diagnostics.Process.Start(p_info);
+                FileUtil.openFile(localFilename);
             } else {
                 // ファイルでなければエクスプローラーで開く
-                System.Diagnostics.ProcessStartInfo p_info = new System.Diagnostics.ProcessStartInfo();
-                p_info.FileName = "EXPLORER.EXE";
-                p_info.Arguments = "\"" + localFilename + "\"";
-                System.Diagnostics.Process.Start(p_info);
+                FileUtil.openFolder(localFilename);
             }
         }
         #endregion

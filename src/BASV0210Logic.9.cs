@@ -148,9 +148,7 @@ namespace torrelio
                 if (ImageUtil.outputImageFile(FilePath, ImageData))
                 {
                     //関連づけられたアプリケーションを起動する
-                    ProcessStartInfo psi = new ProcessStartInfo();
-                    psi.FileName = FilePath;
-                    System.Diagnostics.Process p = System.Diagnostics.Process.Start(psi);
+                    FileUtil.openFile(FilePath);
                 }
             }
         }

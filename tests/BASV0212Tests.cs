@@ -498,6 +498,141 @@ namespace BASV0210.Tests
             }
         }
 
+        /// <summary>区分 99 の設定をこのテストの間だけ使う(読み込んだコードマスタを書き換え、データベースは変えない。CodeUtil.clearAll で戻る)</summary>
+        private static void setting(string key, string name, string koumoku2 = "", string koumoku3 = "")
+        {
+            CodeUtil.getCodeMap("99")[key] = new Hashtable { { CodeUtil.id_han_cd, key }, { CodeUtil.id_han_nm, name }, { "koumoku2", koumoku2 }, { "koumoku3", koumoku3 } };
+        }
+
+        [Fact]
+        public void rowsCopiedDeletedAndInsertedKeepTheirBreakdownsAndTotals()
+        {
+            // 2行目(A200)に拾い出しのある見積。SF7(99/mcp-v0212 で出る)で行と内訳を写し、SF6・SF5 の後も内訳は元の行に付いて登録される
+            setting("mcp-v0212", "1");
+            torrelio.BASV0212 saved = savedQuote("A100", "10", "A200", "2");
+            string denNo = field(saved, "den_no");
+            try
+            {
+                DbUtil.executeCommit("INSERT INTO t_mitsu_genka (den_no, orow_no, row_no, hin_cd, jucyu_su) VALUES (:d, 1, 1, 'A200', 2)", k => denNo);
+                torrelio.BASV0212 form = open(new Hashtable { { "mitsumori_no", field(saved, "mitsumori_no") } });
+                form.grdList.Focus();
+                form.grdList.CurrentCell = form.grdList.Rows[1].Cells["hin_nm"];
+                ((Button)form.getControl("btnSF07")).PerformClick();
+                Assert.Equal("コピーステンレス棚 3段", form.grdList.readCellString(2, "hin_nm"));
+                Assert.Equal("55200", field(form, "zeinuki_gaku"));
+
+                form.grdList.CurrentCell = form.grdList.Rows[0].Cells["hin_nm"];
+                ((Button)form.getControl("btnSF06")).PerformClick();
+                Assert.Equal("51200", field(form, "zeinuki_gaku"));
+
+                ((Button)form.getControl("btnSF05")).PerformClick();
+                Assert.Equal("0,1,2", string.Join(",", new[] { 0, 1, 2 }.Select(i => form.grdList.readCellString(i, "link_no"))));
+                inputLine(form.grdList, 0, "hin_cd", "F001");
+                inputLine(form.grdList, 0, "jucyu_su", "1");
+                Assert.Equal("53700", field(form, "zeinuki_gaku"));
+
+                ((Button)form.getControl("btnF01")).PerformClick();
+                Assert.DoesNotContain("HMSVCOMN_99", messages);
+                Assert.Equal("53700|F001:0,A200:1,A200:1", db("SELECT h.zeinuki_gaku::int || '|' || string_agg(d.hin_cd || ':' || (SELECT count(*) FROM t_mitsu_genka g"
+                    + " WHERE g.den_no = d.den_no AND g.orow_no = d.row_no - 1), ',' ORDER BY d.row_no) FROM t_den h JOIN t_den_dtl d ON d.den_no = h.den_no WHERE h.den_no = :d GROUP BY h.zeinuki_gaku", denNo));
+            }
+            finally
+            {
+                CodeUtil.clearAll();
+                deleteQuote(denNo);
+            }
+        }
+
+        [Fact]
+        public void quoteNumberTakenIsRefusedForANewQuoteAndSF10DeletesTheQuote()
+        {
+            // 新規の見積に使われている見積番号を入れると INF_0005 で、その見積を読みも書きもしない。SF10 で見積は明細・拾い出しごと消える
+            torrelio.BASV0212 quote = savedQuote("A100", "1");
+            string denNo = field(quote, "den_no");
+            try
+            {
+                DbUtil.executeCommit("INSERT INTO t_mitsu_genka (den_no, orow_no, row_no, hin_cd, jucyu_su) VALUES (:d, 0, 1, 'A100', 1)", k => denNo);
+                torrelio.BASV0212 form = open(new Hashtable { { "search_cd", "" } });
+                input(form, "mitsumori_no", field(quote, "mitsumori_no"));
+                Assert.Contains("INF_0005", messages);
+                Assert.Equal("", field(form, "den_no") + form.grdList.readCellString(0, "hin_cd"));
+                Assert.Equal(quote.baseLogic.getSessionString("s_id"), db("SELECT s_id::text FROM t_den WHERE den_no = :d", denNo));
+
+                ((Button)quote.getControl("btnSF10")).PerformClick();
+                Assert.Contains("HMSVCOMN_30", messages);
+                Assert.Equal("0|0|0", db("SELECT (SELECT count(*) FROM t_den WHERE den_no = :d) || '|' || (SELECT count(*) FROM t_den_dtl WHERE den_no = :d)"
+                    + " || '|' || (SELECT count(*) FROM t_mitsu_genka WHERE den_no = :d)", denNo));
+                Assert.Equal(EntryInf.MODE.NEW, quote.entryMode);
+            }
+            finally
+            {
+                deleteQuote(denNo);
+            }
+        }
+
+        [Fact]
+        public void documentAttachedByDoubleClickIsKeptWithTheQuote()
+        {
+            // 添付資料の空の行をダブルクリックして選んだファイルは見積の登録で残り、読み直した見積に出る
+            string path = Path.Combine(Path.GetTempPath(), "見積図面_" + System.Guid.NewGuid().ToString("N") + ".txt");
+            File.WriteAllText(path, "drawing");
+            torrelio.BASV0212 form = savedQuote("A100", "1");
+            string denNo = field(form, "den_no");
+            Timer dialog = onFileDialog(path, "Open");
+            try
+            {
+                BaseGrid doc = (BaseGrid)form.getControl("grdList_doc");
+                typeof(DataGridView).GetMethod("OnCellDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(doc, new object[] { new DataGridViewCellEventArgs(1, doc.RowCount - 1) });
+                Assert.Equal(Path.GetFileName(path), doc.readCellString(0, "file_name"));
+
+                ((Button)form.getControl("btnF01")).PerformClick();
+                Assert.Equal("7", db("SELECT length(file_image) FROM t_den_atch WHERE den_no = :d", denNo));
+                BaseGrid reloaded = (BaseGrid)open(new Hashtable { { "mitsumori_no", field(form, "mitsumori_no") } }).getControl("grdList_doc");
+                Assert.Equal(Path.GetFileName(path) + ",", reloaded.readCellString(0, "file_name") + "," + reloaded.readCellString(1, "file_name"));
+            }
+            finally
+            {
+                dialog.Stop();
+                DbUtil.executeCommit("DELETE FROM t_den_atch WHERE den_no = :d", k => denNo);
+                deleteQuote(denNo);
+                File.Delete(path);
+            }
+        }
+
+        [Fact]
+        public void directOrderSettingCreatesTheOrderFromTheQuoteAndShowsIt()
+        {
+            // 99/mit-jucyu が 1 なら受注処理は見積から受注を作り(見積は koumoku2 の状態に)、その受注を伝票入力で開く
+            torrelio.BASV0212 quote = savedQuote("A100", "3");
+            string quoteDen = field(quote, "den_no");
+            string orderDen = null, shown = null;
+            setting("mit-jucyu", "1", "20", "1");
+            Timer dialog = onDialog<torrelio.BASV0210>(f =>
+            {
+                orderDen = field(f, "den_no");
+                shown = f.grdList.readCellString(0, "hin_cd") + ":" + f.grdList.readCellString(0, "jucyu_su");
+                f.baseLogic.setChangeFlg(false);
+                f.Close();
+            });
+            try
+            {
+                ((Button)quote.getControl("btnBASV0210")).PerformClick();
+                Assert.DoesNotContain("HMSVCOMN_99", messages);
+                Assert.Equal("A100:3", shown);
+                Assert.Equal("0|1|" + field(quote, "mitsumori_no") + "|A100:3:3:1200", db("SELECT h.mitsumori_mode || '|' || h.jucyu_flg || '|' || h.mitsumori_no || '|' || d.hin_cd"
+                    + " || ':' || d.jucyu_su::int || ':' || d.jucyu_zan::int || ':' || d.jucyu_gaku::int FROM t_den h JOIN t_den_dtl d ON d.den_no = h.den_no WHERE h.den_no = :d", orderDen));
+                Assert.Equal("20", db("SELECT prc_sts FROM t_den WHERE den_no = :d", quoteDen));
+            }
+            finally
+            {
+                dialog.Stop();
+                CodeUtil.clearAll();
+                if (orderDen != null) DbUtil.executeCommit("DELETE FROM t_den_dtl WHERE den_no = :d; DELETE FROM t_den WHERE den_no = :d", k => orderDen);
+                deleteQuote(quoteDen);
+            }
+        }
+
         [Fact]
         public void choosingAStatusWarnsWhenTheQuotesStatusWasChangedElsewhere()
         {
@@ -519,16 +654,13 @@ namespace BASV0210.Tests
         [Fact]
         public void quoteIsTakenOverAsANewOrderWithItsLinesAndNumber()
         {
-            // 受注処理: 見積の明細と見積番号を持った新しい伝票が開き、登録すると見積とは別の伝票になる
-            torrelio.BASV0212 quote = savedQuote("A100", "3");
-            string quoteDen = field(quote, "den_no");
-            string mitsumoriNo = field(quote, "mitsumori_no");
-            string orderDen = null, mode = null, lineHin = null, lineSu = null, total = null;
+            // 受注処理: 試用の見積 10004(見積番号は伝票番号のまま)の明細と見積番号を持った新しい伝票が開き、登録すると見積とは別の伝票になる
+            torrelio.BASV0212 quote = open(new Hashtable { { "mitsumori_no", "10004" } });
+            string orderDen = null, mode = null, line = null, total = null;
             onDialog<torrelio.BASV0210>(f =>
             {
                 mode = f.entryMode == EntryInf.MODE.NEW ? "NEW" : "UPD";
-                lineHin = f.grdList.readCellString(0, "hin_cd");
-                lineSu = f.grdList.readCellString(0, "jucyu_su");
+                line = f.grdList.readCellString(0, "hin_cd") + ":" + f.grdList.readCellString(0, "suryo");
                 total = field(f, "zeinuki_gaku");
                 input(f, "loc_no", "01");
                 ((Button)f.getControl("btnF01")).PerformClick();
@@ -540,17 +672,15 @@ namespace BASV0210.Tests
             {
                 ((Button)quote.getControl("btnBASV0210")).PerformClick();
                 Assert.Equal("NEW", mode);
-                Assert.Equal("A100", lineHin);
-                Assert.Equal("3", lineSu);
-                Assert.Equal("1200", total);
-                Assert.NotEqual(quoteDen, orderDen);
-                Assert.Equal("0|" + mitsumoriNo + "|3", db("SELECT h.mitsumori_mode || '|' || h.mitsumori_no || '|' || d.jucyu_su::int FROM t_den h JOIN t_den_dtl d ON d.den_no = h.den_no WHERE h.den_no = :d", orderDen));
-                Assert.Equal("1", db("SELECT mitsumori_mode FROM t_den WHERE den_no = :d", quoteDen));
+                Assert.Equal("A100:20", line);
+                Assert.Equal("8400", total);
+                Assert.NotEqual("10004", orderDen);
+                Assert.Equal("0|10004|20", db("SELECT h.mitsumori_mode || '|' || h.mitsumori_no || '|' || d.suryo::int FROM t_den h JOIN t_den_dtl d ON d.den_no = h.den_no WHERE h.den_no = :d", orderDen));
+                Assert.Equal("1", db("SELECT mitsumori_mode FROM t_den WHERE den_no = '10004'"));
             }
             finally
             {
                 if (orderDen != null) DbUtil.executeCommit("DELETE FROM t_den_dtl WHERE den_no = :d; DELETE FROM t_den WHERE den_no = :d", k => orderDen);
-                deleteQuote(quoteDen);
             }
         }
 

@@ -54,6 +54,7 @@ namespace BASV0210.Tests
             {
                 DbUtil.executeCommit("DELETE FROM t_hacyu_dtl WHERE jucyu_no = :d; DELETE FROM t_hacyu WHERE jucyu_no = :d;"
                     + "DELETE FROM t_nyusyuko_dtl d USING t_nyusyuko h WHERE h.uri_no = :d AND d.ns_no = h.ns_no; DELETE FROM t_nyusyuko WHERE uri_no = :d;"
+                    + "DELETE FROM t_den_atch WHERE den_no = :d; DELETE FROM t_den_work WHERE den_no = :d;"
                     + "DELETE FROM t_den_dtl WHERE den_no = :d; DELETE FROM t_den WHERE den_no = :d", k => denNo);
             }
             foreach (string tokCd in customers)
@@ -411,6 +412,48 @@ namespace BASV0210.Tests
             Assert.DoesNotContain("HMSVCOMN_99", messages);
             Assert.Equal(denNo, shown);
             Assert.Equal("溶接", db("SELECT koutei_nm FROM w_seizou WHERE s_id = (:s)::bigint AND link_no = -1", form.baseLogic.getSessionString("s_id")));
+        }
+        #endregion
+
+        #region 受領書(recv_no)
+        [Fact]
+        public void slipOpenedFromAReceiptKeepsItsCustomerShipToAndDocumentAndShowsTheReceipt()
+        {
+            // 受領書No・「参照」は recv-uri の設定で出る
+            setting("recv-uri", "1", "");
+            // 他モジュールの受領書画面と同じく、受領書No だけを渡して伝票入力を開く
+            torrelio.BASV0210 form = new torrelio.BASV0210 { initValues = new Hashtable { { "recv_no", "R0001" } } };
+            form.Show();
+            Application.DoEvents();
+            BaseGrid docs = (BaseGrid)form.getControl("grdList_doc");
+            Assert.Equal("株式会社山田商事", field(form, "tok_nm"));
+            Assert.Equal("PO-2405-018", field(form, "tok_hacyu_no"));
+            Assert.Equal("山田商事 横浜営業所|神奈川県横浜市西区高島2-1", field(form, "sohin_nm") + "|" + field(form, "sohin_addr1"));
+            Assert.Equal("注文書_PO-2405-018.txt", docs.readCellString(0, "file_name"));
+
+            input(form, "loc_no", "01");
+            inputLine(form.grdList, 0, "hin_cd", "A100");
+            inputLine(form.grdList, 0, "suryo", "20");
+            click(form, "btnF01");
+            string denNo = field(form, "den_no");
+            slips.Add(denNo);
+            Assert.Equal("R0001", db("SELECT recv_no FROM t_den WHERE den_no = :d", denNo));
+            Assert.Equal("注文書_PO-2405-018.txt", db("SELECT file_name FROM t_den_atch WHERE den_no = :d", denNo));
+
+            // 読み直した伝票の「参照」で受領書照会が開く
+            torrelio.BASV0210 loaded = open(denNo);
+            string shown = null, doc = null;
+            onDialog<BASV6020>(v =>
+            {
+                shown = field(v, "recv_no") + "|" + field(v, "tok_nm") + "|" + field(v, "tok_hacyu_no") + "|" + field(v, "sohin_nm");
+                doc = v.grdList.readCellString(0, "file_name");
+                click(v, "btnF12");
+            });
+            click(loaded, "btnRecvInfo");
+
+            Assert.DoesNotContain("HMSVCOMN_99", messages);
+            Assert.Equal("R0001|株式会社山田商事|PO-2405-018|山田商事 横浜営業所", shown);
+            Assert.Equal("注文書_PO-2405-018.txt", doc);
         }
         #endregion
     }

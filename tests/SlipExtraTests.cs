@@ -5,6 +5,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using ClosedXML.Excel;
@@ -49,6 +50,7 @@ namespace BASV0210.Tests
             foreach (string sId in sIds)
             {
                 DbUtil.executeCommit("DELETE FROM w_den_cont WHERE s_id = :s::bigint; DELETE FROM w_den_dtl WHERE s_id = :s::bigint", k => sId);
+                DbUtil.executeCommit("DELETE FROM w_den_file WHERE s_id = :s::bigint; DELETE FROM w_den_dtl_h WHERE s_id = :s::bigint; DELETE FROM w_den_spec WHERE s_id = :s::bigint", k => sId);
             }
             CodeUtil.clearAll();
         }
@@ -210,6 +212,241 @@ namespace BASV0210.Tests
                 server.Kill();
                 server.WaitForExit();
                 File.Delete(log);
+            }
+        }
+
+        [Fact]
+        public void confirmedFlagIsToggledInReferenceModeButNotOnceBilled()
+        {
+            // 確認済(sp-v0210-l)のボタンは照会で開いたときに出て、押すと伝票の mng1_flg をその場で切り替える
+            setting("sp-v0210-l", "1");
+            string denNo = copySlip("10001");
+            torrelio.BASV0210 form = new torrelio.BASV0210();
+            form.initValues = new Hashtable { { "search_cd", "" }, { "den_no", denNo }, { "ref_mode_flg", "1" } };
+            form.Show();
+            Application.DoEvents();
+            sIds.Add(form.baseLogic.getSessionString("s_id"));
+            Button button = (Button)form.getControl("mng1_flg_btn");
+            Assert.True(button.Visible);
+
+            button.PerformClick();
+            Assert.Empty(errors);
+            Assert.Equal("1", db("SELECT mng1_flg FROM t_den WHERE den_no = :d", denNo));
+            Assert.Equal(GlobalInf.getSystemColor("yellow"), button.BackColor);
+            Assert.False(form.baseLogic.isChanged());
+
+            // 得意先の請求締日(2024/03/31)までの処理日(2024/03/05)の伝票は請求済み: 変えられない
+            string seikyuYmd = db("SELECT seikyu_ymd::text FROM m_tok WHERE tok_cd = 'C001'");
+            DbUtil.executeCommit("UPDATE m_tok SET seikyu_ymd = '2024-03-31' WHERE tok_cd = 'C001'", k => null);
+            try { button.PerformClick(); }
+            finally { DbUtil.executeCommit("UPDATE m_tok SET seikyu_ymd = :s::date WHERE tok_cd = 'C001'", k => seikyuYmd); }
+            Assert.Equal("BASV0210_65", messages[messages.Count - 1]);
+            Assert.Equal("1", db("SELECT mng1_flg FROM t_den WHERE den_no = :d", denNo));
+        }
+
+        [Fact]
+        public void splitButtonMakesOneOrderPerShipmentAndOnlyOnce()
+        {
+            // 受注分割(uri-judiv)で分割できるステータス(区分 01 の koumoku4 '1')の受注。送品内訳は 2台を 5/10 と 5/20 に1台ずつ
+            setting("uri-judiv", "1");
+            string order = copySlip("10003");
+            DbUtil.executeCommit("UPDATE t_den SET prc_sts = '15' WHERE den_no = :d; UPDATE t_den_dtl SET link_no = '0' WHERE den_no = :d;"
+                + "INSERT INTO t_den_work VALUES (:d, 'w_den_sohin', '[{\"link_no\": 0, \"uchi_seq\": 1, \"suryo\": 1, \"nonyu_ymd\": \"2024-05-10\", \"manual_flg\": \"\", \"syukka_flg\": \"\", \"uri_flg\": \"\"},"
+                + " {\"link_no\": 0, \"uchi_seq\": 2, \"suryo\": 1, \"nonyu_ymd\": \"2024-05-20\", \"manual_flg\": \"\", \"syukka_flg\": \"\", \"uri_flg\": \"\"}]')", k => order);
+            torrelio.BASV0210 form = open(order);
+            Button button = (Button)form.getControl("jucyu_div_all_btn");
+            Assert.True(button.Visible);
+
+            button.PerformClick();
+            slips.AddRange(DbUtil.select("SELECT den_no FROM t_den WHERE div_den_no = :d", k => order).Select(r => DbUtil.getDbString(r["den_no"])));
+            Assert.Empty(errors);
+            // 出荷ごとに1枚の受注(1台 12800 円、外税 10%)。読み直した元の受注は分納割当済み
+            Assert.Equal("2024-05-10:A200:1.00:14080.00,2024-05-20:A200:1.00:14080.00",
+                db("SELECT string_agg(h.nonyu_ymd || ':' || d.hin_cd || ':' || d.jucyu_su || ':' || h.zeikomi_gaku, ',' ORDER BY h.nonyu_ymd)"
+                    + " FROM t_den h JOIN t_den_dtl d ON d.den_no = h.den_no WHERE h.div_den_no = :d AND h.jucyu_flg = '1'", order));
+            Assert.Contains("BASV0210_26", messages);
+
+            button.PerformClick();
+            Assert.Equal("BASV0210_66", messages[messages.Count - 1]);
+            Assert.Equal("2", db("SELECT count(*) FROM t_den WHERE div_den_no = :d", order));
+        }
+
+        [Fact]
+        public void pdfReportIsWrittenAndFaxReportIsRequested()
+        {
+            // 帳票区分 03 の koumoku10: 'pdf'(03 納品書(PDF))は PDF に変換して開き、'fax'(05 納品書(FAX))は更に得意先の FAX 番号あてに送信を依頼する。
+            // 変換は BASB0020.exe(stubs、LibreOffice)。LibreOffice が無ければ PDF ができず FAX もできないので確かめない
+            Process which = Process.Start(new ProcessStartInfo("which", "soffice") { UseShellExecute = false, RedirectStandardOutput = true });
+            which.WaitForExit();
+            if (which.ExitCode != 0) return;
+            string path = Environment.GetEnvironmentVariable("PATH");
+            string stubs = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs"));
+            List<string> opened = new List<string>();
+            string denNo = copySlip("10001");
+            string pdf = Path.Combine(ConfigUtil.getAppConfig("outputPath"), DateTime.Today.ToString("yyyy-MM-dd") + "_株式会社山田商事_" + denNo + ".pdf");
+            string faxPdf = Path.Combine(Path.GetTempPath(), "納品書_" + denNo + ".pdf");
+            Environment.SetEnvironmentVariable("PATH", stubs + Path.PathSeparator + path);
+            FileUtil.openFileHandler = f => opened.Add(f);
+            try
+            {
+                torrelio.BASV0210 form = open(denNo);
+                form.baseLogic.setFieldString("report_kind", "03");
+                ((Button)form.getControl("btnF02")).PerformClick();
+                Assert.Empty(errors);
+                Assert.Equal("%PDF", File.ReadAllText(pdf).Substring(0, 4));
+                Assert.Equal(new[] { pdf }, opened);
+
+                form.baseLogic.setFieldString("report_kind", "05");
+                ((Button)form.getControl("btnF02")).PerformClick();
+                Assert.Empty(errors);
+                Assert.Contains("HMSVCOMN_01", messages);
+                Assert.Equal("03-1111-2223:納品書_" + denNo + ".pdf:%PDF",
+                    db("SELECT fax_no || ':' || file_name || ':' || convert_from(substr(file_image, 1, 4), 'UTF8') FROM t_fax_req WHERE den_no = :d", denNo));
+                Assert.Equal("0", db("SELECT count(*) FROM w_fax_atch WHERE s_id = :s::bigint", form.baseLogic.getSessionString("s_id")));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
+                FileUtil.openFileHandler = null;
+                DbUtil.executeCommit("DELETE FROM t_fax_req WHERE den_no = :d", k => denNo);
+                File.Delete(pdf);
+                File.Delete(Path.ChangeExtension(pdf, "xlsx"));
+                File.Delete(faxPdf);
+                File.Delete(Path.ChangeExtension(faxPdf, "xlsx"));
+            }
+        }
+
+        /// <summary>次に開くフォルダーの選択(mono では画面の一つ)で path を選んで OK を押す</summary>
+        private static System.Windows.Forms.Timer onFolderDialog(string path)
+        {
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                Form dlg = Application.OpenForms.Cast<Form>().FirstOrDefault(f => !(f is BaseForm) && f.Visible);
+                if (dlg == null) return;
+                timer.Stop();
+                // フォルダーの木(一時フォルダは木の根の下に無い)の持ち主のダイアログに選んだフォルダーを入れる
+                TreeView tree = dlg.Controls.OfType<TreeView>().First();
+                ((FolderBrowserDialog)tree.GetType().GetField("parentDialog", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tree)).SelectedPath = path;
+                dlg.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
+            };
+            timer.Start();
+            return timer;
+        }
+
+        /// <summary>各種資料の行(区分:パス)</summary>
+        private static string[] fileRows(BaseGrid grid)
+        {
+            return Enumerable.Range(0, grid.RowCount).Where(i => !grid.Rows[i].IsNewRow)
+                .Select(i => grid.readCellString(i, "file_kind_nm") + ":" + grid.readCellString(i, "file_name")).ToArray();
+        }
+
+        [Fact]
+        public void fileAndFolderLinksAndTheSharedFolderAreKeptWithTheSlip()
+        {
+            // 共有フォルダの置き場所(90/spath.1)はこのテストの一時フォルダ(読み込んだコードマスタを書き換え、データベースは変えない)
+            string root = Path.Combine(Path.GetTempPath(), "basv_f2_" + Guid.NewGuid().ToString("N"));
+            string file = Path.Combine(root, "見積根拠.txt"), folder = Path.Combine(root, "図面"), share = Path.Combine(root, "share") + Path.DirectorySeparatorChar;
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(file, "根拠");
+            CodeUtil.getCodeMap("90")["spath.1"] = new Hashtable { { CodeUtil.id_han_cd, "spath.1" }, { "koumoku1", share } };
+            List<string> opened = new List<string>();
+            FileUtil.openFileHandler = p => opened.Add(p);
+            try
+            {
+                string denNo = copySlip("10002");
+                torrelio.BASV0210 form = open(denNo);
+                ((TabControl)form.getControl("ext_info")).SelectedTab = (TabPage)form.getControl("tab_file");
+                BaseGrid files = (BaseGrid)form.getControl("grdList_f2");
+                using (onFileDialog(file, "Open")) ((Button)form.getControl("btnSelFile1")).PerformClick();
+                // 末尾の新しい行で選ぶと足す(選んだ行ではパスを替える)
+                files.CurrentCell = files.Rows[files.RowCount - 1].Cells["file_name"];
+                using (onFolderDialog(folder)) ((Button)form.getControl("btnSelFolder1")).PerformClick();
+                // 共有ﾌｫﾙﾀﾞ作成: 置き場所の下に 処理年/得意先/伝票No を作って足す(二度押しても一つ)
+                ((Button)form.getControl("btnCreateFolder1")).PerformClick();
+                ((Button)form.getControl("btnCreateFolder1")).PerformClick();
+                string slipFolder = share + "2024/C001_株式会社山田商事/" + denNo;
+                Assert.True(Directory.Exists(slipFolder));
+                string[] expected = { "ファイル:" + file, "フォルダー:" + folder, "フォルダー:" + slipFolder };
+                Assert.Equal(expected, fileRows(files));
+
+                // 行のダブルクリックで開く(ファイルは関連付けのプログラム、フォルダーはエクスプローラー)
+                MethodInfo doubleClick = typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic);
+                for (int i = 0; i < 3; i++)
+                {
+                    files.CurrentCell = files.Rows[i].Cells["file_name"];
+                    doubleClick.Invoke(files, new object[] { new DataGridViewCellEventArgs(files.Columns["file_name"].Index, i) });
+                }
+                Assert.Equal(new[] { file, folder, slipFolder }, opened);
+
+                ((Button)form.getControl("btnF01")).PerformClick();
+                Assert.Empty(errors);
+                Assert.Equal(expected, fileRows((BaseGrid)open(denNo).getControl("grdList_f2")));
+            }
+            finally
+            {
+                FileUtil.openFileHandler = null;
+                Directory.Delete(root, true);
+            }
+        }
+
+        [Fact]
+        public void hosokuAndSpecLinesAreSavedWithTheSlip()
+        {
+            // 明細補足(hsk2-v0210)では明細の代わりにラバーの補足明細が出る。SMS2 は下地の親行と子行2つを挟む
+            setting("hsk2-v0210", "1");
+            string denNo = copySlip("10002");
+            torrelio.BASV0210 form = open(denNo);
+            BaseGrid hosoku = (BaseGrid)form.getControl("grdList_h");
+            Assert.True(hosoku.Visible);
+            Assert.False(form.grdList.Visible);
+            inputLine(hosoku, 0, "hin_part1", "Oリング");
+            inputLine(hosoku, 0, "hosoku1", "NBR");
+            inputLine(hosoku, 0, "suryo", "3");
+            inputLine(hosoku, 0, "tanka", "1200");
+            Assert.Equal(3600m, decimal.Parse(hosoku.readCellString(0, "kingaku")));
+            hosoku.CurrentCell = hosoku.Rows[hosoku.RowCount - 1].Cells["hin_part1"];
+            ((Button)form.getControl("btnSMS2")).PerformClick();
+            // 仕様タブ(uri-spec): 行を足して内容を入れると出力の印がつく
+            BaseGrid spec = (BaseGrid)form.getControl("grdList_spec");
+            inputLine(spec, 0, "spec_naiyo", "耐油 硬度70");
+            Assert.Equal("1", spec.readCellString(0, "select_flg"));
+
+            ((Button)form.getControl("btnF01")).PerformClick();
+            Assert.Empty(errors);
+            torrelio.BASV0210 loaded = open(denNo);
+            BaseGrid h = (BaseGrid)loaded.getControl("grdList_h");
+            Assert.Equal("Oリング:NBR:3600:,SMS:SMS:0:,::0:21,::0:22", string.Join(",", Enumerable.Range(0, h.RowCount).Where(i => !h.Rows[i].IsNewRow)
+                .Select(i => h.readCellString(i, "hin_part1") + h.readCellString(i, "hin_cd") + ":" + h.readCellString(i, "hosoku1") + h.readCellString(i, "hosoku2")
+                    + ":" + decimal.Parse("0" + h.readCellString(i, "kingaku")).ToString("0") + ":" + h.readCellString(i, "dtl_kbn"))));
+            BaseGrid s = (BaseGrid)loaded.getControl("grdList_spec");
+            Assert.Equal("1:耐油 硬度70", s.readCellString(0, "select_flg") + ":" + s.readCellString(0, "spec_naiyo"));
+        }
+
+        [Fact]
+        public void customerAttachmentsAreWrittenOutAndOpenedFromTheSlip()
+        {
+            // 得意先添付(mtok-atch)のボタン: 伝票の得意先の添付書類を一時フォルダに書き出して開く
+            DbUtil.executeCommit("INSERT INTO m_tok_atch (tok_cd, row_no, file_name, file_image) VALUES ('C001', 99, 'f2_地図.txt', convert_to('本社 3階', 'UTF8'))", k => null);
+            string path = Path.GetTempPath() + "C001_99_f2_地図.txt";
+            List<string> opened = new List<string>();
+            FileUtil.openFileHandler = p => opened.Add(p);
+            try
+            {
+                torrelio.BASV0210 form = open(null);
+                input(form, "tok_cd", "C001");
+                Button button = (Button)form.getControl("btnTokAtch");
+                Assert.True(button.Visible);
+                button.PerformClick();
+                Assert.Empty(errors);
+                Assert.Contains(path, opened);
+                Assert.Equal("本社 3階", File.ReadAllText(path));
+            }
+            finally
+            {
+                FileUtil.openFileHandler = null;
+                DbUtil.executeCommit("DELETE FROM m_tok_atch WHERE tok_cd = 'C001' AND row_no = 99", k => null);
+                File.Delete(path);
             }
         }
     }

@@ -42,7 +42,7 @@ namespace BASV0210.Tests
             return db(sql, null);
         }
 
-        /// <summary>次に開くモーダル画面 T を一度だけ操作する</summary>
+        /// <summary>次に開くモーダル画面 T を一度だけ操作する(前のテストで開いたままの同じ型の画面は見ない)</summary>
         public static Timer onDialog<T>(System.Action<T> action) where T : Form
         {
             Timer timer = new Timer { Interval = 100 };
@@ -50,7 +50,7 @@ namespace BASV0210.Tests
             {
                 foreach (Form f in Application.OpenForms)
                 {
-                    if (f is T && f.Visible)
+                    if (f is T && f.Visible && f.Modal)
                     {
                         timer.Stop();
                         action((T)f);

@@ -371,11 +371,12 @@ namespace torrelio
             }
         }
 
-        /// <summary>必須チェック(空ならメッセージを出してフォーカス)</summary>
+        /// <summary>必須チェック(空ならメッセージを出してフォーカス。画面に無い項目は問わない)</summary>
         public bool checkNeedItems(string[] ids)
         {
             foreach (string id in ids)
             {
+                if (thisForm.getControl(id) == null) continue;
                 if ("".Equals(getFieldString(id).Trim()))
                 {
                     MessageUtil.showMessage("HMSVCOMN_08", fieldTitle(id));
@@ -622,9 +623,11 @@ namespace torrelio
             BaseGrid g = getGrid(gridId);
             if (g == null || g.CurrentCell == null || g.Rows[g.CurrentCell.RowIndex].IsNewRow) return false;
             if (confirm && MessageUtil.showMessage("HMSVCOMN_15") != DialogResult.OK) return false;
-            g.Rows.RemoveAt(g.CurrentCell.RowIndex);
+            int rowNo = g.CurrentCell.RowIndex;
+            g.Rows.RemoveAt(rowNo);
             setChangeFlg(true);
-            // 合計などを直す定義のイベント
+            // 合計などを直す定義のイベント(イベント行は消した行の位置、select の :row_index はその番号)
+            g.setEventRowNo(rowNo);
             checkFormEvent("delete_row_" + gridId);
             return true;
         }
@@ -700,10 +703,11 @@ namespace torrelio
                 switch (step.Name)
                 {
                     case "select":
-                        // イベントの手順は画面の今の値を使う: イベント行のセル、項目、セッションの順
+                        // イベントの手順は画面の今の値を使う: イベント行のセル、項目、セッションの順(:row_index はイベント行の番号)
                         int rowNo = grid == null ? -1 : grid.getEventRowNo();
                         List<Hashtable> rows = DbUtil.select(getFormDef().getScript(step.GetAttribute("script")),
-                            k => (grid != null && rowNo >= 0 && grid.Columns.Contains(k)) || thisForm.getControl(k) == null ? getBindValue(k, grid, rowNo) : getFieldString(k));
+                            k => "row_index".Equals(k) && grid != null ? (object)rowNo.ToString()
+                                : (grid != null && rowNo >= 0 && grid.Columns.Contains(k)) || thisForm.getControl(k) == null ? getBindValue(k, grid, rowNo) : getFieldString(k));
                         if (rows.Count == 0) break;
                         foreach (DictionaryEntry e in rows[0])
                         {

@@ -55,6 +55,43 @@ namespace torrelio
         }
 
         /// <summary>
+        /// ファイルを開く代わりに呼ぶ処理(テスト用。null なら関連付けられたプログラムで開く)
+        /// </summary>
+        public static Action<string> openFileHandler = null;
+
+        /// <summary>
+        /// ファイルを関連付けられたプログラムで開く(帳票のプレビュー)。開けなければファイル名を知らせる
+        /// </summary>
+        public static void openFile(string path)
+        {
+            if (openFileHandler != null)
+            {
+                openFileHandler(path);
+                return;
+            }
+            try { Process.Start(new ProcessStartInfo(path) { UseShellExecute = true }); }
+            catch (Exception) { MessageUtil.showMessage("HMSVCOMN_99", path); }
+        }
+
+        /// <summary>
+        /// フォルダーをエクスプローラー(Windows 以外ではデスクトップのファイルマネージャー)で開く。開けなければフォルダー名を知らせる(テストでは openFileHandler)
+        /// </summary>
+        public static void openFolder(string path)
+        {
+            if (openFileHandler != null)
+            {
+                openFileHandler(path);
+                return;
+            }
+            try
+            {
+                if (Environment.OSVersion.Platform == PlatformID.Win32NT) Process.Start(new ProcessStartInfo("EXPLORER.EXE", "\"" + path + "\""));
+                else Process.Start(new ProcessStartInfo(path) { UseShellExecute = true });
+            }
+            catch (Exception) { MessageUtil.showMessage("HMSVCOMN_99", path); }
+        }
+
+        /// <summary>
         /// CSV 出力先の選択の代わりに呼ぶ処理(テスト用。null なら保存ダイアログを出す)
         /// </summary>
         public static Func<string> csvFilenameHandler = null;

@@ -96,8 +96,7 @@ namespace torrelio
             }
             if (isPreview)
             {
-                try { Process.Start(path); }
-                catch (Exception) { MessageUtil.showMessage("HMSVCOMN_99", path); }
+                FileUtil.openFile(path);
             }
             return path;
         }
