@@ -76,6 +76,32 @@ namespace BASV0210.Tests
         }
 
         [Fact]
+        public void calendarButtonPutsThePickedDateOnItsFieldAndRunsItsEvent()
+        {
+            // 処理日のカレンダーで 2019/09/30 を続けて2度クリック: 処理日に入り、変更イベントで税率が当時の 8% になる
+            torrelio.BASV0210 form = open();
+            DateTime day = new DateTime(2019, 9, 30);
+            Timer pick = TestUtil.onDialog<CalendarForm>(c =>
+            {
+                foreach (Control m in c.Controls)
+                {
+                    if (!(m is MonthCalendar)) continue;
+                    MethodInfo click = typeof(MonthCalendar).GetMethod("OnDateSelected", BindingFlags.Instance | BindingFlags.NonPublic);
+                    click.Invoke(m, new object[] { new DateRangeEventArgs(day, day) });
+                    ((MonthCalendar)m).SetDate(day);
+                    click.Invoke(m, new object[] { new DateRangeEventArgs(day, day) });
+                }
+            });
+            ((Button)form.getControl("calendarButton2")).PerformClick();
+            pick.Stop();
+
+            Assert.Equal("20190930", form.baseLogic.getFieldString("syori_ymd"));
+            Assert.Equal("8", form.baseLogic.getFieldString("zei_rate"));
+            form.baseLogic.setChangeFlg(false);
+            form.Close();
+        }
+
+        [Fact]
         public void gridBuiltFromTheDefinitionReadsAndWritesItsCells()
         {
             torrelio.BASV0210 form = open();
