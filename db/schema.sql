@@ -241,8 +241,9 @@ CREATE TABLE w_den_mark (s_id bigint NOT NULL, mark_key varchar(40) NOT NULL, PR
 -- 伝票の添付資料と、その画面ごとのワーク(row_no は 0 から)
 CREATE TABLE t_den_atch (den_no varchar(20) NOT NULL, row_no integer NOT NULL, file_name varchar(200), del_flg varchar(1),
     cre_id varchar(20), cre_time timestamp, upd_id varchar(20), upd_time timestamp, file_image bytea);
-CREATE TABLE w_den_atch (s_id bigint NOT NULL, row_no integer NOT NULL, file_name varchar(200), del_flg varchar(1),
-    cre_id varchar(20), cre_time timestamp, upd_id varchar(20), upd_time timestamp, file_image bytea);
+CREATE TABLE w_den_atch (LIKE t_den_atch INCLUDING DEFAULTS);
+ALTER TABLE w_den_atch RENAME COLUMN den_no TO s_id;
+ALTER TABLE w_den_atch ALTER COLUMN s_id TYPE bigint USING s_id::bigint;
 
 -- 端数処理(区分 81: 0 切捨て、1 切上げ、2 四捨五入)
 CREATE FUNCTION hasu(v numeric, kbn text) RETURNS numeric LANGUAGE sql IMMUTABLE AS
@@ -274,27 +275,9 @@ CREATE TABLE IF NOT EXISTS t_mitsu_genka (
     PRIMARY KEY (den_no, orow_no, row_no)
 );
 -- その画面ごとのワーク(行挿入でリンク番号をずらすので主キーは置かない)
-CREATE TABLE IF NOT EXISTS w_mitsu_genka (
-    s_id           bigint NOT NULL,
-    orow_no        integer NOT NULL,
-    row_no         integer NOT NULL,
-    cat_cd         varchar(10),
-    hin_cd         varchar(20),
-    hin_nm         varchar(100),
-    hin_sts        varchar(20),
-    brand_cd       varchar(20),
-    hosoku1        varchar(100),
-    konpo_biko     varchar(100),
-    hosoku2        varchar(100),
-    tani           varchar(10),
-    jucyu_su       numeric(12,2),
-    genka_gaku     numeric(12,2),
-    sum_genka_gaku numeric(14,2),
-    price_rate     numeric(6,2),
-    tanka          numeric(12,2),
-    kingaku        numeric(14,2),
-    meisai_biko    varchar(200)
-);
+CREATE TABLE IF NOT EXISTS w_mitsu_genka (LIKE t_mitsu_genka INCLUDING DEFAULTS);
+ALTER TABLE w_mitsu_genka RENAME COLUMN den_no TO s_id;
+ALTER TABLE w_mitsu_genka ALTER COLUMN s_id TYPE bigint USING s_id::bigint;
 CREATE INDEX IF NOT EXISTS w_mitsu_genka_s_id ON w_mitsu_genka (s_id, orow_no);
 
 -- 拾い出し画面の分類ごとの掛率(画面ごと)と、得意先ごとの既定の掛率
@@ -366,21 +349,10 @@ CREATE TABLE IF NOT EXISTS t_hacyu_dtl (
     PRIMARY KEY (hacyu_no, row_no)
 );
 CREATE INDEX IF NOT EXISTS t_hacyu_dtl_jucyu ON t_hacyu_dtl (jucyu_no, jucyu_row_no);
-CREATE TABLE IF NOT EXISTS w_hacyu_dtl (
-    s_id            bigint NOT NULL,
-    row_no          integer NOT NULL,
-    jucyu_no        varchar(20),
-    jucyu_row_no    integer,
-    hin_cd          varchar(20),
-    hin_nm          varchar(100),
-    suryo           numeric(12,2),
-    tani            varchar(10),
-    tanka           numeric(12,2),
-    kingaku         numeric(14,2),
-    nyuka_yotei_ymd date,
-    meisai_biko     varchar(200),
-    PRIMARY KEY (s_id, row_no)
-);
+CREATE TABLE IF NOT EXISTS w_hacyu_dtl (LIKE t_hacyu_dtl INCLUDING DEFAULTS);
+ALTER TABLE w_hacyu_dtl RENAME COLUMN hacyu_no TO s_id;
+ALTER TABLE w_hacyu_dtl ALTER COLUMN s_id TYPE bigint USING s_id::bigint;
+ALTER TABLE w_hacyu_dtl ADD PRIMARY KEY (s_id, row_no);
 
 -- 発注する受注明細の受け渡し(BASV0211 で選んだ行、ログインユーザーごと)
 CREATE TABLE IF NOT EXISTS w_basv0211 (
@@ -418,18 +390,10 @@ CREATE TABLE IF NOT EXISTS t_nyusyuko_dtl (
     kingaku    numeric(14,2),
     PRIMARY KEY (ns_no, row_no)
 );
-CREATE TABLE IF NOT EXISTS w_nyusyuko_dtl (
-    s_id       bigint NOT NULL,
-    row_no     integer NOT NULL,
-    uri_row_no integer,
-    hin_cd     varchar(20),
-    hin_nm     varchar(100),
-    suryo      numeric(12,2),
-    tani       varchar(10),
-    tanka      numeric(12,2),
-    kingaku    numeric(14,2),
-    PRIMARY KEY (s_id, row_no)
-);
+CREATE TABLE IF NOT EXISTS w_nyusyuko_dtl (LIKE t_nyusyuko_dtl INCLUDING DEFAULTS);
+ALTER TABLE w_nyusyuko_dtl RENAME COLUMN ns_no TO s_id;
+ALTER TABLE w_nyusyuko_dtl ALTER COLUMN s_id TYPE bigint USING s_id::bigint;
+ALTER TABLE w_nyusyuko_dtl ADD PRIMARY KEY (s_id, row_no);
 
 -- 原価情報(BASV0250/0252/0254/0256)と製造情報(BASV0255)。伝票入力の画面のワーク(伝票の s_id、明細のリンクNo link_no、
 -- 伝票全体は -1)に書く
