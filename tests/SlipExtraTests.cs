@@ -216,6 +216,22 @@ namespace BASV0210.Tests
         }
 
         [Fact]
+        public void interruptCodeOpensTheScreenItNames()
+        {
+            // 区分 33 に行があると割込の欄が出て、コードを入れるとその koumoku1 の画面が開き、欄は空に戻る
+            CodeUtil.getCodeMap("33")["01"] = new Hashtable { { CodeUtil.id_han_cd, "01" }, { CodeUtil.id_han_nm, "入金" }, { "koumoku1", "BASV0230" } };
+            torrelio.BASV0210 form = open(null);
+            Assert.True(form.getControl("warikomi_no").Visible);
+            string opened = null;
+            onDialog<BASV0230>(f => { opened = f.GetType().Name; f.Close(); });
+            ((BaseTextBox)form.getControl("warikomi_no")).Value = "01";
+            form.raiseFieldEvent("warikomi_no");
+
+            Assert.Equal("BASV0230", opened);
+            Assert.Equal("", field(form, "warikomi_no"));
+        }
+
+        [Fact]
         public void confirmedFlagIsToggledInReferenceModeButNotOnceBilled()
         {
             // 確認済(sp-v0210-l)のボタンは照会で開いたときに出て、押すと伝票の mng1_flg をその場で切り替える
