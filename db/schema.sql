@@ -808,6 +808,13 @@ CREATE TABLE IF NOT EXISTS w_den_dtl_h (
     jucyu_gaku  numeric(14,2),
     zei_kbn     varchar(2),
     nonyu_ymd   date,
+    -- 行の金額: 税抜・課税(標準 / 2 は軽減)・内税・原価。伝票の合計(calc_meisai_kei)が通常の明細の分(*_n)と補足明細の分(*_h)を足す
+    zeinuki_gaku numeric(14,2),
+    kazei_gaku   numeric(14,2),
+    kazei_gaku2  numeric(14,2),
+    uchi_gaku    numeric(14,2),
+    uchi_gaku2   numeric(14,2),
+    genka_gaku   numeric(14,2),
     PRIMARY KEY (s_id, row_no)
 );
 
@@ -835,4 +842,57 @@ CREATE TABLE IF NOT EXISTS m_tok_atch (
     file_image bytea,
     upd_time   timestamp NOT NULL DEFAULT now(),
     PRIMARY KEY (tok_cd, row_no)
+);
+
+-- 部品名マスタ(明細補足の品名 大・中・小)。大のコード(ddhin_cd)は大の名前、中のコード(dhin_cd)は「大 中」、小のコード(品番 hin_cd)は「大 中 小」
+CREATE TABLE IF NOT EXISTS m_hin_part (
+    hin_part1 varchar(20) NOT NULL,
+    hin_part2 varchar(20) NOT NULL,
+    hin_part3 varchar(40) NOT NULL,
+    PRIMARY KEY (hin_part1, hin_part2, hin_part3)
+);
+
+-- 補足項目マスタ: 補足1(hosoku_kbn '1')、補足3・4(共通 '34')、補足5・6(共通 '56')の分類(cat_cd)ごとの項目と名前
+CREATE TABLE IF NOT EXISTS m_hosoku (
+    hosoku_kbn varchar(2) NOT NULL,
+    cat_cd     varchar(10) NOT NULL,
+    hosoku_id  varchar(20) NOT NULL,
+    hosoku_nm  varchar(100) NOT NULL DEFAULT '',
+    PRIMARY KEY (hosoku_kbn, cat_cd, hosoku_id)
+);
+
+-- 補足2(品目)マスタ: 選ぶと行に補足1・3..6 の分類と補足3・4 の既定の名前が入る。
+-- mng1_flg..mng6_flg '1' はその品目を選べる行(通常の行 / 下地の子行 dtl_kbn 21・22・31・32・33)、hin_cd はその品目を選べる部品(空はどの部品でも)
+CREATE TABLE IF NOT EXISTS m_hosoku2 (
+    hosoku2_id  varchar(20) PRIMARY KEY,
+    hosoku2_nm  varchar(100) NOT NULL DEFAULT '',
+    hin_cd      varchar(100) NOT NULL DEFAULT '',
+    hosoku1_cat varchar(10) NOT NULL DEFAULT '',
+    hosoku3_cat varchar(10) NOT NULL DEFAULT '',
+    hosoku4_cat varchar(10) NOT NULL DEFAULT '',
+    hosoku5_cat varchar(10) NOT NULL DEFAULT '',
+    hosoku6_cat varchar(10) NOT NULL DEFAULT '',
+    hosoku3_nm  varchar(100) NOT NULL DEFAULT '',
+    hosoku4_nm  varchar(100) NOT NULL DEFAULT '',
+    mng1_flg    varchar(1) NOT NULL DEFAULT '1',
+    mng2_flg    varchar(1) NOT NULL DEFAULT '0',
+    mng3_flg    varchar(1) NOT NULL DEFAULT '0',
+    mng4_flg    varchar(1) NOT NULL DEFAULT '0',
+    mng5_flg    varchar(1) NOT NULL DEFAULT '0',
+    mng6_flg    varchar(1) NOT NULL DEFAULT '0'
+);
+
+-- 補足単価マスタ(hsk2-v0210 koumoku2 '1' で使う): 部品(品番 hin_cd)と補足1..6 の値ごとの単価(円)。
+-- 得意先(tok_cd)の空の行はどの得意先にも、補足の空はどの値にも当たる(得意先の決まった行、補足の多く決まった行を優先)
+CREATE TABLE IF NOT EXISTS m_hosoku_tanka (
+    tok_cd  varchar(10) NOT NULL DEFAULT '',
+    hin_cd  varchar(100) NOT NULL,
+    hosoku1 varchar(100) NOT NULL DEFAULT '',
+    hosoku2 varchar(100) NOT NULL DEFAULT '',
+    hosoku3 varchar(100) NOT NULL DEFAULT '',
+    hosoku4 varchar(100) NOT NULL DEFAULT '',
+    hosoku5 varchar(100) NOT NULL DEFAULT '',
+    hosoku6 varchar(100) NOT NULL DEFAULT '',
+    tanka   numeric(12,2) NOT NULL,
+    PRIMARY KEY (tok_cd, hin_cd, hosoku1, hosoku2, hosoku3, hosoku4, hosoku5, hosoku6)
 );

@@ -290,3 +290,18 @@ ON CONFLICT (kbn, han_cd) DO UPDATE SET han_name = EXCLUDED.han_name, koumoku1 =
 -- 得意先の添付書類(試用)
 INSERT INTO m_tok_atch (tok_cd, row_no, file_name, file_image) VALUES ('C001', 1, '取引条件.txt', convert_to('締め日: 月末 / 支払: 翌月末 銀行振込', 'UTF8'))
 ON CONFLICT (tok_cd, row_no) DO NOTHING;
+
+-- 明細補足(ラバー)を試すマスタ: 部品名(大・中・小)、補足項目、補足2(品目)、補足単価
+INSERT INTO m_hin_part (hin_part1, hin_part2, hin_part3) VALUES ('Oリング', 'P', '10'), ('Oリング', 'P', '20'), ('Oリング', 'G', '30'), ('パッキン', 'U', '50')
+ON CONFLICT DO NOTHING;
+INSERT INTO m_hosoku (hosoku_kbn, cat_cd, hosoku_id, hosoku_nm) VALUES ('1', 'ZA', 'NBR', 'NBR'), ('1', 'ZA', 'FKM', 'FKM'),
+  ('34', 'HD', '70', '硬度70'), ('34', 'HD', '90', '硬度90'), ('34', 'CL', 'BK', '黒'), ('34', 'CL', 'WH', '白'), ('56', 'PK', 'B', '袋'), ('56', 'PK', 'C', '箱')
+ON CONFLICT DO NOTHING;
+INSERT INTO m_hosoku2 (hosoku2_id, hosoku2_nm, hin_cd, hosoku1_cat, hosoku3_cat, hosoku4_cat, hosoku5_cat, hosoku6_cat, hosoku3_nm, hosoku4_nm,
+  mng1_flg, mng2_flg, mng3_flg, mng4_flg, mng5_flg, mng6_flg) VALUES
+  ('OR', 'Oリング', '', 'ZA', 'HD', 'CL', 'PK', '', '硬度70', '黒', '1', '0', '0', '0', '0', '0'),
+  ('SB', '下地ゴム', '', 'ZA', 'HD', '', '', '', '硬度70', '', '0', '1', '1', '1', '1', '1')
+ON CONFLICT DO NOTHING;
+INSERT INTO m_hosoku_tanka (tok_cd, hin_cd, hosoku1, hosoku2, tanka) VALUES ('', 'Oリング P 10', 'NBR', 'Oリング', 400), ('', 'Oリング P 10', 'FKM', 'Oリング', 900),
+  ('C001', 'Oリング P 10', 'NBR', 'Oリング', 380)
+ON CONFLICT DO NOTHING;

@@ -371,6 +371,110 @@ namespace BASV0210.Tests
             }
         }
 
+        /// <summary>次に開くコード一覧(SearchChildUtil)で text で始まる行を選ぶ</summary>
+        private static Timer pickCode(string text)
+        {
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    ListBox list = f.Modal && f.Visible ? f.Controls["list"] as ListBox : null;
+                    if (list == null) continue;
+                    timer.Stop();
+                    list.SelectedIndex = list.Items.Cast<string>().ToList().FindIndex(i => i.StartsWith(text));
+                    f.DialogResult = DialogResult.OK;
+                    return;
+                }
+            };
+            timer.Start();
+            return timer;
+        }
+
+        [Fact]
+        public void breakdownFindsTheProductByMakerAndModel()
+        {
+            // メーカー(仕入先)と型式(品番)を入れる・F3 の一覧で選ぶと、合う商品の品番・単位・原価・掛率の単価が付く
+            torrelio.BASV0212 form = savedQuote("B300", "1");
+            string denNo = field(form, "den_no");
+            string typed = null, picked = null, brand = null;
+            List<Timer> picks = new List<Timer>();
+            Timer dialog = onDialog<BASV0213>(d =>
+            {
+                BaseGrid materials = (BaseGrid)d.getControl("grdList");
+                // 北斗金属(S02)の型式 A200。A100 は東洋紙業の商品なので北斗金属では見つからない
+                inputLine(materials, 0, "hosoku1", "北斗金属株式会社");
+                brand = materials.readCellString(0, "brand_cd");
+                inputLine(materials, 0, "hosoku2", "A100");
+                typed = materials.readCellString(0, "hin_cd") + "|";
+                inputLine(materials, 0, "hosoku2", "A200");
+                typed += string.Join(":", new[] { "hin_cd", "hin_nm", "tani", "tanka" }.Select(c => materials.readCellString(0, c)));
+                // 2行目: F3 のメーカー一覧で東洋紙業、F3 の型式一覧(東洋紙業の商品)で A100
+                materials.Rows.Add();
+                picks.Add(pickCode("S01 "));
+                materials.doItemSearch(1, "hosoku1");
+                picked = materials.readCellString(1, "hosoku1") + "|";
+                picks.Add(pickCode("A100 "));
+                materials.doItemSearch(1, "hosoku2");
+                picked += string.Join(":", new[] { "hin_cd", "hin_nm", "tani", "tanka" }.Select(c => materials.readCellString(1, c)));
+                ((BaseForm)d).baseLogic.setChangeFlg(false);
+                ((Button)d.getControl("btnF12")).PerformClick();
+            });
+            try
+            {
+                form.grdList.CurrentCell = form.grdList.Rows[0].Cells["hin_nm"];
+                ((Button)form.getControl("btnF07")).PerformClick();
+
+                Assert.DoesNotContain("HMSVCOMN_99", messages);
+                Assert.Equal("S02", brand);
+                Assert.Equal("|A200:ステンレス棚 3段:台:10000", typed);
+                Assert.Equal("東洋紙業株式会社|A100:コピー用紙 A4 500枚:冊:450", picked);
+            }
+            finally
+            {
+                dialog.Stop();
+                foreach (Timer t in picks) t.Stop();
+                form.baseLogic.setChangeFlg(false);
+                deleteQuote(denNo);
+            }
+        }
+
+        [Fact]
+        public void breakdownOfAnUnsavedQuoteKeepsItsCategoriesWhenOpenedAgain()
+        {
+            // 未登録の見積の行の拾い出しを閉じて開き直す: 分類の列はコンボに替わるが、読んだ行の分類(get_combo_val で控える)は残る
+            torrelio.BASV0212 form = open(new Hashtable { { "search_cd", "" } });
+            input(form, "tok_cd", "C001");
+            inputLine(form.grdList, 0, "hin_cd", "B300");
+            inputLine(form.grdList, 0, "jucyu_su", "1");
+            form.grdList.CurrentCell = form.grdList.Rows[0].Cells["hin_nm"];
+            string category = null;
+            Timer first = onDialog<BASV0213>(d =>
+            {
+                inputLine((BaseGrid)d.getControl("grdList"), 0, "hin_cd", "A200");
+                ((Button)d.getControl("btnF12")).PerformClick();
+            });
+            ((Button)form.getControl("btnF07")).PerformClick();
+            Timer again = onDialog<BASV0213>(d =>
+            {
+                category = ((BaseGrid)d.getControl("grdList")).readCellString(0, "cat_cd");
+                ((BaseForm)d).baseLogic.setChangeFlg(false);
+                ((Button)d.getControl("btnF12")).PerformClick();
+            });
+            try
+            {
+                ((Button)form.getControl("btnF07")).PerformClick();
+                Assert.DoesNotContain("HMSVCOMN_99", messages);
+                Assert.Equal("02", category);
+            }
+            finally
+            {
+                first.Stop();
+                again.Stop();
+                form.baseLogic.setChangeFlg(false);
+            }
+        }
+
         [Fact]
         public void excelTemplateChosenByF4IsImportedBehindTheBreakdownLines()
         {
@@ -502,6 +606,36 @@ namespace BASV0210.Tests
         private static void setting(string key, string name, string koumoku2 = "", string koumoku3 = "")
         {
             CodeUtil.getCodeMap("99")[key] = new Hashtable { { CodeUtil.id_han_cd, key }, { CodeUtil.id_han_nm, name }, { "koumoku2", koumoku2 }, { "koumoku3", koumoku3 } };
+        }
+
+        [Fact]
+        public void lineUnitPriceFollowsTheListPriceDiscountAndTheInclusiveTaxSettings()
+        {
+            try
+            {
+                // 99/tok-disc: 標準単価・掛率を変えると単価 = 標準単価 x (100 - 掛率) / 100、金額も直る
+                setting("tok-disc", "1");
+                torrelio.BASV0212 form = open(new Hashtable { { "search_cd", "" } });
+                input(form, "tok_cd", "C001");
+                inputLine(form.grdList, 0, "hin_cd", "A100");
+                inputLine(form.grdList, 0, "jucyu_su", "2");
+                inputLine(form.grdList, 0, "disc_per", "10");
+                inputLine(form.grdList, 0, "htanka", "500");
+                Assert.Equal("450|900", form.grdList.readCellString(0, "tanka") + "|" + form.grdList.readCellString(0, "kingaku"));
+
+                // 99/uri-v-hzei: 内税の得意先(C002)の見積に置いた商品(A100 450)の単価は税込(10%)に
+                CodeUtil.clearAll();
+                setting("uri-v-hzei", "1");
+                torrelio.BASV0212 inclusive = open(new Hashtable { { "search_cd", "" } });
+                input(inclusive, "tok_cd", "C002");
+                inputLine(inclusive.grdList, 0, "hin_cd", "A100");
+                inputLine(inclusive.grdList, 0, "jucyu_su", "2");
+                Assert.Equal("495|990", inclusive.grdList.readCellString(0, "tanka") + "|" + inclusive.grdList.readCellString(0, "kingaku"));
+            }
+            finally
+            {
+                CodeUtil.clearAll();
+            }
         }
 
         [Fact]

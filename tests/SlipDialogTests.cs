@@ -238,6 +238,31 @@ namespace BASV0210.Tests
         }
 
         [Fact]
+        public void billingPlanRowsWithASaleOrAnInvoiceAreLockedWhenOpened()
+        {
+            // 読んだ後(setting_list): 売上No の付いた行は処理日・金額、請求済(Vレ)の行は金額・請求予定日が入力できない
+            torrelio.BASV0210 form = open(copySlip("10003"));
+            DbUtil.executeCommit("INSERT INTO w_seikyu_plan (s_id, link_no, seq_no, syori_ymd, seikyu_yotei_ymd, kingaku, uri_no, seikyu_flg) VALUES"
+                + " (:s::bigint, 0, 1, '2024-04-15', '2024-04-30', 12800, 'U0001', ''), (:s::bigint, 0, 2, '2024-05-15', '2024-05-31', 12800, NULL, '1'),"
+                + " (:s::bigint, 0, 3, '2024-06-15', NULL, 0, NULL, '')", k => form.baseLogic.getSessionString("s_id"));
+            form.grdList.CurrentCell = form.grdList.Rows[0].Cells["hin_cd"];
+            string locked = null;
+            onDialog<BASV021D>(d =>
+            {
+                BaseGrid g = grid(d, "grdList");
+                locked = string.Join(",", Enumerable.Range(0, g.RowCount).Select(i =>
+                    string.Concat(new[] { "syori_ymd", "kingaku", "seikyu_yotei_ymd" }.Select(c => g.Rows[i].Cells[c].ReadOnly ? "1" : "0"))));
+                d.baseLogic.setChangeFlg(false);
+                click(d, "btnF12");
+            });
+
+            click(form, "btnSF02");
+
+            Assert.Empty(errors);
+            Assert.Equal("110,011,000", locked);
+        }
+
+        [Fact]
         public void shipmentBreakdownDateAndASplitsOwnDestinationComeBackOnTheSlip()
         {
             torrelio.BASV0210 form = open(copySlip("10003"));

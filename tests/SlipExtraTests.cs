@@ -421,6 +421,8 @@ namespace BASV0210.Tests
             inputLine(hosoku, 0, "suryo", "3");
             inputLine(hosoku, 0, "tanka", "1200");
             Assert.Equal(3600m, decimal.Parse(hosoku.readCellString(0, "kingaku")));
+            // 伝票の合計は明細(4500)と補足明細の金額の和
+            Assert.Equal("8100:810", field(form, "zeinuki_gaku") + ":" + field(form, "zei_gaku"));
             hosoku.CurrentCell = hosoku.Rows[hosoku.RowCount - 1].Cells["hin_part1"];
             ((Button)form.getControl("btnSMS2")).PerformClick();
             // 仕様タブ(uri-spec): 行を足して内容を入れると出力の印がつく
@@ -435,8 +437,38 @@ namespace BASV0210.Tests
             Assert.Equal("Oリング:NBR:3600:,SMS:SMS:0:,::0:21,::0:22", string.Join(",", Enumerable.Range(0, h.RowCount).Where(i => !h.Rows[i].IsNewRow)
                 .Select(i => h.readCellString(i, "hin_part1") + h.readCellString(i, "hin_cd") + ":" + h.readCellString(i, "hosoku1") + h.readCellString(i, "hosoku2")
                     + ":" + decimal.Parse("0" + h.readCellString(i, "kingaku")).ToString("0") + ":" + h.readCellString(i, "dtl_kbn"))));
+            // 読んだ後(setting_list_h): 下地の親行の部品・子行の数量は入力できない。明細を直しても補足明細の行の金額は合計に残る
+            Assert.True(h.Rows[1].Cells["hin_part1"].ReadOnly && h.Rows[2].Cells["suryo"].ReadOnly && !h.Rows[0].Cells["hin_part1"].ReadOnly);
+            inputLine(loaded.grdList, 0, "suryo", "10");
+            Assert.Equal("8100", field(loaded, "zeinuki_gaku"));
             BaseGrid s = (BaseGrid)loaded.getControl("grdList_spec");
             Assert.Equal("1:耐油 硬度70", s.readCellString(0, "select_flg") + ":" + s.readCellString(0, "spec_naiyo"));
+        }
+
+        [Fact]
+        public void hosokuPartsAndSupplementsArePickedWithTheirPrice()
+        {
+            // 明細補足の部品名(大・中・小)と補足は F3 の一覧(部品名・補足のマスタ)から選ぶ。補足単価(hsk2-v0210 koumoku2 '1')は部品と補足の値で、得意先の単価が先
+            setting("hsk2-v0210", "1");
+            ((Hashtable)CodeUtil.getCodeMap("99")["hsk2-v0210"])["koumoku2"] = "1";
+            torrelio.BASV0210 form = open(copySlip("10002"));
+            BaseGrid h = (BaseGrid)form.getControl("grdList_h");
+            inputLine(h, 0, "suryo", "3");
+            foreach (string[] p in new[] { new[] { "hin_part1", "Oリング" }, new[] { "hin_part2", "Oリング P" }, new[] { "hin_part3", "Oリング P 10" },
+                new[] { "hosoku2", "OR" }, new[] { "hosoku1", "NBR" } })
+            {
+                System.Windows.Forms.Timer pick = TestUtil.onDialog<Form>(d => { ListBox list = (ListBox)d.Controls["list"]; list.SelectedIndex = list.Items.Cast<string>().ToList().FindIndex(t => t.StartsWith(p[1] + " ")); d.DialogResult = DialogResult.OK; });
+                h.doItemSearch(0, p[0]);
+                pick.Dispose();
+            }
+            Assert.Empty(errors);
+            Assert.Equal("Oリング/P/10/Oリング P 10:NBR:Oリング:硬度70:黒:380:1140:5640", h.readCellString(0, "hin_part1") + "/" + h.readCellString(0, "hin_part2") + "/"
+                + h.readCellString(0, "hin_part3") + "/" + h.readCellString(0, "hin_cd") + ":" + h.readCellString(0, "hosoku1") + ":" + h.readCellString(0, "hosoku2")
+                + ":" + h.readCellString(0, "hosoku3") + ":" + h.readCellString(0, "hosoku4") + ":" + decimal.Parse(h.readCellString(0, "tanka")).ToString("0")
+                + ":" + decimal.Parse(h.readCellString(0, "kingaku")).ToString("0") + ":" + field(form, "zeinuki_gaku"));
+            // 小の名前を打つと品番を作り直し、その部品の単価を取り直す(単価の無い部品では空)
+            inputLine(h, 0, "hin_part3", "20");
+            Assert.Equal("Oリング P 20::4500", h.readCellString(0, "hin_cd") + ":" + h.readCellString(0, "tanka") + ":" + field(form, "zeinuki_gaku"));
         }
 
         [Fact]
@@ -464,6 +496,69 @@ namespace BASV0210.Tests
                 DbUtil.executeCommit("DELETE FROM m_tok_atch WHERE tok_cd = 'C001' AND row_no = 99", k => null);
                 File.Delete(path);
             }
+        }
+
+        [Fact]
+        public void headerDateKindAndCaseKindChangeTheLines()
+        {
+            // 伝票区分ごとに隠す明細の列(uri-denkbn の koumoku2 "区分:列")
+            setting("uri-denkbn", "1");
+            ((Hashtable)CodeUtil.getCodeMap("99")["uri-denkbn"])["koumoku2"] = "1:jucyu_su/2:suryo";
+            torrelio.BASV0210 form = open(null);
+            inputLine(form.grdList, 0, "hin_cd", "A100");
+            inputLine(form.grdList, 0, "nonyu_ymd", "20240501");
+
+            // 見出しの納期は日付の入った明細へ写る
+            input(form, "nonyu_ymd", "20240610");
+            Assert.Equal("20240610", form.grdList.readCellString(0, "nonyu_ymd"));
+
+            BaseComboBox denKbn = (BaseComboBox)form.getControl("den_kbn");
+            denKbn.refreshList();
+            denKbn.Value = "2";
+            Assert.False(form.grdList.Columns["suryo"].Visible);
+
+            // 案件区分を替えると仕様の行は初めに戻る(区分ごとの雛形は無いので空)
+            BaseGrid spec = (BaseGrid)form.getControl("grdList_spec");
+            inputLine(spec, 0, "spec_naiyo", "SUS304");
+            input(form, "anken_kbn", "01");
+            Assert.Empty(errors);
+            Assert.Equal(0, spec.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+        }
+
+        [Fact]
+        public void ownNumberLoadsTheSlipThatCarriesIt()
+        {
+            // uri-jknrno の koumoku8 1: 自社No を入れるとその番号の伝票を読む
+            string denNo = copySlip("10002");
+            DbUtil.executeCommit("UPDATE t_den SET kanri_no = 'K' || :d WHERE den_no = :d", k => denNo);
+            setting("uri-jknrno", "1");
+            ((Hashtable)CodeUtil.getCodeMap("99")["uri-jknrno"])["koumoku8"] = "1";
+            torrelio.BASV0210 form = open("10001");
+
+            input(form, "kanri_no", "K" + denNo);
+
+            Assert.Empty(errors);
+            Assert.Equal(denNo, field(form, "den_no"));
+            Assert.Equal(new[] { "A100" }, form.grdList.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => form.grdList.readCellString(r.Index, "hin_cd")));
+        }
+
+        [Fact]
+        public void quoteSubtotalFollowsTheLinesAboveIt()
+        {
+            // 見積の小計行(mit-subttl、dtl_kbn S)は上の明細の金額を合わせたもの。明細を直すと小計も直る
+            string denNo = copySlip("10004");
+            DbUtil.executeCommit("INSERT INTO t_den_dtl (den_no, row_no, dtl_kbn, hin_nm, suryo, kingaku) VALUES (:d, 2, 'S', '小計', 1, 8400)", k => denNo);
+            setting("mit-subttl", "1");
+            torrelio.BASV0210 form = new torrelio.BASV0210();
+            form.initValues = new Hashtable { { "search_cd", "" }, { "mitsumori_mode", "1" }, { "den_no", denNo } };
+            form.Show();
+            Application.DoEvents();
+            sIds.Add(form.baseLogic.getSessionString("s_id"));
+
+            inputLine(form.grdList, 0, "suryo", "30");
+
+            Assert.Empty(errors);
+            Assert.Equal(12600m, decimal.Parse(form.grdList.readCellString(1, "kingaku")));
         }
     }
 }

@@ -663,6 +663,15 @@ namespace torrelio
                 }
             }
             if (g.CountObject != null) g.CountObject.Text = rows.Count.ToString("#,0") + "件";
+            // 読んだ後の定義のイベント: 行ごと(grid の rowevent、その行がイベント行)、グリッドに一度(loaded)
+            string rowEvent = g.gridDef.GetAttribute("rowevent");
+            for (int i = 0; rowEvent.Length > 0 && i < g.RowCount; i++)
+            {
+                if (g.Rows[i].IsNewRow) continue;
+                g.setEventRowNo(i);
+                runEvent(rowEvent, gridId);
+            }
+            if (g.gridDef.HasAttribute("loaded")) runEvent(g.gridDef.GetAttribute("loaded"), gridId);
             if (keepPosition && pos < g.RowCount) g.focusCell(pos, g.getShowFields().Count > 0 ? (string)g.getShowFields()[0] : "");
             if (showEmptyMessage && rows.Count == 0) MessageUtil.showMessage("HMSVCOMN_01");
         }

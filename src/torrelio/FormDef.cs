@@ -12,7 +12,8 @@ namespace torrelio
     /// <remarks>
     /// &lt;form id&gt;
     ///   &lt;script id&gt;SQL&lt;/script&gt;
-    ///   &lt;grid id select save clear&gt;&lt;column id title width kind readonly hidden format/&gt;&lt;/grid&gt;
+    ///   &lt;grid id select save clear rowevent loaded&gt;&lt;column id title width kind readonly hidden format/&gt;&lt;/grid&gt;
+    ///     (rowevent: 読んだ後に行ごとに起こすイベント、loaded: 読んだ後に一度起こすイベント)
     ///   &lt;event id="field" | id="grid.column" | id="name"&gt; select / dispatch / raise / sum 手順 &lt;/event&gt;
     ///   &lt;need&gt;必須項目ID,...&lt;/need&gt;
     /// &lt;/form&gt;
