@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using torrelio;
@@ -10,12 +11,23 @@ namespace BASV0210.Tests
     /// <summary>
     /// コントロール・グリッド・イベント: 伝票入力の画面で、入力の変更、コード一覧、定義から作ったグリッド
     /// </summary>
-    public class FrameworkTests
+    public class FrameworkTests : IDisposable
     {
         public FrameworkTests()
         {
             Program.setup();
             MessageUtil.handler = (id, text, buttons) => DialogResult.OK;
+        }
+
+        /// <summary>開いた画面を閉じる(後のテストの画面待ちが取り違えないように)</summary>
+        public void Dispose()
+        {
+            foreach (Form f in new System.Collections.Generic.List<Form>(Application.OpenForms.Cast<Form>()))
+            {
+                BaseForm b = f as BaseForm;
+                if (b != null && b.baseLogic != null) b.baseLogic.setChangeFlg(false);
+                f.Close();
+            }
         }
 
         private static torrelio.BASV0210 open()
