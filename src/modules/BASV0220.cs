@@ -19,21 +19,9 @@ namespace torrelio
             Text = "発注登録";
             splitContainer1.SplitterDistance = 70;
             splitContainer2.SplitterDistance = 600;
-            int x = 10, y = 10;
-            foreach (string[] f in new string[][] {
+            addFields(splitContainer1.Panel1, 10, new string[][] {
                 new[] { "den_no", "発注No", "90" }, new[] { "jucyu_no", "受注No", "90" }, new[] { "hacyu_ymd", "発注日", "90" },
-                new[] { "nyuka_yotei_ymd", "入荷予定", "90" }, new[] { "sir_cd", "仕入先", "70" }, new[] { "sir_nm", "", "200" } })
-            {
-                if (f[1].Length > 0)
-                {
-                    splitContainer1.Panel1.Controls.Add(new BaseLabel { Name = f[0] + "_label", Text = f[1], Location = new Point(x, y + 3), AutoSize = true });
-                    x += 60;
-                }
-                BaseTextBox t = new BaseTextBox { Name = f[0], Location = new Point(x, y), Size = new Size(int.Parse(f[2]), 19) };
-                if (f[0].EndsWith("_ymd")) t.TextKind = ControlUtil.TextKinds.DATE_SEP_EXIST;
-                splitContainer1.Panel1.Controls.Add(t);
-                x += t.Width + 10;
-            }
+                new[] { "nyuka_yotei_ymd", "入荷予定", "90" }, new[] { "sir_cd", "仕入先", "70" }, new[] { "sir_nm", "", "200" } }, false);
             splitContainer1.Panel1.Controls.Add(new BaseLabel { Name = "biko1_label", Text = "備考", Location = new Point(10, 43), AutoSize = true });
             splitContainer1.Panel1.Controls.Add(new BaseTextBox { Name = "biko1", Location = new Point(70, 40), Size = new Size(400, 19) });
             splitContainer1.Panel1.Controls.Add(new BaseTextBox { Name = "select_cyokus", Visible = false, StaticMode = true });

@@ -18,18 +18,9 @@ namespace torrelio
             Text = "入金入力";
             ClientSize = new Size(1180, 120);
             splitContainer1.Panel2Collapsed = true;
-            int x = 10;
-            foreach (string[] f in new string[][] {
+            addFields(splitContainer1.Panel1, 10, new string[][] {
                 new[] { "nyukin_no", "入金No", "90" }, new[] { "nyukin_ymd", "入金日", "90" }, new[] { "uri_no", "伝票No", "90" },
-                new[] { "tok_nm", "得意先", "240" }, new[] { "nyukin_gaku", "入金額", "110" } })
-            {
-                splitContainer1.Panel1.Controls.Add(new BaseLabel { Name = f[0] + "_label", Text = f[1], Location = new Point(x, 13), AutoSize = true });
-                x += 55;
-                BaseTextBox t = new BaseTextBox { Name = f[0], Location = new Point(x, 10), Size = new Size(int.Parse(f[2]), 19) };
-                if (f[0].EndsWith("_ymd")) t.TextKind = ControlUtil.TextKinds.DATE_SEP_EXIST;
-                splitContainer1.Panel1.Controls.Add(t);
-                x += t.Width + 15;
-            }
+                new[] { "tok_nm", "得意先", "240" }, new[] { "nyukin_gaku", "入金額", "110" } }, false);
             BaseTextBox uriNo = (BaseTextBox)getControl("uri_no");
             uriNo.ReadOnly = uriNo.StaticMode = true;
             BaseTextBox tokNm = (BaseTextBox)getControl("tok_nm");

@@ -33,22 +33,6 @@ namespace torrelio
             btnF12.Location = new Point(800, 0);
             logic = new BASV0250Logic(this);
         }
-
-        /// <summary>見出しと項目を横に並べる</summary>
-        protected void addFields(System.Windows.Forms.Control parent, int y, string[][] fields, bool readOnly)
-        {
-            int x = 10;
-            foreach (string[] f in fields)
-            {
-                if (f[1].Length > 0)
-                {
-                    parent.Controls.Add(new BaseLabel { Name = f[0] + "_label", Text = f[1], Location = new Point(x, y + 3), AutoSize = true });
-                    x += 55;
-                }
-                parent.Controls.Add(new BaseTextBox { Name = f[0], Location = new Point(x, y), Size = new Size(int.Parse(f[2]), 19), ReadOnly = readOnly });
-                x += int.Parse(f[2]) + 15;
-            }
-        }
     }
 
     /// <summary>原価情報(生産受注)</summary>

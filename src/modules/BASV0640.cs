@@ -17,17 +17,8 @@ namespace torrelio
             Text = "入出庫登録";
             splitContainer1.SplitterDistance = 70;
             splitContainer2.SplitterDistance = 600;
-            int x = 10;
-            foreach (string[] f in new string[][] {
-                new[] { "ns_no", "入出庫No", "90" }, new[] { "ns_ymd", "入出庫日", "90" }, new[] { "uri_no", "売上No", "90" } })
-            {
-                splitContainer1.Panel1.Controls.Add(new BaseLabel { Name = f[0] + "_label", Text = f[1], Location = new Point(x, 13), AutoSize = true });
-                x += 65;
-                BaseTextBox t = new BaseTextBox { Name = f[0], Location = new Point(x, 10), Size = new Size(int.Parse(f[2]), 19) };
-                if (f[0].EndsWith("_ymd")) t.TextKind = ControlUtil.TextKinds.DATE_SEP_EXIST;
-                splitContainer1.Panel1.Controls.Add(t);
-                x += t.Width + 10;
-            }
+            int x = addFields(splitContainer1.Panel1, 10, new string[][] {
+                new[] { "ns_no", "入出庫No", "90" }, new[] { "ns_ymd", "入出庫日", "90" }, new[] { "uri_no", "売上No", "90" } }, false);
             splitContainer1.Panel1.Controls.Add(new BaseLabel { Name = "ns_kbn_label", Text = "区分", Location = new Point(x, 13), AutoSize = true });
             splitContainer1.Panel1.Controls.Add(new BaseComboBox { Name = "ns_kbn", CodeKbn = "ns_kbn", Location = new Point(x + 40, 10), Size = new Size(80, 20), StaticMode = true });
             splitContainer1.Panel1.Controls.Add(new BaseLabel { Name = "loc_no_label", Text = "倉庫", Location = new Point(x + 135, 13), AutoSize = true });

@@ -15,18 +15,8 @@ namespace torrelio
             ClientSize = new Size(900, 500);
             splitContainer1.SplitterDistance = 40;
             splitContainer2.SplitterDistance = 400;
-            int x = 10;
-            foreach (string[] f in new string[][] {
-                new[] { "tok_cd", "得意先", "80" }, new[] { "tok_nm", "", "250" }, new[] { "tok_addr1", "住所", "250" }, new[] { "tok_tel_no", "電話", "110" } })
-            {
-                if (f[1].Length > 0)
-                {
-                    splitContainer1.Panel1.Controls.Add(new BaseLabel { Name = f[0] + "_label", Text = f[1], Location = new Point(x, 13), AutoSize = true });
-                    x += 50;
-                }
-                splitContainer1.Panel1.Controls.Add(new BaseTextBox { Name = f[0], Location = new Point(x, 10), Size = new Size(int.Parse(f[2]), 19), ReadOnly = true });
-                x += int.Parse(f[2]) + 10;
-            }
+            addFields(splitContainer1.Panel1, 10, new string[][] {
+                new[] { "tok_cd", "得意先", "80" }, new[] { "tok_nm", "", "250" }, new[] { "tok_addr1", "住所", "250" }, new[] { "tok_tel_no", "電話", "110" } }, true);
             btnF03.Visible = btnF08.Visible = btnF09.Visible = btnF10.Visible = btnSF10.Visible = btnCopy.Visible = false;
             btnF12.Location = new Point(800, 0);
             logic = new BASV1060Logic(this);

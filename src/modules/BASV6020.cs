@@ -18,28 +18,14 @@ namespace torrelio
             ClientSize = new Size(900, 420);
             splitContainer1.SplitterDistance = 135;
             splitContainer2.SplitterDistance = 240;
-            int y = 10;
-            foreach (string[][] line in new string[][][] {
-                new[] { new[] { "recv_no", "受領書No", "90" }, new[] { "recv_ymd", "受領日", "90" }, new[] { "tok_hacyu_no", "注文番号", "150" } },
-                new[] { new[] { "tok_cd", "得意先", "80" }, new[] { "tok_nm", "", "300" } },
-                new[] { new[] { "sohin_nm", "送品先", "300" }, new[] { "sohin_zip_no", "〒", "80" }, new[] { "sohin_tel_no", "電話", "110" }, new[] { "sohin_tan", "担当", "120" } },
-                new[] { new[] { "sohin_addr1", "住所", "250" }, new[] { "sohin_addr2", "", "200" }, new[] { "sohin_addr3", "", "150" }, new[] { "sohin_addr4", "", "150" } } })
-            {
-                int x = 10;
-                foreach (string[] f in line)
-                {
-                    if (f[1].Length > 0)
-                    {
-                        splitContainer1.Panel1.Controls.Add(new BaseLabel { Name = f[0] + "_label", Text = f[1], Location = new Point(x, y + 3), AutoSize = true });
-                        x += 65;
-                    }
-                    BaseTextBox t = new BaseTextBox { Name = f[0], Location = new Point(x, y), Size = new Size(int.Parse(f[2]), 19), ReadOnly = true };
-                    if (f[0].EndsWith("_ymd")) t.TextKind = ControlUtil.TextKinds.DATE_SEP_EXIST;
-                    splitContainer1.Panel1.Controls.Add(t);
-                    x += t.Width + 10;
-                }
-                y += 30;
-            }
+            addFields(splitContainer1.Panel1, 10, new string[][] {
+                new[] { "recv_no", "受領書No", "90" }, new[] { "recv_ymd", "受領日", "90" }, new[] { "tok_hacyu_no", "注文番号", "150" } }, true);
+            addFields(splitContainer1.Panel1, 40, new string[][] {
+                new[] { "tok_cd", "得意先", "80" }, new[] { "tok_nm", "", "300" } }, true);
+            addFields(splitContainer1.Panel1, 70, new string[][] {
+                new[] { "sohin_nm", "送品先", "300" }, new[] { "sohin_zip_no", "〒", "80" }, new[] { "sohin_tel_no", "電話", "110" }, new[] { "sohin_tan", "担当", "120" } }, true);
+            addFields(splitContainer1.Panel1, 100, new string[][] {
+                new[] { "sohin_addr1", "住所", "250" }, new[] { "sohin_addr2", "", "200" }, new[] { "sohin_addr3", "", "150" }, new[] { "sohin_addr4", "", "150" } }, true);
             grdList.ReadOnly = true;
             btnF01.Visible = btnF03.Visible = btnF08.Visible = btnF09.Visible = btnF10.Visible = false;
             btnSF05.Visible = btnSF06.Visible = btnSF10.Visible = btnCopy.Visible = false;

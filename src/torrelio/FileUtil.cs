@@ -74,21 +74,16 @@ namespace torrelio
         }
 
         /// <summary>
-        /// フォルダーをエクスプローラー(Windows 以外ではデスクトップのファイルマネージャー)で開く。開けなければフォルダー名を知らせる(テストでは openFileHandler)
+        /// フォルダーを開く: Windows はエクスプローラー、それ以外は openFile と同じ(デスクトップのファイルマネージャー、テストでは openFileHandler)
         /// </summary>
         public static void openFolder(string path)
         {
-            if (openFileHandler != null)
+            if (openFileHandler == null && Environment.OSVersion.Platform == PlatformID.Win32NT)
             {
-                openFileHandler(path);
+                Process.Start(new ProcessStartInfo("EXPLORER.EXE", "\"" + path + "\""));
                 return;
             }
-            try
-            {
-                if (Environment.OSVersion.Platform == PlatformID.Win32NT) Process.Start(new ProcessStartInfo("EXPLORER.EXE", "\"" + path + "\""));
-                else Process.Start(new ProcessStartInfo(path) { UseShellExecute = true });
-            }
-            catch (Exception) { MessageUtil.showMessage("HMSVCOMN_99", path); }
+            openFile(path);
         }
 
         /// <summary>

@@ -48,5 +48,25 @@ namespace torrelio
             Load += (s, e) => run(() => logic.init());
             ResumeLayout(false);
         }
+
+        /// <summary>見出しと項目 {ID, 見出し, 幅} を横に並べる(ID が _ymd で終わる項目は日付)。戻りは並べた右端の次の位置</summary>
+        protected int addFields(Control parent, int y, string[][] fields, bool readOnly)
+        {
+            int x = 10;
+            foreach (string[] f in fields)
+            {
+                if (f[1].Length > 0)
+                {
+                    BaseLabel l = new BaseLabel { Name = f[0] + "_label", Text = f[1], Location = new Point(x, y + 3), AutoSize = true };
+                    parent.Controls.Add(l);
+                    x += Math.Max(55, l.PreferredWidth + 8);
+                }
+                BaseTextBox t = new BaseTextBox { Name = f[0], Location = new Point(x, y), Size = new Size(int.Parse(f[2]), 19), ReadOnly = readOnly };
+                if (f[0].EndsWith("_ymd")) t.TextKind = ControlUtil.TextKinds.DATE_SEP_EXIST;
+                parent.Controls.Add(t);
+                x += t.Width + 15;
+            }
+            return x;
+        }
     }
 }
