@@ -133,8 +133,8 @@ INSERT INTO m_hin (hin_cd, hin_nm, cat_cd, tani, tanka, gentanka, zei_kbn, sir_c
 
 INSERT INTO m_tok_tanka (tok_cd, hin_cd, htanka) VALUES ('C001', 'A100', 400);
 
--- 機能設定(区分 99): 受注、複数税率、粗利、伝票と行の複写、項目マーク、全売上、添付資料
-INSERT INTO m_code (kbn, han_cd, han_name) VALUES ('99', 'jucyu', '1'), ('99', 'zei-multi', '1'), ('99', 'uri-arari', '1'), ('99', 'uri-hcopy', '1'), ('99', 'uri-mcopy', '1'), ('99', 'uri-mark', '1'), ('99', 'sp-v0210-8', '1'), ('99', 'uri-atch', '1');
+-- 機能設定(区分 99): 受注、複数税率、粗利、伝票と行の複写、項目マーク、全売上、添付資料、出庫場所(伝票の登録に要る)
+INSERT INTO m_code (kbn, han_cd, han_name) VALUES ('99', 'jucyu', '1'), ('99', 'zei-multi', '1'), ('99', 'uri-arari', '1'), ('99', 'uri-hcopy', '1'), ('99', 'uri-mcopy', '1'), ('99', 'uri-mark', '1'), ('99', 'sp-v0210-8', '1'), ('99', 'uri-atch', '1'), ('99', 'uri-loc', '1');
 
 -- 消費税率(区分 93: koumoku1 適用開始日、koumoku2 標準税率、koumoku5 軽減税率)
 INSERT INTO m_code (kbn, han_cd, han_name, koumoku1, koumoku2, koumoku5) VALUES

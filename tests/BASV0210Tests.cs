@@ -37,42 +37,60 @@ namespace BASV0210.Tests
             input(form, "tok_cd", "C001");
             Assert.Equal("株式会社山田商事", field(form, "tok_nm"));
             Assert.Equal("山田商事 第一倉庫", field(form, "nonyu_nm"));
+            // 登録に要る出庫場所は画面に出ている
+            Assert.True(form.getControl("loc_no").Visible);
             input(form, "loc_no", "01");
 
-            // A100 は得意先単価 400 で標準税率、F001 は軽減税率(2019年10月以降 10% / 8%)
-            inputLine(form.grdList, 0, "hin_cd", "A100");
-            inputLine(form.grdList, 0, "suryo", "10");
-            inputLine(form.grdList, 1, "hin_cd", "F001");
-            inputLine(form.grdList, 1, "suryo", "2");
-            Assert.Equal("400", form.grdList.readCellString(0, "tanka"));
+            // 新規行(＊)に入れた品番で行ができ、品名・単価・税率・原価が入る。A100 は得意先単価 400 で標準税率、F001 は軽減税率
+            typeCell(form.grdList, 0, "hin_cd", "A100");
+            typeCell(form.grdList, 0, "suryo", "10");
+            typeCell(form.grdList, 1, "hin_cd", "F001");
+            typeCell(form.grdList, 1, "suryo", "2");
+            Assert.Equal("400|10|300", form.grdList.readCellString(0, "tanka") + "|" + form.grdList.readCellString(0, "zei_rate") + "|" + form.grdList.readCellString(0, "gentanka"));
+            Assert.Equal("8", form.grdList.readCellString(1, "zei_rate"));
             Assert.Equal("9000", field(form, "zeinuki_gaku"));
             Assert.Equal("800", field(form, "zei_gaku"));
             Assert.Equal("9800", field(form, "zeikomi_gaku"));
             Assert.Equal("2400", field(form, "arari_gaku"));
+            form.grdList.writeCellString(1, "mark_flg", "1");
 
             ((Button)form.getControl("btnF01")).PerformClick();
             string denNo = field(form, "den_no");
             Assert.NotEqual("", denNo);
+            Assert.Equal(EntryInf.MODE.Upd, form.entryMode);
             Assert.Equal("9800", db("SELECT zeikomi_gaku FROM t_den WHERE den_no = '" + denNo + "'"));
-            Assert.Equal("2", db("SELECT count(*) FROM t_den_dtl WHERE den_no = '" + denNo + "'"));
+            Assert.Equal("10|8", db("SELECT string_agg(zei_rate::int::text, '|' ORDER BY row_no) FROM t_den_dtl WHERE den_no = '" + denNo + "'"));
 
-            torrelio.BASV0210 loaded = open(denNo);
-            Assert.Equal("C001", field(loaded, "tok_cd"));
-            Assert.Equal("9800", field(loaded, "zeikomi_gaku"));
-            Assert.Equal("F001", loaded.grdList.readCellString(1, "hin_cd"));
+            // F9 は伝票No. に入れた番号を読む: 別の伝票の後に登録した伝票
+            input(form, "den_no", "10001");
+            ((Button)form.getControl("btnF09")).PerformClick();
+            Assert.Equal("35200", field(form, "zeikomi_gaku"));
+            input(form, "den_no", denNo);
+            ((Button)form.getControl("btnF09")).PerformClick();
+            Assert.Equal("C001", field(form, "tok_cd"));
+            Assert.Equal("9800", field(form, "zeikomi_gaku"));
+            Assert.Equal("F001", form.grdList.readCellString(1, "hin_cd"));
+            // 読んだチェックは bool(mono はこの値をチェックありと描く)
+            Assert.Equal(true, form.grdList.Rows[1].Cells["mark_flg"].Value);
 
-            inputLine(loaded.grdList, 1, "suryo", "3");
-            ((Button)loaded.getControl("btnF01")).PerformClick();
+            typeCell(form.grdList, 1, "suryo", "3");
+            ((Button)form.getControl("btnF01")).PerformClick();
             Assert.Equal("3", db("SELECT suryo FROM t_den_dtl WHERE den_no = '" + denNo + "' AND row_no = 2"));
 
-            ((Button)loaded.getControl("btnCopy")).PerformClick();
-            Assert.Equal("", field(loaded, "den_no"));
-            Assert.Equal("A100", loaded.grdList.readCellString(0, "hin_cd"));
-            loaded.baseLogic.setChangeFlg(false);
+            // 複写して登録すると新しい番号の伝票になり、元の伝票は残る
+            ((Button)form.getControl("btnCopy")).PerformClick();
+            Assert.Equal("", field(form, "den_no"));
+            Assert.Equal("A100", form.grdList.readCellString(0, "hin_cd"));
+            ((Button)form.getControl("btnF01")).PerformClick();
+            string copyNo = field(form, "den_no");
+            Assert.NotEqual(denNo, copyNo);
+            Assert.Equal("2|2", db("SELECT (SELECT count(*) FROM t_den_dtl WHERE den_no = :d) || '|' || (SELECT count(*) FROM t_den_dtl WHERE den_no = '" + copyNo + "')", denNo));
 
-            torrelio.BASV0210 again = open(denNo);
-            ((Button)again.getControl("btnSF10")).PerformClick();
-            Assert.Null(db("SELECT den_no FROM t_den WHERE den_no = '" + denNo + "'"));
+            ((Button)form.getControl("btnSF10")).PerformClick();
+            input(form, "den_no", denNo);
+            ((Button)form.getControl("btnF09")).PerformClick();
+            ((Button)form.getControl("btnSF10")).PerformClick();
+            Assert.Null(db("SELECT den_no FROM t_den WHERE den_no IN ('" + denNo + "', '" + copyNo + "')"));
         }
         [Fact]
         public void savingWithoutCustomerShowsItsMessageAndSavesNothing()

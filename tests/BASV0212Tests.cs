@@ -131,6 +131,35 @@ namespace BASV0210.Tests
         }
 
         [Fact]
+        public void quoteLoadedByItsTypedNumberAfterAnotherCustomersLookupKeepsItsOwnAddress()
+        {
+            // C002 の見積(新規行に入れた品番で行ができる)
+            torrelio.BASV0212 form = open(new Hashtable { { "search_cd", "" } });
+            input(form, "tok_cd", "C002");
+            typeCell(form.grdList, 0, "hin_cd", "A100");
+            typeCell(form.grdList, 0, "jucyu_su", "1");
+            Assert.Equal("450", form.grdList.readCellString(0, "tanka"));
+            ((Button)form.getControl("btnF01")).PerformClick();
+            string denNo = field(form, "den_no");
+            string mitsumoriNo = field(form, "mitsumori_no");
+            try
+            {
+                // 新規で C001 を引いた後、入れた見積番号を F9 で読んで登録しても C002 の住所のまま
+                ((Button)form.getControl("btnF10")).PerformClick();
+                input(form, "tok_cd", "C001");
+                input(form, "mitsumori_no", mitsumoriNo);
+                ((Button)form.getControl("btnF09")).PerformClick();
+                Assert.Equal("C002", field(form, "tok_cd"));
+                ((Button)form.getControl("btnF01")).PerformClick();
+                Assert.Equal("埼玉県さいたま市浦和区1-2-3", db("SELECT tok_addr1 FROM t_den WHERE den_no = :d", denNo));
+            }
+            finally
+            {
+                deleteQuote(denNo);
+            }
+        }
+
+        [Fact]
         public void printPutsTheDiscountOnTheQuoteAndTheOptionsIntoTheReport()
         {
             // A100 x 10 = 4000(外税 10%)。印刷の前の値引画面で 500 を値引、単価は印刷せず、消費税を印字する

@@ -25,6 +25,20 @@ namespace BASV0210.Tests
             grid.raiseRowEvent(row, col);
         }
 
+        /// <summary>利用者と同じにセルへ入力する: セルに移って編集を始め、文字を入れて右の列へ移る(新規行(＊)なら行になる)</summary>
+        public static void typeCell(BaseGrid grid, int row, string col, string text)
+        {
+            grid.Focus();
+            grid.CurrentCell = grid.Rows[row].Cells[col];
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = text;
+            grid.NotifyCurrentCellDirty(true);
+            int next = grid.Columns[col].Index + 1;
+            while (!grid.Columns[next].Visible) next++;
+            grid.CurrentCell = grid.Rows[row].Cells[next];
+            Application.DoEvents();
+        }
+
         public static string field(BaseForm form, string id)
         {
             return form.baseLogic.getFieldString(id);

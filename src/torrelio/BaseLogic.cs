@@ -578,7 +578,7 @@ namespace torrelio
             BaseGrid g = getGrid("grdList");
             foreach (DataGridViewRow r in g.Rows)
             {
-                if (!r.IsNewRow && g.Columns.Contains(g.CheckboxId)) r.Cells[g.CheckboxId].Value = check ? "1" : "";
+                if (!r.IsNewRow) g.writeCellString(r.Index, g.CheckboxId, check ? "1" : "");
             }
         }
 
@@ -659,7 +659,7 @@ namespace torrelio
                 int i = g.Rows.Add();
                 foreach (DataGridViewColumn col in g.Columns)
                 {
-                    if (row.ContainsKey(col.Name)) g.Rows[i].Cells[col.Name].Value = row[col.Name];
+                    if (row.ContainsKey(col.Name)) g.Rows[i].Cells[col.Name].Value = col is DataGridViewCheckBoxColumn ? (object)g.getCellChecked(row[col.Name]) : row[col.Name];
                 }
             }
             if (g.CountObject != null) g.CountObject.Text = rows.Count.ToString("#,0") + "件";
@@ -769,6 +769,7 @@ namespace torrelio
             if (form == null || g == null) return;
             string value = getSearchValue(form);
             if ("".Equals(value)) return;
+            g.addEventRow();
             setListFieldString(gridId, colId, value);
             setChangeFlg(true);
             if (string.IsNullOrEmpty(eventId)) g.raiseRowEvent(g.getEventRowNo(), colId);
@@ -825,6 +826,7 @@ namespace torrelio
             foreach (string[] p in listToList) initValues[p[1]] = getListFieldString(gridId, p[0]);
             string value = getSearchValue(form);
             if ("".Equals(value)) return;
+            getGrid(gridId).addEventRow();
             setListFieldString(gridId, dstCol, value);
             setChangeFlg(true);
             runEvent(eventId, gridId);

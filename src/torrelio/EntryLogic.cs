@@ -18,6 +18,8 @@ namespace torrelio
 
         private bool updateLocked = false;
         private bool deleteLocked = false;
+        /// <summary>画面を開いたときのセッション(読込・新規・複写はここから始める)</summary>
+        private Hashtable startSession = new Hashtable();
 
         public EntryLogic(BaseEntryForm _thisForm) : base(_thisForm)
         {
@@ -80,6 +82,7 @@ namespace torrelio
         /// <summary>複写(読み込んだ内容を新規の未登録データにする)</summary>
         protected virtual bool modeCopy()
         {
+            resetSession();
             thisForm.entryMode = EntryInf.MODE.NEW;
             nowCopyFlg = true;
             try
@@ -105,6 +108,7 @@ namespace torrelio
             preInitCustom();
             base.init();
             if ("".Equals(getSessionString("s_id"))) createSession();
+            startSession = (Hashtable)session.Clone();
             thisForm.BackColor = getWindowBackColor();
             if (isInitSearch())
             {
@@ -123,6 +127,8 @@ namespace torrelio
         /// </summary>
         public bool search()
         {
+            // 読むのは項目に入っている番号(前に読んだ・登録した伝票のセッションの値ではなく)
+            if (session.ContainsKey("den_no")) setSessionLocalString("den_no", getFieldString("den_no"));
             if (!prepareSearch() || !prepareSearchAfterCustom()) return false;
             FormDef def = getFormDef();
             if (def.scripts.ContainsKey("load")) updateScriptCommit("load");
@@ -134,6 +140,7 @@ namespace torrelio
                     MessageUtil.showMessage("HMSVCOMN_05");
                     return false;
                 }
+                resetSession();
                 foreach (DictionaryEntry e in (Hashtable)rows[0])
                 {
                     setFieldString(e.Key.ToString(), getNullString(e.Value));
@@ -158,6 +165,16 @@ namespace torrelio
             {
                 if (c is BaseGrid) searchGrid(c.Name, false, false);
             }
+        }
+
+        /// <summary>
+        /// セッションを画面を開いたときの値に戻す。前の伝票とその検索の値を次の登録に残さない
+        /// (スクリプトの :den_no などは、セッションに無ければ画面の項目の値)
+        /// </summary>
+        private void resetSession()
+        {
+            session.Clear();
+            foreach (DictionaryEntry e in startSession) session[e.Key] = e.Value;
         }
 
         /// <summary>別のキーを読む前の状態に(参照モード: 新規ではなくする)</summary>
@@ -195,7 +212,7 @@ namespace torrelio
         {
             thisForm.entryMode = EntryInf.MODE.NEW;
             if (initEndFlg) clearFields(true);
-            if (session.ContainsKey("den_no")) setSessionLocalString("den_no", "");
+            resetSession();
             if (getFormDef().scripts.ContainsKey("new")) updateScriptCommit("new");
             searchAllGrids();
             updateLocked = deleteLocked = false;
