@@ -280,6 +280,19 @@ ALTER TABLE w_mitsu_genka RENAME COLUMN den_no TO s_id;
 ALTER TABLE w_mitsu_genka ALTER COLUMN s_id TYPE bigint USING s_id::bigint;
 CREATE INDEX IF NOT EXISTS w_mitsu_genka_s_id ON w_mitsu_genka (s_id, orow_no);
 
+-- 見積の納期タブ(BASV0212 の grdList_nouki)の行(row_no は 1 から)と、その画面ごとのワーク(s_id)
+CREATE TABLE IF NOT EXISTS t_mitsu_noki (
+    den_no varchar(20) NOT NULL,
+    row_no integer NOT NULL,
+    noki   varchar(40),
+    biko   varchar(200),
+    PRIMARY KEY (den_no, row_no)
+);
+CREATE TABLE IF NOT EXISTS w_mitsu_noki (LIKE t_mitsu_noki INCLUDING DEFAULTS);
+ALTER TABLE w_mitsu_noki RENAME COLUMN den_no TO s_id;
+ALTER TABLE w_mitsu_noki ALTER COLUMN s_id TYPE bigint USING s_id::bigint;
+ALTER TABLE w_mitsu_noki ADD PRIMARY KEY (s_id, row_no);
+
 -- 拾い出し画面の分類ごとの掛率(画面ごと)と、得意先ごとの既定の掛率
 CREATE TABLE IF NOT EXISTS w_mitsu_rate (
     s_id       bigint NOT NULL,

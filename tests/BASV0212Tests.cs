@@ -61,10 +61,10 @@ namespace BASV0210.Tests
             return form;
         }
 
-        /// <summary>見積を消す(明細・拾い出しも)</summary>
+        /// <summary>見積を消す(明細・拾い出し・納期も)</summary>
         private static void deleteQuote(string denNo)
         {
-            DbUtil.executeCommit("DELETE FROM t_mitsu_genka WHERE den_no = :d; DELETE FROM t_den_dtl WHERE den_no = :d; DELETE FROM t_den WHERE den_no = :d", k => denNo);
+            DbUtil.executeCommit("DELETE FROM t_mitsu_noki WHERE den_no = :d; DELETE FROM t_mitsu_genka WHERE den_no = :d; DELETE FROM t_den_dtl WHERE den_no = :d; DELETE FROM t_den WHERE den_no = :d", k => denNo);
         }
 
         /// <summary>Excel の列 col で text の行の、列 valueCol の値</summary>
@@ -122,12 +122,32 @@ namespace BASV0210.Tests
             Assert.Equal("F001", loaded.grdList.readCellString(1, "hin_cd"));
             Assert.Equal("2", loaded.grdList.readCellString(1, "jucyu_su"));
 
-            // 画面の部品が配線したボタンはロジックへ届く(納期の行追加)
+            // 画面の部品が配線したボタンはロジックへ届く(納期の行追加)。足した納期の行は登録で見積に残る
             BaseGrid nouki = (BaseGrid)loaded.getControl("grdList_nouki");
             int rows = nouki.RowCount;
             ((Button)loaded.getControl("btnAddNoki")).PerformClick();
             Assert.Equal(rows + 1, nouki.RowCount);
-            deleteQuote(field(loaded, "den_no"));
+            inputLine(nouki, 0, "noki", "2024/06/01");
+            inputLine(nouki, 0, "biko", "分納1");
+            ((Button)loaded.getControl("btnF01")).PerformClick();
+            string denNo = field(loaded, "den_no");
+
+            // 複写 + F1 は同じ明細・納期の新しい番号の見積になり、元の見積はそのまま
+            ((Button)loaded.getControl("btnCopy")).PerformClick();
+            ((Button)loaded.getControl("btnF01")).PerformClick();
+            Assert.DoesNotContain("HMSVCOMN_99", messages);
+            string copyDenNo = field(loaded, "den_no");
+            Assert.NotEqual(denNo, copyDenNo);
+            Assert.Equal(copyDenNo, field(loaded, "mitsumori_no"));
+            foreach (string no in new[] { mitsumoriNo, copyDenNo })
+            {
+                torrelio.BASV0212 reloaded = open(new Hashtable { { "mitsumori_no", no } });
+                Assert.Equal("9800|A100,F001|2024/06/01:分納1", field(reloaded, "zeikomi_gaku") + "|" + reloaded.grdList.readCellString(0, "hin_cd") + ","
+                    + reloaded.grdList.readCellString(1, "hin_cd") + "|" + ((BaseGrid)reloaded.getControl("grdList_nouki")).readCellString(0, "noki") + ":"
+                    + ((BaseGrid)reloaded.getControl("grdList_nouki")).readCellString(0, "biko"));
+            }
+            deleteQuote(denNo);
+            deleteQuote(copyDenNo);
         }
 
         [Fact]
