@@ -2126,6 +2126,8 @@ namespace torrelio
                 // before.
                 row.Cells["zei_kbn"].Value = ("0"); //課税区分
             }
+            // 読み直した行の金額・税と合計を計算し直す
+            raiseListFieldAllEvent("grdList", "tanka");
          }
 
         /// <summary>

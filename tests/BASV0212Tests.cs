@@ -199,8 +199,10 @@ namespace BASV0210.Tests
         [Fact]
         public void costBreakdownOfTheCurrentLineGivesTheLineItsPrice()
         {
-            // 設置工事 1式の拾い出し: A200 x 2(原価 8000、C001 の什器の掛率 25% で単価 10000)と A100 x 10(原価 300、用紙 50% で 450)
-            torrelio.BASV0212 form = savedQuote("B300", "1");
+            // 設置工事 1式の拾い出し: A200 x 2(原価 8000、C001 の什器の掛率 25% で単価 10000)と A100 x 10(原価 300、用紙 50% で 450)。
+            // 戻ると全行の課税区分が 0(外税)になるので、内税にした見積のもう1行(A100 x 10 = 4000)も計算し直して合計に入る
+            torrelio.BASV0212 form = savedQuote("B300", "1", "A100", "10");
+            input(form, "zei_kbn", "1");
             string denNo = field(form, "den_no");
             string price = null, total = null;
             Timer dialog = onDialog<BASV0213>(d =>
@@ -224,10 +226,11 @@ namespace BASV0210.Tests
                 Assert.Equal("24500", total);
                 Assert.Equal("24500", form.grdList.readCellString(0, "tanka"));
                 Assert.Equal("19000", form.grdList.readCellString(0, "genka_gaku"));
-                Assert.Equal("24500", field(form, "zeinuki_gaku"));
+                Assert.Equal("4000|4000", form.grdList.readCellString(1, "kingaku") + "|" + form.grdList.readCellString(1, "zeinuki_gaku"));
+                Assert.Equal("28500|2850|31350", field(form, "zeinuki_gaku") + "|" + field(form, "zei_gaku") + "|" + field(form, "zeikomi_gaku"));
 
                 ((Button)form.getControl("btnF01")).PerformClick();
-                Assert.Equal("24500", db("SELECT tanka FROM t_den_dtl WHERE den_no = '" + denNo + "'"));
+                Assert.Equal("24500", db("SELECT tanka FROM t_den_dtl WHERE den_no = '" + denNo + "' AND row_no = 1"));
                 Assert.Equal("2", db("SELECT count(*) FROM t_mitsu_genka WHERE den_no = '" + denNo + "' AND orow_no = 0"));
             }
             finally
