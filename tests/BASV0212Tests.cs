@@ -61,10 +61,10 @@ namespace BASV0210.Tests
             return form;
         }
 
-        /// <summary>見積を消す(明細・拾い出しも)</summary>
+        /// <summary>見積を消す(明細・拾い出し・納期も)</summary>
         private static void deleteQuote(string denNo)
         {
-            DbUtil.executeCommit("DELETE FROM t_mitsu_genka WHERE den_no = :d; DELETE FROM t_den_dtl WHERE den_no = :d; DELETE FROM t_den WHERE den_no = :d", k => denNo);
+            DbUtil.executeCommit("DELETE FROM t_mitsu_noki WHERE den_no = :d; DELETE FROM t_mitsu_genka WHERE den_no = :d; DELETE FROM t_den_dtl WHERE den_no = :d; DELETE FROM t_den WHERE den_no = :d", k => denNo);
         }
 
         /// <summary>Excel の列 col で text の行の、列 valueCol の値</summary>
@@ -122,12 +122,32 @@ namespace BASV0210.Tests
             Assert.Equal("F001", loaded.grdList.readCellString(1, "hin_cd"));
             Assert.Equal("2", loaded.grdList.readCellString(1, "jucyu_su"));
 
-            // 画面の部品が配線したボタンはロジックへ届く(納期の行追加)
+            // 画面の部品が配線したボタンはロジックへ届く(納期の行追加)。足した納期の行は登録で見積に残る
             BaseGrid nouki = (BaseGrid)loaded.getControl("grdList_nouki");
             int rows = nouki.RowCount;
             ((Button)loaded.getControl("btnAddNoki")).PerformClick();
             Assert.Equal(rows + 1, nouki.RowCount);
-            deleteQuote(field(loaded, "den_no"));
+            inputLine(nouki, 0, "noki", "2024/06/01");
+            inputLine(nouki, 0, "biko", "分納1");
+            ((Button)loaded.getControl("btnF01")).PerformClick();
+            string denNo = field(loaded, "den_no");
+
+            // 複写 + F1 は同じ明細・納期の新しい番号の見積になり、元の見積はそのまま
+            ((Button)loaded.getControl("btnCopy")).PerformClick();
+            ((Button)loaded.getControl("btnF01")).PerformClick();
+            Assert.DoesNotContain("HMSVCOMN_99", messages);
+            string copyDenNo = field(loaded, "den_no");
+            Assert.NotEqual(denNo, copyDenNo);
+            Assert.Equal(copyDenNo, field(loaded, "mitsumori_no"));
+            foreach (string no in new[] { mitsumoriNo, copyDenNo })
+            {
+                torrelio.BASV0212 reloaded = open(new Hashtable { { "mitsumori_no", no } });
+                Assert.Equal("9800|A100,F001|2024/06/01:分納1", field(reloaded, "zeikomi_gaku") + "|" + reloaded.grdList.readCellString(0, "hin_cd") + ","
+                    + reloaded.grdList.readCellString(1, "hin_cd") + "|" + ((BaseGrid)reloaded.getControl("grdList_nouki")).readCellString(0, "noki") + ":"
+                    + ((BaseGrid)reloaded.getControl("grdList_nouki")).readCellString(0, "biko"));
+            }
+            deleteQuote(denNo);
+            deleteQuote(copyDenNo);
         }
 
         [Fact]
@@ -208,8 +228,10 @@ namespace BASV0210.Tests
         [Fact]
         public void costBreakdownOfTheCurrentLineGivesTheLineItsPrice()
         {
-            // 設置工事 1式の拾い出し: A200 x 2(原価 8000、C001 の什器の掛率 25% で単価 10000)と A100 x 10(原価 300、用紙 50% で 450)
-            torrelio.BASV0212 form = savedQuote("B300", "1");
+            // 設置工事 1式の拾い出し: A200 x 2(原価 8000、C001 の什器の掛率 25% で単価 10000)と A100 x 10(原価 300、用紙 50% で 450)。
+            // 戻ると全行の課税区分が 0(外税)になるので、内税にした見積のもう1行(A100 x 10 = 4000)も計算し直して合計に入る
+            torrelio.BASV0212 form = savedQuote("B300", "1", "A100", "10");
+            input(form, "zei_kbn", "1");
             string denNo = field(form, "den_no");
             string price = null, total = null;
             Timer dialog = onDialog<BASV0213>(d =>
@@ -233,10 +255,11 @@ namespace BASV0210.Tests
                 Assert.Equal("24500", total);
                 Assert.Equal("24500", form.grdList.readCellString(0, "tanka"));
                 Assert.Equal("19000", form.grdList.readCellString(0, "genka_gaku"));
-                Assert.Equal("24500", field(form, "zeinuki_gaku"));
+                Assert.Equal("4000|4000", form.grdList.readCellString(1, "kingaku") + "|" + form.grdList.readCellString(1, "zeinuki_gaku"));
+                Assert.Equal("28500|2850|31350", field(form, "zeinuki_gaku") + "|" + field(form, "zei_gaku") + "|" + field(form, "zeikomi_gaku"));
 
                 ((Button)form.getControl("btnF01")).PerformClick();
-                Assert.Equal("24500", db("SELECT tanka FROM t_den_dtl WHERE den_no = '" + denNo + "'"));
+                Assert.Equal("24500", db("SELECT tanka FROM t_den_dtl WHERE den_no = '" + denNo + "' AND row_no = 1"));
                 Assert.Equal("2", db("SELECT count(*) FROM t_mitsu_genka WHERE den_no = '" + denNo + "' AND orow_no = 0"));
             }
             finally
