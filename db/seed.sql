@@ -136,6 +136,11 @@ INSERT INTO m_tok_tanka (tok_cd, hin_cd, htanka) VALUES ('C001', 'A100', 400);
 -- 機能設定(区分 99): 受注、複数税率、粗利、伝票と行の複写、項目マーク、全売上、添付資料、出庫場所(伝票の登録に要る)
 INSERT INTO m_code (kbn, han_cd, han_name) VALUES ('99', 'jucyu', '1'), ('99', 'zei-multi', '1'), ('99', 'uri-arari', '1'), ('99', 'uri-hcopy', '1'), ('99', 'uri-mcopy', '1'), ('99', 'uri-mark', '1'), ('99', 'sp-v0210-8', '1'), ('99', 'uri-atch', '1'), ('99', 'uri-loc', '1');
 
+-- 機能設定(区分 99): 過去日付の伝票はロックしてマイナス伝票ボタン、確認済フラグ、受注分割、伝票No. の検索(F3)、単価履歴(F7)、
+-- 売上からの入庫(SF8)、明細の金額列
+INSERT INTO m_code (kbn, han_cd, han_name) VALUES ('99', 'sp-v0210-r', '1'), ('99', 'sp-v0210-l', '1'), ('99', 'uri-judiv', '1'), ('99', 'sden-v0210', '1'),
+ ('99', 'uri-tankar', '1'), ('99', 'uri-cp-sir', '1'), ('99', 'uri-v-muk', '1');
+
 -- 消費税率(区分 93: koumoku1 適用開始日、koumoku2 標準税率、koumoku5 軽減税率)
 INSERT INTO m_code (kbn, han_cd, han_name, koumoku1, koumoku2, koumoku5) VALUES
  ('93', '1997', '5%', '19970401', '5', ''), ('93', '2014', '8%', '20140401', '8', ''), ('93', '2019', '10%(軽減8%)', '20191001', '10', '8');

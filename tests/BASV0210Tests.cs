@@ -167,11 +167,27 @@ namespace BASV0210.Tests
             ((Button)form.getControl("btnSF06")).PerformClick();
             Assert.Equal("8000", field(form, "zeinuki_gaku"));
             Assert.Equal("8800", field(form, "zeikomi_gaku"));
+
+            // uri-mcopy 2(README の行で切り替える): 選んだ行のすぐ下に複写する
+            CodeUtil.getCodeMap("99")["uri-mcopy"] = new Hashtable { { CodeUtil.id_han_cd, "uri-mcopy" }, { CodeUtil.id_han_nm, "2" } };
+            try
+            {
+                form.grdList.CurrentCell = form.grdList.Rows[1].Cells["hin_cd"];
+                ((Button)form.getControl("btnSF07")).PerformClick();
+                Assert.Equal("A100:10:A100", form.grdList.readCellString(2, "hin_cd") + ":" + form.grdList.readCellString(2, "suryo") + ":" + form.grdList.readCellString(3, "hin_cd"));
+                Assert.Equal("12000", field(form, "zeinuki_gaku"));
+            }
+            finally
+            {
+                CodeUtil.clearAll();
+            }
         }
         [Fact]
         public void labelMarkIsToggledAndKeptWithTheSlip()
         {
-            torrelio.BASV0210 form = open("10002");
+            // 過去の日付の伝票は変えられない(sp-v0210-r)ので今日の日付の伝票で
+            string denNo = copySlip("10002", true);
+            torrelio.BASV0210 form = open(denNo);
             Control label = form.getControl("tok_cd_label");
             System.Reflection.MethodInfo doubleClick = typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
             doubleClick.Invoke(label, new object[] { System.EventArgs.Empty });
@@ -179,19 +195,21 @@ namespace BASV0210.Tests
 
             form.baseLogic.setChangeFlg(true);
             ((Button)form.getControl("btnF01")).PerformClick();
-            Assert.Equal("tok_cd", db("SELECT mark_key FROM t_den_mark WHERE den_no = '10002'"));
-            Assert.Equal("1", open("10002").getControl("tok_cd_label").Tag);
+            Assert.Equal("tok_cd", db("SELECT mark_key FROM t_den_mark WHERE den_no = :d", denNo));
+            Assert.Equal("1", open(denNo).getControl("tok_cd_label").Tag);
 
             doubleClick.Invoke(label, new object[] { System.EventArgs.Empty });
             ((Button)form.getControl("btnF01")).PerformClick();
-            Assert.Null(db("SELECT mark_key FROM t_den_mark WHERE den_no = '10002'"));
+            Assert.Null(db("SELECT mark_key FROM t_den_mark WHERE den_no = :d", denNo));
+            DbUtil.executeCommit("DELETE FROM t_den_dtl WHERE den_no = :d; DELETE FROM t_den WHERE den_no = :d", k => denNo);
         }
         [Fact]
         public void droppedFileIsAttachedAndKeptWithTheSlip()
         {
             string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "図面.txt");
             System.IO.File.WriteAllText(path, "drawing");
-            torrelio.BASV0210 form = open("10002");
+            string denNo = copySlip("10002", true);
+            torrelio.BASV0210 form = open(denNo);
             BaseGrid doc = (BaseGrid)form.getControl("grdList_doc");
             DataObject data = new DataObject(DataFormats.FileDrop, new[] { path });
             typeof(Control).GetMethod("OnDragDrop", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
@@ -200,9 +218,9 @@ namespace BASV0210.Tests
 
             form.baseLogic.setChangeFlg(true);
             ((Button)form.getControl("btnF01")).PerformClick();
-            Assert.Equal("7", db("SELECT length(file_image) FROM t_den_atch WHERE den_no = '10002' AND file_name = '図面.txt'"));
-            Assert.Equal("図面.txt", ((BaseGrid)open("10002").getControl("grdList_doc")).readCellString(0, "file_name"));
-            DbUtil.executeCommit("DELETE FROM t_den_atch WHERE den_no = '10002'", k => null);
+            Assert.Equal("7", db("SELECT length(file_image) FROM t_den_atch WHERE den_no = :d AND file_name = '図面.txt'", denNo));
+            Assert.Equal("図面.txt", ((BaseGrid)open(denNo).getControl("grdList_doc")).readCellString(0, "file_name"));
+            DbUtil.executeCommit("DELETE FROM t_den_atch WHERE den_no = :d; DELETE FROM t_den_dtl WHERE den_no = :d; DELETE FROM t_den WHERE den_no = :d", k => denNo);
         }
         [Fact]
         public void slipsSavedOneAfterAnotherOnOneScreenKeepTheirOwnLines()

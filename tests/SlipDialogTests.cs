@@ -53,13 +53,10 @@ namespace BASV0210.Tests
             }
         }
 
-        /// <summary>試用の伝票 src を別の番号に複写する(テストの終わりに消す)</summary>
+        /// <summary>試用の伝票 src を別の番号・今日の日付に複写する(テストの終わりに消す)</summary>
         private string copySlip(string src)
         {
-            string denNo = "8" + DateTime.Now.ToString("HHmmssff");
-            DbUtil.executeCommit("INSERT INTO t_den SELECT (jsonb_populate_record(NULL::t_den, to_jsonb(d) || jsonb_build_object('den_no', :d::text))).* FROM t_den d WHERE den_no = :s;"
-                + "INSERT INTO t_den_dtl SELECT (jsonb_populate_record(NULL::t_den_dtl, to_jsonb(d) || jsonb_build_object('den_no', :d::text))).* FROM t_den_dtl d WHERE den_no = :s",
-                k => k == "d" ? denNo : src);
+            string denNo = TestUtil.copySlip(src, true);
             slips.Add(denNo);
             return denNo;
         }

@@ -55,13 +55,10 @@ namespace BASV0210.Tests
             CodeUtil.clearAll();
         }
 
-        /// <summary>試用の伝票 src を別の番号に複写する(テストの終わりに消す)</summary>
-        private string copySlip(string src)
+        /// <summary>試用の伝票 src を別の番号(today なら今日の日付)に複写する(テストの終わりに消す)</summary>
+        private string copySlip(string src, bool today = false)
         {
-            string denNo = "7" + DateTime.Now.ToString("HHmmssff");
-            DbUtil.executeCommit("INSERT INTO t_den SELECT (jsonb_populate_record(NULL::t_den, to_jsonb(d) || jsonb_build_object('den_no', :d::text, 's_id', NULL))).* FROM t_den d WHERE den_no = :s;"
-                + "INSERT INTO t_den_dtl SELECT (jsonb_populate_record(NULL::t_den_dtl, to_jsonb(d) || jsonb_build_object('den_no', :d::text))).* FROM t_den_dtl d WHERE den_no = :s",
-                k => k == "d" ? denNo : src);
+            string denNo = TestUtil.copySlip(src, today);
             slips.Add(denNo);
             return denNo;
         }
@@ -370,7 +367,8 @@ namespace BASV0210.Tests
             FileUtil.openFileHandler = p => opened.Add(p);
             try
             {
-                string denNo = copySlip("10002");
+                // 過去の日付の伝票は変えられない(sp-v0210-r)ので今日の伝票
+                string denNo = copySlip("10002", true);
                 torrelio.BASV0210 form = open(denNo);
                 ((TabControl)form.getControl("ext_info")).SelectedTab = (TabPage)form.getControl("tab_file");
                 BaseGrid files = (BaseGrid)form.getControl("grdList_f2");
@@ -381,7 +379,7 @@ namespace BASV0210.Tests
                 // 共有ﾌｫﾙﾀﾞ作成: 置き場所の下に 処理年/得意先/伝票No を作って足す(二度押しても一つ)
                 ((Button)form.getControl("btnCreateFolder1")).PerformClick();
                 ((Button)form.getControl("btnCreateFolder1")).PerformClick();
-                string slipFolder = share + "2024/C001_株式会社山田商事/" + denNo;
+                string slipFolder = share + DateTime.Today.Year + "/C001_株式会社山田商事/" + denNo;
                 Assert.True(Directory.Exists(slipFolder));
                 string[] expected = { "ファイル:" + file, "フォルダー:" + folder, "フォルダー:" + slipFolder };
                 Assert.Equal(expected, fileRows(files));
@@ -411,7 +409,7 @@ namespace BASV0210.Tests
         {
             // 明細補足(hsk2-v0210)では明細の代わりにラバーの補足明細が出る。SMS2 は下地の親行と子行2つを挟む
             setting("hsk2-v0210", "1");
-            string denNo = copySlip("10002");
+            string denNo = copySlip("10002", true);
             torrelio.BASV0210 form = open(denNo);
             BaseGrid hosoku = (BaseGrid)form.getControl("grdList_h");
             Assert.True(hosoku.Visible);

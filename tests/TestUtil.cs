@@ -56,6 +56,17 @@ namespace BASV0210.Tests
             return db(sql, null);
         }
 
+        /// <summary>試用の伝票 src を別の番号(today なら今日の日付)に複写する。消すのは呼出し元</summary>
+        public static string copySlip(string src, bool today)
+        {
+            string denNo = "7" + System.DateTime.Now.ToString("HHmmssff");
+            DbUtil.executeCommit("INSERT INTO t_den SELECT (jsonb_populate_record(NULL::t_den, to_jsonb(d) || jsonb_build_object('den_no', :d::text, 's_id', NULL)"
+                + " || CASE WHEN :t = '1' THEN jsonb_build_object('syori_ymd', current_date) ELSE '{}' END)).* FROM t_den d WHERE den_no = :s;"
+                + "INSERT INTO t_den_dtl SELECT (jsonb_populate_record(NULL::t_den_dtl, to_jsonb(d) || jsonb_build_object('den_no', :d::text))).* FROM t_den_dtl d WHERE den_no = :s",
+                k => k == "d" ? denNo : k == "t" ? (today ? "1" : "0") : src);
+            return denNo;
+        }
+
         /// <summary>次に開くモーダル画面 T を一度だけ操作する(前のテストで開いたままの同じ型の画面は見ない)</summary>
         public static Timer onDialog<T>(System.Action<T> action) where T : Form
         {

@@ -84,6 +84,9 @@ namespace torrelio
         {
             resetSession();
             thisForm.entryMode = EntryInf.MODE.NEW;
+            // 読んだ伝票のロックは複写した新しい伝票には掛けない
+            updateLocked = deleteLocked = false;
+            setLockButtons();
             nowCopyFlg = true;
             try
             {
