@@ -175,7 +175,7 @@ INSERT INTO t_den (den_no, mitsumori_mode, mitsumori_no, jucyu_flg, prc_sts, syo
  ('10002', '0', NULL, NULL, '20', '2024-04-10', NULL, 'C001', '株式会社山田商事', '1', '山田商事 第一倉庫', '', '0', '0', 10, '01', '01', 4500, 450, 4950, 4500),
  ('10003', '0', NULL, '1', '10', '2024-04-15', '2024-04-30', 'C002', '有限会社川口工業', NULL, '', '', '0', '0', 10, '01', '01', 25600, 2560, 28160, 25600),
  ('10004', '1', NULL, NULL, '10', '2024-04-20', NULL, 'C001', '株式会社山田商事', NULL, '', 'コピー用紙 年間見積', '0', '0', 10, '01', '01', 8400, 840, 9240, 8400);
-UPDATE t_den SET mitsu_kigen_ymd = '2024-05-20' WHERE den_no = '10004';
+UPDATE t_den SET mitsu_kigen_ymd = '2024-05-20', jucyu_gaku = 8400 WHERE den_no = '10004';
 INSERT INTO t_den_dtl (den_no, row_no, hin_cd, hin_nm, suryo, uri_tani, htanka, tanka, kingaku, zei_kbn, zei_rate, zeinuki_gaku, kazei_gaku) VALUES
  ('10001', 1, 'A100', 'コピー用紙 A4 500枚', 5, '冊', 450, 400, 2000, '0', 10, 2000, 2000),
  ('10001', 2, 'B300', '設置工事', 1, '式', 30000, 30000, 30000, '0', 10, 30000, 30000),
