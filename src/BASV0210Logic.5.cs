@@ -326,6 +326,7 @@ namespace torrelio {
                             , ControlUtil.TextKinds.DATE_SEP_EXIST, 10, "");
                     setListFieldString("grdList_spec", "spec_naiyo", rtn);
                 }
+                cform.Dispose();
             } else if ("codelist".Equals(target)) { // マスタの場合
                 setSessionLocalString("spec_mst_kbn"
                         , getListFieldString("grdList_spec", "spec_mst_kbn"));

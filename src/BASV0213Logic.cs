@@ -1450,6 +1450,7 @@ namespace torrelio
             frm.ShowDialog();
 
             aCdNm = frm.hanCd;
+            frm.Dispose();
 
             // An empty selection counts as cancelled, and the row is left untouched.
             if (string.Empty.Equals(aCdNm))

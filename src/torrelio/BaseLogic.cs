@@ -830,10 +830,20 @@ namespace torrelio
             runEvent(eventId, gridId);
         }
 
-        /// <summary>モーダル表示</summary>
+        /// <summary>
+        /// モーダル表示。閉じた画面はここ(画面のスレッド)で破棄する。呼出し元が後で読むのは画面のプロパティ(IsSelected など)だけ
+        /// (破棄しないとガベージコレクタのスレッドのファイナライザが破棄し、そこで描画に触れて落ちる)
+        /// </summary>
         public DialogResult showModal(BaseForm form)
         {
-            return form.ShowDialog(thisForm);
+            try
+            {
+                return form.ShowDialog(thisForm);
+            }
+            finally
+            {
+                form.Dispose();
+            }
         }
 
         /// <summary>帳票出力(binds は :p1, :p2 ... に渡る)</summary>
