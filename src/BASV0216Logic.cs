@@ -101,7 +101,7 @@ namespace torrelio
             {
                 // Nothing ticked: the user is told and false is returned before the work table is
                 // touched, so existing work rows are kept.
-                MessageUtil.showMessage("HMSVCOMN_29", new String[] { "ch項目を選択してください" } );
+                MessageUtil.showMessage("HMSVCOMN_29", new String[] { g.Columns[g.CheckboxId].HeaderText + "項目を選択してください" } );
                 return false;
             }
 

@@ -15,6 +15,7 @@ namespace BASV0210.Tests
     public class SlipDialogTests : IDisposable
     {
         private readonly List<string> messages = new List<string>();
+        private readonly List<string> texts = new List<string>();
         private readonly List<string> errors = new List<string>();
         private readonly List<string> sIds = new List<string>();
         private readonly List<string> slips = new List<string>();
@@ -24,7 +25,7 @@ namespace BASV0210.Tests
         {
             Program.setup();
             CodeUtil.clearAll();
-            MessageUtil.handler = (id, text, buttons) => { messages.Add(id); if (id == "HMSVCOMN_99") errors.Add(text); return buttons == MessageBoxButtons.YesNo ? DialogResult.Yes : DialogResult.OK; };
+            MessageUtil.handler = (id, text, buttons) => { messages.Add(id); texts.Add(text); if (id == "HMSVCOMN_99") errors.Add(text); return buttons == MessageBoxButtons.YesNo ? DialogResult.Yes : DialogResult.OK; };
         }
 
         /// <summary>試しに作った伝票と、その画面のワーク・履歴を消す</summary>
@@ -112,17 +113,46 @@ namespace BASV0210.Tests
             return (BaseGrid)form.getControl(id);
         }
 
+        /// <summary>セルをクリックして入力する(入力できないセルなら false)。チェックのセルはクリックで切り替わる</summary>
+        private static bool typeCell(BaseGrid g, int row, string col, string value)
+        {
+            g.CurrentCell = g.Rows[row].Cells[col];
+            if (g.CurrentCell.ReadOnly) return false;
+            if (g.CurrentCell is DataGridViewCheckBoxCell)
+            {
+                typeof(DataGridView).GetMethod("OnCellContentClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(g, new object[] { new DataGridViewCellEventArgs(g.CurrentCell.ColumnIndex, row) });
+            }
+            else
+            {
+                g.BeginEdit(true);
+                g.EditingControl.Text = value;
+            }
+            g.EndEdit();
+            return true;
+        }
+
         [Fact]
         public void printOptionsPrintTheTickedLinesAndTheHistoryCancelsTheIssue()
         {
             string denNo = copySlip("10001");
             torrelio.BASV0210 form = open(denNo);
             ((BaseComboBox)form.getControl("report_kind")).Value = "04";
+            BASV0216 dialog = null;
+            bool otherColsLocked = false, noneLeftOpen = false;
             onDialog<BASV0216>(d =>
             {
+                dialog = d;
                 BaseGrid g = grid(d, "grdList");
-                g.writeCellString(1, "checkbox", "");
+                // 全解除で何も選ばずに印刷すると印刷の列の見出しで知らせ、画面は開いたまま
+                click(d, "btnF04");
                 click(d, "btnF01");
+                noneLeftOpen = d.Visible;
+                // 印刷の列だけがクリックで切り替わる(他の列は入力できない)
+                otherColsLocked = !typeCell(g, 0, "hin_cd", "X");
+                typeCell(g, 0, "checkbox", "");
+                click(d, "btnF01");
+                if (d.Visible) click(d, "btnF12");
             });
 
             string file = System.IO.Path.Combine(ConfigUtil.getAppConfig("outputPath"), DateTime.Today.ToString("yyyy-MM-dd") + "_株式会社山田商事_" + denNo + ".xlsx");
@@ -131,6 +161,11 @@ namespace BASV0210.Tests
 
             string sId = form.baseLogic.getSessionString("s_id");
             Assert.Empty(errors);
+            Assert.Contains("印刷項目を選択してください", texts);
+            Assert.True(noneLeftOpen);
+            Assert.True(otherColsLocked);
+            // 閉じたダイアログは開いた画面のスレッドで破棄してある(ファイナライザに残さない)
+            Assert.True(dialog.IsDisposed);
             Assert.Equal("1", db("SELECT string_agg(row_no::text, ',') FROM w_print_sel WHERE s_id = :s::bigint", sId));
             // 帳票(BASR0211)の明細は選んだ 1 行目だけ
             using (ClosedXML.Excel.XLWorkbook book = new ClosedXML.Excel.XLWorkbook(file))
@@ -326,18 +361,17 @@ namespace BASV0210.Tests
         [Fact]
         public void allocationSplitsTheLineAmountAmongStaffAndMarksTheSlipChanged()
         {
-            torrelio.BASV0210 form = open(copySlip("10001"));
+            string denNo = copySlip("10001");
+            torrelio.BASV0210 form = open(denNo);
             form.grdList.CurrentCell = form.grdList.Rows[1].Cells["hin_cd"];
             string opened = null, diff = null;
             onDialog<BASV021E>(d =>
             {
                 opened = field(d, "hin_nm") + ":" + field(d, "kingaku");
                 BaseGrid g = grid(d, "grdList");
+                // 按分金額のセルに打ち込む(担当者の列は入力できない)
                 int t01 = g.getMatchRowNo("tan_cd", "T01"), t02 = g.getMatchRowNo("tan_cd", "T02");
-                g.writeCellString(t01, "kingaku", "18000");
-                g.raiseRowEvent(t01, "kingaku");
-                g.writeCellString(t02, "kingaku", "12000");
-                g.raiseRowEvent(t02, "kingaku");
+                if (!typeCell(g, t01, "tan_nm", "x") && typeCell(g, t01, "kingaku", "18000")) typeCell(g, t02, "kingaku", "12000");
                 diff = field(d, "sagaku");
                 click(d, "btnF01");
                 click(d, "btnF12");
@@ -352,6 +386,12 @@ namespace BASV0210.Tests
             Assert.Equal("0", form.grdList.readCellString(1, "link_no"));
             Assert.Equal("T01:18000,T02:12000", db("SELECT string_agg(tan_cd || ':' || kingaku::int, ',' ORDER BY tan_cd) FROM w_tan_anbun WHERE s_id = :s::bigint AND link_no = 0",
                 form.baseLogic.getSessionString("s_id")));
+
+            // 登録して読み直しても按分は伝票に残る
+            click(form, "btnF01");
+            torrelio.BASV0210 loaded = open(denNo);
+            Assert.Equal("T01:18000,T02:12000", db("SELECT string_agg(tan_cd || ':' || kingaku::int, ',' ORDER BY tan_cd) FROM w_tan_anbun WHERE s_id = :s::bigint AND link_no = 0",
+                loaded.baseLogic.getSessionString("s_id")));
         }
 
         [Fact]

@@ -582,12 +582,11 @@ namespace torrelio
             }
         }
 
-        /// <summary>主グリッドに行追加を許すか</summary>
+        /// <summary>主グリッドに行追加を許すか(列の入力可否は定義の readonly のまま: チェック列・入力列は入力できる)</summary>
         public void setGridAddMode(bool addMode)
         {
             BaseGrid g = getGrid("grdList");
             g.AllowUserToAddRows = addMode;
-            g.ReadOnly = !addMode;
         }
 
         public void setListColVisible(string gridId, string[] cols, bool visible, bool keep)
