@@ -693,7 +693,7 @@ namespace BASV0210.Tests
                 Assert.Equal(quote.baseLogic.getSessionString("s_id"), db("SELECT s_id::text FROM t_den WHERE den_no = :d", denNo));
 
                 ((Button)quote.getControl("btnSF10")).PerformClick();
-                Assert.Contains("HMSVCOMN_30", messages);
+                Assert.Contains("HMSVCOMN_31", messages);
                 Assert.Equal("0|0|0", db("SELECT (SELECT count(*) FROM t_den WHERE den_no = :d) || '|' || (SELECT count(*) FROM t_den_dtl WHERE den_no = :d)"
                     + " || '|' || (SELECT count(*) FROM t_mitsu_genka WHERE den_no = :d)", denNo));
                 Assert.Equal(EntryInf.MODE.NEW, quote.entryMode);

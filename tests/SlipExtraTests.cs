@@ -21,6 +21,7 @@ namespace BASV0210.Tests
     public class SlipExtraTests : IDisposable
     {
         private readonly List<string> messages = new List<string>();
+        private readonly List<string> texts = new List<string>();
         private readonly List<string> errors = new List<string>();
         private readonly List<string> sIds = new List<string>();
         private readonly List<string> slips = new List<string>();
@@ -30,7 +31,7 @@ namespace BASV0210.Tests
         {
             Program.setup();
             CodeUtil.clearAll();
-            MessageUtil.handler = (id, text, buttons) => { messages.Add(id); if (id == "HMSVCOMN_99") errors.Add(text); return buttons == MessageBoxButtons.YesNo ? DialogResult.Yes : DialogResult.OK; };
+            MessageUtil.handler = (id, text, buttons) => { messages.Add(id); texts.Add(text); if (id == "HMSVCOMN_99") errors.Add(text); return buttons == MessageBoxButtons.YesNo ? DialogResult.Yes : DialogResult.OK; };
         }
 
         /// <summary>試しに作った伝票と、その画面のワークを消す</summary>
@@ -315,7 +316,8 @@ namespace BASV0210.Tests
                 form.baseLogic.setFieldString("report_kind", "05");
                 ((Button)form.getControl("btnF02")).PerformClick();
                 Assert.Empty(errors);
-                Assert.Contains("HMSVCOMN_01", messages);
+                // 送る前の確かめと送った後の知らせ
+                Assert.Equal(new[] { "FAXを送信します。よろしいですか？", "送信しました。" }, texts.Where(t => t.Contains("送信")).ToArray());
                 Assert.Equal("03-1111-2223:納品書_" + denNo + ".pdf:%PDF",
                     db("SELECT fax_no || ':' || file_name || ':' || convert_from(substr(file_image, 1, 4), 'UTF8') FROM t_fax_req WHERE den_no = :d", denNo));
                 Assert.Equal("0", db("SELECT count(*) FROM w_fax_atch WHERE s_id = :s::bigint", form.baseLogic.getSessionString("s_id")));

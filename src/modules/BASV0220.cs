@@ -80,7 +80,7 @@ namespace torrelio
         protected override bool checkPrepareSaveCustom()
         {
             if (getListFieldEntryCount("grdList") > 0) return true;
-            MessageUtil.showMessage("HMSVCOMN_01");
+            MessageUtil.showMessage("HMSVCOMN_05");
             return false;
         }
 

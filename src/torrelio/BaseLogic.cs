@@ -392,7 +392,7 @@ namespace torrelio
         {
             if (!"".Equals(getFieldString(codeId)) && "".Equals(getFieldString(nameId)))
             {
-                MessageUtil.showMessage("HMSVCOMN_20", title);
+                MessageUtil.showMessage("HMSVCOMN_21", title);
                 focusField(codeId);
                 return false;
             }
@@ -621,7 +621,7 @@ namespace torrelio
         {
             BaseGrid g = getGrid(gridId);
             if (g == null || g.CurrentCell == null || g.Rows[g.CurrentCell.RowIndex].IsNewRow) return false;
-            if (confirm && MessageUtil.showMessage("HMSVCOMN_15") != DialogResult.OK) return false;
+            if (confirm && MessageUtil.showMessage("HMSVCOMN_16") != DialogResult.OK) return false;
             int rowNo = g.CurrentCell.RowIndex;
             g.Rows.RemoveAt(rowNo);
             setChangeFlg(true);
@@ -672,7 +672,7 @@ namespace torrelio
             }
             if (g.gridDef.HasAttribute("loaded")) runEvent(g.gridDef.GetAttribute("loaded"), gridId);
             if (keepPosition && pos < g.RowCount) g.focusCell(pos, g.getShowFields().Count > 0 ? (string)g.getShowFields()[0] : "");
-            if (showEmptyMessage && rows.Count == 0) MessageUtil.showMessage("HMSVCOMN_01");
+            if (showEmptyMessage && rows.Count == 0) MessageUtil.showMessage("HMSVCOMN_05");
         }
 
         /// <summary>グリッドの行選択・ダブルクリック</summary>

@@ -311,7 +311,7 @@ namespace torrelio
         {
             if (deleteLocked || thisForm.entryMode != EntryInf.MODE.Upd) return false;
             if (!checkPrepareDeleteCustom()) return false;
-            if (MessageUtil.showMessage("HMSVCOMN_30") != DialogResult.OK) return false;
+            if (MessageUtil.showMessage("HMSVCOMN_31") != DialogResult.OK) return false;
             updateScriptCommit("delete");
             thisForm.IsUpdated = true;
             setChangeFlg(false);
