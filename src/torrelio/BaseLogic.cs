@@ -399,10 +399,24 @@ namespace torrelio
             return true;
         }
 
+        /// <summary>項目の見出し: 「項目ID_label」のラベル、無ければ項目の左に並ぶラベル、どちらも無ければ項目ID</summary>
         private string fieldTitle(string id)
         {
             string label = getFieldString(id + "_label");
+            if ("".Equals(label)) label = leftLabelText(thisForm.getControl(id));
             return "".Equals(label) ? id : label;
+        }
+
+        /// <summary>同じ親の中で、項目と高さが重なり項目より左にある一番近いラベルの文字(無ければ "")</summary>
+        private static string leftLabelText(Control c)
+        {
+            Label near = null;
+            if (c == null || c.Parent == null) return "";
+            foreach (Control l in c.Parent.Controls)
+            {
+                if (l is Label && l.Left < c.Left && l.Top < c.Bottom && l.Bottom > c.Top && (near == null || l.Left > near.Left)) near = (Label)l;
+            }
+            return near == null ? "" : near.Text.Trim();
         }
 
         public void setTitle(string title)
