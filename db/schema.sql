@@ -562,12 +562,16 @@ CREATE TABLE IF NOT EXISTS w_den_cont (
     PRIMARY KEY (s_id, rireki_seq)
 );
 
--- 梱包(BASV0219): 伝票画面(s_id)の梱包(pack_seq, pack_seq_c)と、梱包に入れる明細(row_no)の数量
+-- 梱包(梱包タブ・BASV0219): 伝票画面(s_id)の梱包(pack_seq, pack_seq_c。形態・寸法・容積・重量)と、梱包に入れる明細(row_no)の数量
 CREATE TABLE IF NOT EXISTS w_den_pack (
     s_id              bigint NOT NULL,
     pack_seq          integer NOT NULL,
     pack_seq_c        integer NOT NULL DEFAULT 0,
     konpo_keijyo      varchar(10),
+    konpo_size_l      numeric(9,2),
+    konpo_size_w      numeric(9,2),
+    konpo_size_h      numeric(9,2),
+    konpo_volume      numeric(12,3),
     pack_net_weight   numeric(10,2),
     pack_gross_weight numeric(10,2),
     PRIMARY KEY (s_id, pack_seq, pack_seq_c)

@@ -425,35 +425,48 @@ namespace BASV0210.Tests
         [Fact]
         public void packingLinkPutsALinesQuantityIntoThePickedPackage()
         {
-            torrelio.BASV0210 form = open(copySlip("10001"));
+            string denNo = copySlip("10001");
+            torrelio.BASV0210 form = open(denNo);
             string sId = form.baseLogic.getSessionString("s_id");
-            // 梱包タブの梱包(伝票画面のワーク)
-            DbUtil.executeCommit("INSERT INTO w_den_pack (s_id, pack_seq, konpo_keijyo) VALUES (:s::bigint, 1, 'C'), (:s::bigint, 2, 'C')", k => sId);
+            // 梱包タブの入力行(＊)で梱包を二つ足す(形態と寸法、容積はロジックが計算する)
             ((TabControl)form.getControl("ext_info")).SelectedTab = (TabPage)form.getControl("tab_pack");
-            string remain = null, linked = null;
+            BaseGrid slipPacks = grid(form, "grdList_pack");
+            foreach (int i in new[] { 0, 1 })
+            {
+                inputLine(slipPacks, i, "konpo_keijyo", "C");
+                foreach (string c in new[] { "konpo_size_l", "konpo_size_w", "konpo_size_h" }) inputLine(slipPacks, i, c, i == 0 ? "500" : "200");
+            }
+            string remain = null, linked = null, packs = null;
             onDialog<BASV0219>(p =>
             {
-                BaseGrid lines = grid(p, "grdList_m"), packs = grid(p, "grdList_pack");
+                BaseGrid lines = grid(p, "grdList_m"), pack = grid(p, "grdList_pack");
+                packs = string.Join(",", Enumerable.Range(0, pack.RowCount).Select(i => pack.readCellString(i, "pack_no") + ":" + pack.readCellString(i, "konpo_keijyo")));
+                // 分割が空なら見出しで知らせる
+                click(p, "btnLinkAddMulti");
                 lines.CurrentCell = lines.Rows[0].Cells["hin_cd"];
-                packs.CurrentCell = packs.Rows[1].Cells["pack_no"];
+                pack.CurrentCell = pack.Rows[1].Cells["pack_no"];
                 click(p, "btnLinkAdd");
                 remain = lines.readCellString(0, "suryo");
-                linked = grid(p, "grdList_link").readCellString(0, "pack_no") + ":" + packs.readCellString(1, "link_cnt");
+                linked = grid(p, "grdList_link").readCellString(0, "pack_no") + ":" + pack.readCellString(1, "link_cnt");
                 click(p, "btnF12");
             });
 
             click(form, "btnPackLink");
 
             Assert.Empty(errors);
+            Assert.Equal("125.000,8.000", db("SELECT string_agg(konpo_volume::text, ',' ORDER BY pack_seq) FROM w_den_pack WHERE s_id = :s::bigint", sId));
+            Assert.Equal("1:C,2:C", packs);
+            Assert.Contains("分割を入力してください。", texts);
             Assert.Equal("0", remain);
             Assert.Equal("2:1", linked);
             Assert.Equal("2:1:5", db("SELECT pack_seq || ':' || row_no || ':' || suryo::int FROM w_pack_link WHERE s_id = :s::bigint", sId));
-            // 伝票の梱包タブ: 対応付けの前に読んだ梱包、登録して読み直すと付けた明細の数と数量
-            BaseGrid slipPacks = grid(form, "grdList_pack");
-            Assert.Equal("1:C:0,2:C:0", string.Join(",", Enumerable.Range(0, slipPacks.RowCount).Select(i => slipPacks.readCellString(i, "pack_no") + ":" + slipPacks.readCellString(i, "konpo_keijyo") + ":" + slipPacks.readCellString(i, "link_cnt"))));
+            // 伝票の梱包タブ: 登録して読み直すと梱包と付けた明細の数と数量
             click(form, "btnF01");
             Assert.Empty(errors);
-            Assert.Equal("2:1:5", slipPacks.readCellString(1, "pack_no") + ":" + slipPacks.readCellString(1, "link_cnt") + ":" + slipPacks.readCellString(1, "link_suryo").Split('.')[0]);
+            BaseGrid loaded = grid(open(denNo), "grdList_pack");
+            Assert.Equal("1:C:0,2:C:1", string.Join(",", Enumerable.Range(0, loaded.RowCount).Where(i => !loaded.Rows[i].IsNewRow)
+                .Select(i => loaded.readCellString(i, "pack_no") + ":" + loaded.readCellString(i, "konpo_keijyo") + ":" + loaded.readCellString(i, "link_cnt"))));
+            Assert.Equal("5", loaded.readCellString(1, "link_suryo").Split('.')[0]);
         }
 
         [Fact]
