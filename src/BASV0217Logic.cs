@@ -35,6 +35,8 @@ namespace torrelio
             setGroupVisible("sei-wei", shiwake && !"1".Equals(CodeUtil.getName("99", "sei-nv-wei")));
             setGroupVisible("sei-rpk", shiwake && !"1".Equals(CodeUtil.getName("99", "sei-nv-rpk")));
             setGroupVisible("uri-v-nk", !"1".Equals(CodeUtil.getName("99", "uri-nv-nk")));
+            // 一行目の納期の欄(panel1 の baseTextBox1)はどこからも読まれず、入れた日付が行に戻らない。行に戻る納期の欄(nonyu_ymd)だけを出す
+            setFieldVisible("panel1", false);
             // The mitsu-den group shows only when the form's uri_mitsu_view field is not "1" and
             // the uri-mitsu code is "1".
             setGroupVisible("mitsu-den", !"1".Equals(getFieldString("uri_mitsu_view")) && "1".Equals(CodeUtil.getName("99", "uri-mitsu")));

@@ -200,14 +200,18 @@ namespace BASV0210.Tests
         [Fact]
         public void specDetailOpensWithTheLineAndReturnsItsRemarksAndDate()
         {
-            torrelio.BASV0210 form = open(copySlip("10001"));
+            string denNo = copySlip("10001");
+            torrelio.BASV0210 form = open(denNo);
             BaseGrid lines = form.grdList;
             lines.writeCellString(1, "meisai_biko2", "既存の設計伝達");
             lines.CurrentCell = lines.Rows[1].Cells["hin_cd"];
             string opened = null;
+            bool oneDateField = false;
             onDialog<BASV0217>(d =>
             {
                 opened = field(d, "meisai_biko2");
+                // 納期の欄は行に戻る nonyu_ymd の一つだけ
+                oneDateField = d.getControl("nonyu_ymd").Visible && !d.getControl("baseTextBox1").Visible;
                 d.baseLogic.setFieldString("meisai_biko", "壁面取付");
                 d.baseLogic.setFieldString("nonyu_ymd", "20240620");
                 click(d, "btnF01");
@@ -221,6 +225,10 @@ namespace BASV0210.Tests
             Assert.Equal("既存の設計伝達", lines.readCellString(1, "meisai_biko2"));
             Assert.Equal("20240620", lines.readCellString(1, "nonyu_ymd"));
             Assert.Equal("", lines.readCellString(0, "meisai_biko"));
+            Assert.True(oneDateField);
+            // 登録すると行の納期は伝票の明細に残る
+            click(form, "btnF01");
+            Assert.Equal("2024-06-20", db("SELECT nonyu_ymd::text FROM t_den_dtl WHERE den_no = :d AND row_no = 2", denNo));
         }
 
         [Fact]
