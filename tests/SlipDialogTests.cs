@@ -15,6 +15,7 @@ namespace BASV0210.Tests
     public class SlipDialogTests : IDisposable
     {
         private readonly List<string> messages = new List<string>();
+        private readonly List<string> texts = new List<string>();
         private readonly List<string> errors = new List<string>();
         private readonly List<string> sIds = new List<string>();
         private readonly List<string> slips = new List<string>();
@@ -24,7 +25,7 @@ namespace BASV0210.Tests
         {
             Program.setup();
             CodeUtil.clearAll();
-            MessageUtil.handler = (id, text, buttons) => { messages.Add(id); if (id == "HMSVCOMN_99") errors.Add(text); return buttons == MessageBoxButtons.YesNo ? DialogResult.Yes : DialogResult.OK; };
+            MessageUtil.handler = (id, text, buttons) => { messages.Add(id); texts.Add(text); if (id == "HMSVCOMN_99") errors.Add(text); return buttons == MessageBoxButtons.YesNo ? DialogResult.Yes : DialogResult.OK; };
         }
 
         /// <summary>試しに作った伝票と、その画面のワーク・履歴を消す</summary>
@@ -109,17 +110,46 @@ namespace BASV0210.Tests
             return (BaseGrid)form.getControl(id);
         }
 
+        /// <summary>セルをクリックして入力する(入力できないセルなら false)。チェックのセルはクリックで切り替わる</summary>
+        private static bool typeCell(BaseGrid g, int row, string col, string value)
+        {
+            g.CurrentCell = g.Rows[row].Cells[col];
+            if (g.CurrentCell.ReadOnly) return false;
+            if (g.CurrentCell is DataGridViewCheckBoxCell)
+            {
+                typeof(DataGridView).GetMethod("OnCellContentClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(g, new object[] { new DataGridViewCellEventArgs(g.CurrentCell.ColumnIndex, row) });
+            }
+            else
+            {
+                g.BeginEdit(true);
+                g.EditingControl.Text = value;
+            }
+            g.EndEdit();
+            return true;
+        }
+
         [Fact]
         public void printOptionsPrintTheTickedLinesAndTheHistoryCancelsTheIssue()
         {
             string denNo = copySlip("10001");
             torrelio.BASV0210 form = open(denNo);
             ((BaseComboBox)form.getControl("report_kind")).Value = "04";
+            BASV0216 dialog = null;
+            bool otherColsLocked = false, noneLeftOpen = false;
             onDialog<BASV0216>(d =>
             {
+                dialog = d;
                 BaseGrid g = grid(d, "grdList");
-                g.writeCellString(1, "checkbox", "");
+                // 全解除で何も選ばずに印刷すると印刷の列の見出しで知らせ、画面は開いたまま
+                click(d, "btnF04");
                 click(d, "btnF01");
+                noneLeftOpen = d.Visible;
+                // 印刷の列だけがクリックで切り替わる(他の列は入力できない)
+                otherColsLocked = !typeCell(g, 0, "hin_cd", "X");
+                typeCell(g, 0, "checkbox", "");
+                click(d, "btnF01");
+                if (d.Visible) click(d, "btnF12");
             });
 
             string file = System.IO.Path.Combine(ConfigUtil.getAppConfig("outputPath"), DateTime.Today.ToString("yyyy-MM-dd") + "_株式会社山田商事_" + denNo + ".xlsx");
@@ -128,6 +158,11 @@ namespace BASV0210.Tests
 
             string sId = form.baseLogic.getSessionString("s_id");
             Assert.Empty(errors);
+            Assert.Contains("印刷項目を選択してください", texts);
+            Assert.True(noneLeftOpen);
+            Assert.True(otherColsLocked);
+            // 閉じたダイアログは開いた画面のスレッドで破棄してある(ファイナライザに残さない)
+            Assert.True(dialog.IsDisposed);
             Assert.Equal("1", db("SELECT string_agg(row_no::text, ',') FROM w_print_sel WHERE s_id = :s::bigint", sId));
             // 帳票(BASR0211)の明細は選んだ 1 行目だけ
             using (ClosedXML.Excel.XLWorkbook book = new ClosedXML.Excel.XLWorkbook(file))
@@ -162,14 +197,18 @@ namespace BASV0210.Tests
         [Fact]
         public void specDetailOpensWithTheLineAndReturnsItsRemarksAndDate()
         {
-            torrelio.BASV0210 form = open(copySlip("10001"));
+            string denNo = copySlip("10001");
+            torrelio.BASV0210 form = open(denNo);
             BaseGrid lines = form.grdList;
             lines.writeCellString(1, "meisai_biko2", "既存の設計伝達");
             lines.CurrentCell = lines.Rows[1].Cells["hin_cd"];
             string opened = null;
+            bool oneDateField = false;
             onDialog<BASV0217>(d =>
             {
                 opened = field(d, "meisai_biko2");
+                // 納期の欄は行に戻る nonyu_ymd の一つだけ
+                oneDateField = d.getControl("nonyu_ymd").Visible && !d.getControl("baseTextBox1").Visible;
                 d.baseLogic.setFieldString("meisai_biko", "壁面取付");
                 d.baseLogic.setFieldString("nonyu_ymd", "20240620");
                 click(d, "btnF01");
@@ -183,6 +222,10 @@ namespace BASV0210.Tests
             Assert.Equal("既存の設計伝達", lines.readCellString(1, "meisai_biko2"));
             Assert.Equal("20240620", lines.readCellString(1, "nonyu_ymd"));
             Assert.Equal("", lines.readCellString(0, "meisai_biko"));
+            Assert.True(oneDateField);
+            // 登録すると行の納期は伝票の明細に残る
+            click(form, "btnF01");
+            Assert.Equal("2024-06-20", db("SELECT nonyu_ymd::text FROM t_den_dtl WHERE den_no = :d AND row_no = 2", denNo));
         }
 
         [Fact]
@@ -323,18 +366,17 @@ namespace BASV0210.Tests
         [Fact]
         public void allocationSplitsTheLineAmountAmongStaffAndMarksTheSlipChanged()
         {
-            torrelio.BASV0210 form = open(copySlip("10001"));
+            string denNo = copySlip("10001");
+            torrelio.BASV0210 form = open(denNo);
             form.grdList.CurrentCell = form.grdList.Rows[1].Cells["hin_cd"];
             string opened = null, diff = null;
             onDialog<BASV021E>(d =>
             {
                 opened = field(d, "hin_nm") + ":" + field(d, "kingaku");
                 BaseGrid g = grid(d, "grdList");
+                // 按分金額のセルに打ち込む(担当者の列は入力できない)
                 int t01 = g.getMatchRowNo("tan_cd", "T01"), t02 = g.getMatchRowNo("tan_cd", "T02");
-                g.writeCellString(t01, "kingaku", "18000");
-                g.raiseRowEvent(t01, "kingaku");
-                g.writeCellString(t02, "kingaku", "12000");
-                g.raiseRowEvent(t02, "kingaku");
+                if (!typeCell(g, t01, "tan_nm", "x") && typeCell(g, t01, "kingaku", "18000")) typeCell(g, t02, "kingaku", "12000");
                 diff = field(d, "sagaku");
                 click(d, "btnF01");
                 click(d, "btnF12");
@@ -349,6 +391,12 @@ namespace BASV0210.Tests
             Assert.Equal("0", form.grdList.readCellString(1, "link_no"));
             Assert.Equal("T01:18000,T02:12000", db("SELECT string_agg(tan_cd || ':' || kingaku::int, ',' ORDER BY tan_cd) FROM w_tan_anbun WHERE s_id = :s::bigint AND link_no = 0",
                 form.baseLogic.getSessionString("s_id")));
+
+            // 登録して読み直しても按分は伝票に残る
+            click(form, "btnF01");
+            torrelio.BASV0210 loaded = open(denNo);
+            Assert.Equal("T01:18000,T02:12000", db("SELECT string_agg(tan_cd || ':' || kingaku::int, ',' ORDER BY tan_cd) FROM w_tan_anbun WHERE s_id = :s::bigint AND link_no = 0",
+                loaded.baseLogic.getSessionString("s_id")));
         }
 
         [Fact]
@@ -382,35 +430,48 @@ namespace BASV0210.Tests
         [Fact]
         public void packingLinkPutsALinesQuantityIntoThePickedPackage()
         {
-            torrelio.BASV0210 form = open(copySlip("10001"));
+            string denNo = copySlip("10001");
+            torrelio.BASV0210 form = open(denNo);
             string sId = form.baseLogic.getSessionString("s_id");
-            // 梱包タブの梱包(伝票画面のワーク)
-            DbUtil.executeCommit("INSERT INTO w_den_pack (s_id, pack_seq, konpo_keijyo) VALUES (:s::bigint, 1, 'C'), (:s::bigint, 2, 'C')", k => sId);
+            // 梱包タブの入力行(＊)で梱包を二つ足す(形態と寸法、容積はロジックが計算する)
             ((TabControl)form.getControl("ext_info")).SelectedTab = (TabPage)form.getControl("tab_pack");
-            string remain = null, linked = null;
+            BaseGrid slipPacks = grid(form, "grdList_pack");
+            foreach (int i in new[] { 0, 1 })
+            {
+                inputLine(slipPacks, i, "konpo_keijyo", "C");
+                foreach (string c in new[] { "konpo_size_l", "konpo_size_w", "konpo_size_h" }) inputLine(slipPacks, i, c, i == 0 ? "500" : "200");
+            }
+            string remain = null, linked = null, packs = null;
             onDialog<BASV0219>(p =>
             {
-                BaseGrid lines = grid(p, "grdList_m"), packs = grid(p, "grdList_pack");
+                BaseGrid lines = grid(p, "grdList_m"), pack = grid(p, "grdList_pack");
+                packs = string.Join(",", Enumerable.Range(0, pack.RowCount).Select(i => pack.readCellString(i, "pack_no") + ":" + pack.readCellString(i, "konpo_keijyo")));
+                // 分割が空なら見出しで知らせる
+                click(p, "btnLinkAddMulti");
                 lines.CurrentCell = lines.Rows[0].Cells["hin_cd"];
-                packs.CurrentCell = packs.Rows[1].Cells["pack_no"];
+                pack.CurrentCell = pack.Rows[1].Cells["pack_no"];
                 click(p, "btnLinkAdd");
                 remain = lines.readCellString(0, "suryo");
-                linked = grid(p, "grdList_link").readCellString(0, "pack_no") + ":" + packs.readCellString(1, "link_cnt");
+                linked = grid(p, "grdList_link").readCellString(0, "pack_no") + ":" + pack.readCellString(1, "link_cnt");
                 click(p, "btnF12");
             });
 
             click(form, "btnPackLink");
 
             Assert.Empty(errors);
+            Assert.Equal("125.000,8.000", db("SELECT string_agg(konpo_volume::text, ',' ORDER BY pack_seq) FROM w_den_pack WHERE s_id = :s::bigint", sId));
+            Assert.Equal("1:C,2:C", packs);
+            Assert.Contains("分割を入力してください。", texts);
             Assert.Equal("0", remain);
             Assert.Equal("2:1", linked);
             Assert.Equal("2:1:5", db("SELECT pack_seq || ':' || row_no || ':' || suryo::int FROM w_pack_link WHERE s_id = :s::bigint", sId));
-            // 伝票の梱包タブ: 対応付けの前に読んだ梱包、登録して読み直すと付けた明細の数と数量
-            BaseGrid slipPacks = grid(form, "grdList_pack");
-            Assert.Equal("1:C:0,2:C:0", string.Join(",", Enumerable.Range(0, slipPacks.RowCount).Select(i => slipPacks.readCellString(i, "pack_no") + ":" + slipPacks.readCellString(i, "konpo_keijyo") + ":" + slipPacks.readCellString(i, "link_cnt"))));
+            // 伝票の梱包タブ: 登録して読み直すと梱包と付けた明細の数と数量
             click(form, "btnF01");
             Assert.Empty(errors);
-            Assert.Equal("2:1:5", slipPacks.readCellString(1, "pack_no") + ":" + slipPacks.readCellString(1, "link_cnt") + ":" + slipPacks.readCellString(1, "link_suryo").Split('.')[0]);
+            BaseGrid loaded = grid(open(denNo), "grdList_pack");
+            Assert.Equal("1:C:0,2:C:1", string.Join(",", Enumerable.Range(0, loaded.RowCount).Where(i => !loaded.Rows[i].IsNewRow)
+                .Select(i => loaded.readCellString(i, "pack_no") + ":" + loaded.readCellString(i, "konpo_keijyo") + ":" + loaded.readCellString(i, "link_cnt"))));
+            Assert.Equal("5", loaded.readCellString(1, "link_suryo").Split('.')[0]);
         }
 
         [Fact]

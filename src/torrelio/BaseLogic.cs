@@ -392,17 +392,31 @@ namespace torrelio
         {
             if (!"".Equals(getFieldString(codeId)) && "".Equals(getFieldString(nameId)))
             {
-                MessageUtil.showMessage("HMSVCOMN_20", title);
+                MessageUtil.showMessage("HMSVCOMN_21", title);
                 focusField(codeId);
                 return false;
             }
             return true;
         }
 
+        /// <summary>項目の見出し: 「項目ID_label」のラベル、無ければ項目の左に並ぶラベル、どちらも無ければ項目ID</summary>
         private string fieldTitle(string id)
         {
             string label = getFieldString(id + "_label");
+            if ("".Equals(label)) label = leftLabelText(thisForm.getControl(id));
             return "".Equals(label) ? id : label;
+        }
+
+        /// <summary>同じ親の中で、項目と高さが重なり項目より左にある一番近いラベルの文字(無ければ "")</summary>
+        private static string leftLabelText(Control c)
+        {
+            Label near = null;
+            if (c == null || c.Parent == null) return "";
+            foreach (Control l in c.Parent.Controls)
+            {
+                if (l is Label && l.Left < c.Left && l.Top < c.Bottom && l.Bottom > c.Top && (near == null || l.Left > near.Left)) near = (Label)l;
+            }
+            return near == null ? "" : near.Text.Trim();
         }
 
         public void setTitle(string title)
@@ -582,12 +596,11 @@ namespace torrelio
             }
         }
 
-        /// <summary>主グリッドに行追加を許すか</summary>
+        /// <summary>主グリッドに行追加を許すか(列の入力可否は定義の readonly のまま: チェック列・入力列は入力できる)</summary>
         public void setGridAddMode(bool addMode)
         {
             BaseGrid g = getGrid("grdList");
             g.AllowUserToAddRows = addMode;
-            g.ReadOnly = !addMode;
         }
 
         public void setListColVisible(string gridId, string[] cols, bool visible, bool keep)
@@ -622,7 +635,7 @@ namespace torrelio
         {
             BaseGrid g = getGrid(gridId);
             if (g == null || g.CurrentCell == null || g.Rows[g.CurrentCell.RowIndex].IsNewRow) return false;
-            if (confirm && MessageUtil.showMessage("HMSVCOMN_15") != DialogResult.OK) return false;
+            if (confirm && MessageUtil.showMessage("HMSVCOMN_16") != DialogResult.OK) return false;
             int rowNo = g.CurrentCell.RowIndex;
             g.Rows.RemoveAt(rowNo);
             setChangeFlg(true);
@@ -673,7 +686,7 @@ namespace torrelio
             }
             if (g.gridDef.HasAttribute("loaded")) runEvent(g.gridDef.GetAttribute("loaded"), gridId);
             if (keepPosition && pos < g.RowCount) g.focusCell(pos, g.getShowFields().Count > 0 ? (string)g.getShowFields()[0] : "");
-            if (showEmptyMessage && rows.Count == 0) MessageUtil.showMessage("HMSVCOMN_01");
+            if (showEmptyMessage && rows.Count == 0) MessageUtil.showMessage("HMSVCOMN_05");
         }
 
         /// <summary>グリッドの行選択・ダブルクリック</summary>
@@ -832,10 +845,20 @@ namespace torrelio
             runEvent(eventId, gridId);
         }
 
-        /// <summary>モーダル表示</summary>
+        /// <summary>
+        /// モーダル表示。閉じた画面はここ(画面のスレッド)で破棄する。呼出し元が後で読むのは画面のプロパティ(IsSelected など)だけ
+        /// (破棄しないとガベージコレクタのスレッドのファイナライザが破棄し、そこで描画に触れて落ちる)
+        /// </summary>
         public DialogResult showModal(BaseForm form)
         {
-            return form.ShowDialog(thisForm);
+            try
+            {
+                return form.ShowDialog(thisForm);
+            }
+            finally
+            {
+                form.Dispose();
+            }
         }
 
         /// <summary>帳票出力(binds は :p1, :p2 ... に渡る)</summary>
