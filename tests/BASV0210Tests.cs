@@ -49,6 +49,7 @@ namespace BASV0210.Tests
             Assert.Equal("800", field(form, "zei_gaku"));
             Assert.Equal("9800", field(form, "zeikomi_gaku"));
             Assert.Equal("2400", field(form, "arari_gaku"));
+            Assert.True(shown(form.getControl("zeinuki_gaku")) && shown(form.getControl("zeikomi_gaku")) && shown(form.getControl("arari_gaku")));
 
             ((Button)form.getControl("btnF01")).PerformClick();
             string denNo = field(form, "den_no");
@@ -137,6 +138,7 @@ namespace BASV0210.Tests
             form.grdList.EditMode = DataGridViewEditMode.EditProgrammatically;
             form.grdList.CurrentCell = form.grdList.Rows[0].Cells["hin_cd"];
 
+            Assert.True(shown(form.getControl("btnSF07")));
             ((Button)form.getControl("btnSF07")).PerformClick();
             Assert.Equal("A100", form.grdList.readCellString(2, "hin_cd"));
             Assert.Equal("13000", field(form, "zeinuki_gaku"));

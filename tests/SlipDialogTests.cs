@@ -117,6 +117,7 @@ namespace BASV0210.Tests
         {
             string denNo = copySlip("10001");
             torrelio.BASV0210 form = open(denNo);
+            Assert.True(shown(form.getControl("grpReport")));
             ((BaseComboBox)form.getControl("report_kind")).Value = "04";
             onDialog<BASV0216>(d =>
             {
@@ -154,6 +155,7 @@ namespace BASV0210.Tests
                 state = g.readCellString(0, "cancel_nm");
                 click(h, "btnF12");
             });
+            Assert.True(shown(form.getControl("btnViewOutputHisx")));
             click(form, "btnViewOutputHisx");
 
             Assert.Equal("解除", state);
@@ -178,6 +180,7 @@ namespace BASV0210.Tests
                 click(d, "btnF01");
             });
 
+            Assert.True(shown(form.getControl("btnSF04")));
             click(form, "btnSF04");
 
             Assert.Empty(errors);
@@ -215,6 +218,7 @@ namespace BASV0210.Tests
                 click(d, "btnF12");
             });
 
+            Assert.True(shown(form.getControl("btnSF02")));
             click(form, "btnSF02");
 
             Assert.Empty(errors);
@@ -288,6 +292,7 @@ namespace BASV0210.Tests
                 click(a, "btnF12");
             });
 
+            Assert.True(shown(form.getControl("btnSF03")));
             click(form, "btnSF03");
 
             Assert.Empty(errors);
@@ -314,6 +319,7 @@ namespace BASV0210.Tests
                 click(c, "btnF12");
             });
 
+            Assert.True(shown(form.getControl("btnViewSummary")));
             click(form, "btnViewSummary");
 
             Assert.Empty(errors);
@@ -343,6 +349,7 @@ namespace BASV0210.Tests
                 click(d, "btnF12");
             });
 
+            Assert.True(shown(form.getControl("btnSF11")));
             click(form, "btnSF11");
 
             Assert.Empty(errors);

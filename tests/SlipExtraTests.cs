@@ -154,7 +154,7 @@ namespace BASV0210.Tests
             setting("sp-v0210-r", "1");
             string plus = copySlip("10001");
             torrelio.BASV0210 form = open(plus);
-            Assert.True(form.getControl("btnMinusDen").Visible);
+            Assert.True(shown(form.getControl("btnMinusDen")));
 
             ((Button)form.getControl("btnMinusDen")).PerformClick();
 

@@ -25,6 +25,16 @@ namespace BASV0210.Tests
             grid.raiseRowEvent(row, col);
         }
 
+        /// <summary>項目が画面で見えるか(表示されていて、画面までのどの親の表示域にも収まる)</summary>
+        public static bool shown(Control c)
+        {
+            for (; c.Parent != null; c = c.Parent)
+            {
+                if (!c.Visible || !c.Parent.ClientRectangle.Contains(c.Bounds)) return false;
+            }
+            return true;
+        }
+
         public static string field(BaseForm form, string id)
         {
             return form.baseLogic.getFieldString(id);

@@ -16,6 +16,8 @@ namespace torrelio
         protected BaseButton btnF01, btnF03, btnF08, btnF09, btnF10, btnF12, btnSF05, btnSF06, btnSF10, btnCopy;
         protected BaseLabel listCount;
         public BaseGrid grdList;
+        /// <summary>合計欄(splitContainer2)を画面に合わせたか</summary>
+        private bool splitLaidOut = false;
 
         /// <summary>ロジック</summary>
         protected RegistStdLogic logic;
@@ -28,7 +30,12 @@ namespace torrelio
             splitContainer2 = new SplitContainer { Name = "splitContainer2", Dock = DockStyle.Fill, Orientation = Orientation.Horizontal };
             grdList = new BaseGrid { Name = "grdList", Dock = DockStyle.Fill };
             splitContainer2.Panel1.Controls.Add(grdList);
+            // 明細と合計は設計時の大きさ(明細 125・合計 327)のまま置き、画面の最初のレイアウトで画面に合わせる。
+            // 派生画面のデザイナが合計欄の下端に固定した項目は、この大きさに対する位置で置かれている
+            splitContainer1.Panel2.SuspendLayout();
             splitContainer1.Panel2.Controls.Add(splitContainer2);
+            splitContainer2.Size = new Size(1184, 456);
+            splitContainer2.SplitterDistance = 125;
             pnlfooter = new Panel { Name = "pnlfooter", Dock = DockStyle.Bottom, Height = 32 };
             btnF01 = newButton(pnlfooter, "btnF01", "F1:登録", 0, 0, 80, (s, e) => logic.regist(false, false, false));
             btnF03 = newButton(pnlfooter, "btnF03", "F3:検索", 180, 0, 80, (s, e) => logic.searchEvent());
@@ -45,8 +52,42 @@ namespace torrelio
             pnlfooter.Controls.Add(listCount);
             Controls.Add(splitContainer1);
             Controls.Add(pnlfooter);
-            Load += (s, e) => run(() => logic.init());
+            Load += (s, e) =>
+            {
+                int totalHeight = splitContainer2.Panel2.Height;
+                run(() => logic.init());
+                // 表示するまで合計欄は設計時の高さのままにする(表示で隠れた項目の下端からの位置が測り直される)
+                if (splitLaidOut) return;
+                int listHeight = splitContainer2.SplitterDistance;
+                splitContainer2.Height += totalHeight - splitContainer2.Panel2.Height;
+                splitContainer2.SplitterDistance = listHeight;
+            };
             ResumeLayout(false);
+        }
+
+        /// <summary>派生画面のコンストラクタでのレイアウトで明細と合計を画面の大きさに合わせる</summary>
+        protected override void OnLayout(LayoutEventArgs levent)
+        {
+            base.OnLayout(levent);
+            if (!IsHandleCreated) layoutSplit();
+        }
+
+        /// <summary>
+        /// 画面を表示したら明細と合計を画面の大きさに合わせる(デザイナで作る画面)。
+        /// 表示で作られる合計欄は、隠れた項目の下端からの位置をその時の大きさで測り直すので、その後で合わせる
+        /// </summary>
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            if (Visible) layoutSplit();
+        }
+
+        /// <summary>明細と合計を画面の大きさに合わせる(一度だけ)</summary>
+        private void layoutSplit()
+        {
+            if (splitLaidOut) return;
+            splitLaidOut = true;
+            splitContainer1.Panel2.ResumeLayout(true);
         }
 
         /// <summary>見出しと項目 {ID, 見出し, 幅} を横に並べる(ID が _ymd で終わる項目は日付)。戻りは並べた右端の次の位置</summary>
