@@ -36,6 +36,10 @@ namespace torrelio
 			// Controls exist only after InitializeComponent, so the logic is created after it and
 			// receives a fully built form.
 			InitializeComponent();
+            // 行と件数は文字の高さが収まる高さにする(他の一覧と同じ行高 24)。ＭＳ ゴシックの無い環境では置き換えの
+            // フォントの行が高く、収まらない文字は描かれない
+            this.grdList.RowTemplate.Height = 24;
+            this.lbl_listCount1.Height = 18;
             //初期化クラス
             this.logic = new BASV0211Logic(this);
 		}

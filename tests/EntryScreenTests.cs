@@ -134,6 +134,21 @@ namespace BASV0210.Tests
             ((Button)form.getControl(id)).PerformClick();
         }
 
+        /// <summary>画面に描かれた範囲 r の暗い点の数(文字が描かれたか)</summary>
+        private static int ink(Control c, System.Drawing.Rectangle r)
+        {
+            using (System.Drawing.Bitmap b = new System.Drawing.Bitmap(c.Width, c.Height))
+            {
+                c.DrawToBitmap(b, new System.Drawing.Rectangle(0, 0, c.Width, c.Height));
+                int n = 0;
+                for (int x = r.Left + 2; x < r.Right - 2; x++)
+                {
+                    for (int y = r.Top + 2; y < r.Bottom - 2; y++) if (b.GetPixel(x, y).GetBrightness() < 0.4) n++;
+                }
+                return n;
+            }
+        }
+
         /// <summary>グリッドの行をダブルクリックする</summary>
         private static void doubleClick(BaseGrid grid, int row)
         {
@@ -153,19 +168,23 @@ namespace BASV0210.Tests
             Assert.True(form.getControl("btnF06").Visible && form.getControl("btnF06").Enabled);
 
             string sirCd = null, hacyuNo = null, listedNo = null, listedFlg = null;
-            int lines = 0;
+            int lines = 0, linesShown = 0, listInk = 0;
+            bool listShown = false;
             onDialog<BASV0211>(list =>
             {
                 onDialog<BASV0220>(po =>
                 {
                     sirCd = field(po, "sir_cd");
                     lines = po.grdList.RowCount;
+                    linesShown = shown(po.grdList) && shown(po.getControl("hacyu_gaku")) ? po.grdList.DisplayedRowCount(false) : 0;
                     click(po, "btnF01");
                     hacyuNo = field(po, "den_no");
                     click(po, "btnF12");
                 });
                 // 受注明細の2行目(A200)を選ぶと、その行だけの発注になる
                 BaseGrid grid = (BaseGrid)list.getControl("grdList");
+                listShown = shown(grid) && shown(list.getControl("lbl_listCount1"));
+                listInk = ink(grid, grid.GetCellDisplayRectangle(grid.Columns["hin_cd"].Index, 1, false));
                 doubleClick(grid, 1);
                 listedNo = grid.readCellString(1, "hacyu_no");
                 listedFlg = grid.readCellString(1, "hacyu_flg");
@@ -176,6 +195,9 @@ namespace BASV0210.Tests
             Assert.DoesNotContain("HMSVCOMN_99", messages);
             Assert.Equal("S02", sirCd);
             Assert.Equal(1, lines);
+            Assert.Equal(lines, linesShown);
+            Assert.True(listShown);
+            Assert.NotEqual(0, listInk);
             Assert.False(string.IsNullOrEmpty(hacyuNo));
             Assert.Equal(hacyuNo, listedNo);
             Assert.Equal("1", listedFlg);
@@ -249,12 +271,13 @@ namespace BASV0210.Tests
             torrelio.BASV0210 form = open(denNo);
 
             string nsNo = null, kbn = null, biko = null;
-            int lines = 0;
+            int lines = 0, linesShown = 0;
             onDialog<BASV0640>(ns =>
             {
                 kbn = field(ns, "ns_kbn");
                 biko = field(ns, "biko1");
                 lines = ns.grdList.RowCount;
+                linesShown = shown(ns.grdList) ? ns.grdList.DisplayedRowCount(false) : 0;
                 click(ns, "btnF01");
                 nsNo = field(ns, "ns_no");
                 click(ns, "btnF12");
@@ -265,6 +288,7 @@ namespace BASV0210.Tests
             Assert.Equal("1", kbn);
             Assert.Equal("売上 " + denNo, biko);
             Assert.Equal(2, lines);
+            Assert.Equal(lines, linesShown);
             Assert.Equal(denNo, db("SELECT uri_no FROM t_nyusyuko WHERE ns_no = :n", nsNo));
             Assert.Equal("19000", db("SELECT sum(kingaku) FROM t_nyusyuko_dtl WHERE ns_no = :n", nsNo));
         }

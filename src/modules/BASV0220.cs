@@ -17,6 +17,8 @@ namespace torrelio
         public BASV0220()
         {
             Text = "発注登録";
+            // 分割位置は画面の大きさに並べてから決める
+            PerformLayout();
             splitContainer1.SplitterDistance = 70;
             splitContainer2.SplitterDistance = 600;
             addFields(splitContainer1.Panel1, 10, new string[][] {

@@ -15,6 +15,8 @@ namespace torrelio
         public BASV0640()
         {
             Text = "入出庫登録";
+            // 分割位置は画面の大きさに並べてから決める
+            PerformLayout();
             splitContainer1.SplitterDistance = 70;
             splitContainer2.SplitterDistance = 600;
             int x = addFields(splitContainer1.Panel1, 10, new string[][] {
