@@ -93,11 +93,21 @@ namespace BASV0210.Tests
             // 処理日のカレンダーで 2019/09/30 を続けて2度クリック: 処理日に入り、変更イベントで税率が当時の 8% になる
             torrelio.BASV0210 form = open();
             DateTime day = new DateTime(2019, 9, 30);
+            int ink = 0;
             Timer pick = TestUtil.onDialog<CalendarForm>(c =>
             {
                 foreach (Control m in c.Controls)
                 {
                     if (!(m is MonthCalendar)) continue;
+                    // 日付の行(見出しと曜日の下の6行)に文字が描かれている
+                    using (System.Drawing.Bitmap b = new System.Drawing.Bitmap(m.Width, m.Height))
+                    {
+                        m.DrawToBitmap(b, new System.Drawing.Rectangle(0, 0, m.Width, m.Height));
+                        for (int y = 3 * m.Font.Height + 1; y < 8 * m.Font.Height; y++)
+                        {
+                            for (int x = 0; x < m.Width; x++) if (b.GetPixel(x, y).GetBrightness() < 0.4) ink++;
+                        }
+                    }
                     MethodInfo click = typeof(MonthCalendar).GetMethod("OnDateSelected", BindingFlags.Instance | BindingFlags.NonPublic);
                     click.Invoke(m, new object[] { new DateRangeEventArgs(day, day) });
                     ((MonthCalendar)m).SetDate(day);
@@ -107,6 +117,7 @@ namespace BASV0210.Tests
             ((Button)form.getControl("calendarButton2")).PerformClick();
             pick.Stop();
 
+            Assert.NotEqual(0, ink);
             Assert.Equal("20190930", form.baseLogic.getFieldString("syori_ymd"));
             Assert.Equal("8", form.baseLogic.getFieldString("zei_rate"));
             form.baseLogic.setChangeFlg(false);

@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
 
@@ -32,6 +33,7 @@ namespace torrelio
         {
             calendar.MaxSelectionCount = 1;
             calendar.DateSelected += calendar_DateSelected;
+            calendar.Paint += calendar_Paint;
             Controls.Add(calendar);
             ClientSize = calendar.Size;
             FormBorderStyle = FormBorderStyle.FixedToolWindow;
@@ -60,6 +62,33 @@ namespace torrelio
             }
             lastDate = e.Start;
             lastTick = Environment.TickCount;
+        }
+
+        /// <summary>
+        /// 日付と曜日を描く。Mono のカレンダーは日付の枠(高さはフォントの高さ)に文字の行が収まらないフォントでは
+        /// 何も描かないので、枠の中心で日付を調べて描き直す
+        /// </summary>
+        private void calendar_Paint(object sender, PaintEventArgs e)
+        {
+            int h = calendar.Font.Height, w = (int)Math.Ceiling(1.8 * h);
+            StringFormat center = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center };
+            DateTime first = DateTime.MinValue;
+            for (int i = 0; i < 42; i++)
+            {
+                Rectangle cell = new Rectangle(i % 7 * w, (i / 7 + 3) * h, w, h);
+                MonthCalendar.HitTestInfo hit = calendar.HitTest(cell.X + w / 2, cell.Y + h / 2);
+                if (hit.HitArea != MonthCalendar.HitArea.Date) continue;
+                if (first == DateTime.MinValue) first = hit.Time.AddDays(-i);
+                Color color = hit.Time == calendar.SelectionStart ? calendar.BackColor : calendar.ForeColor;
+                using (Brush brush = new SolidBrush(color)) e.Graphics.DrawString(hit.Time.Day.ToString(), calendar.Font, brush, cell, center);
+            }
+            for (int i = 0; i < 7 && first != DateTime.MinValue; i++)
+            {
+                using (Brush brush = new SolidBrush(calendar.TitleBackColor))
+                {
+                    e.Graphics.DrawString(first.AddDays(i).ToString("ddd"), calendar.Font, brush, new Rectangle(i * w, 2 * h, w, h), center);
+                }
+            }
         }
 
         /// <summary>Enter：選択、Esc：取消</summary>
