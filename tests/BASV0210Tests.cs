@@ -38,7 +38,7 @@ namespace BASV0210.Tests
             Assert.Equal("株式会社山田商事", field(form, "tok_nm"));
             Assert.Equal("山田商事 第一倉庫", field(form, "nonyu_nm"));
             // 登録に要る出庫場所は画面に出ている
-            Assert.True(form.getControl("loc_no").Visible);
+            Assert.True(shown(form.getControl("loc_no")));
             input(form, "loc_no", "01");
 
             // 新規行(＊)に入れた品番で行ができ、品名・単価・税率・原価が入る。A100 は得意先単価 400 で標準税率、F001 は軽減税率
@@ -52,6 +52,7 @@ namespace BASV0210.Tests
             Assert.Equal("800", field(form, "zei_gaku"));
             Assert.Equal("9800", field(form, "zeikomi_gaku"));
             Assert.Equal("2400", field(form, "arari_gaku"));
+            Assert.True(shown(form.getControl("zeinuki_gaku")) && shown(form.getControl("zeikomi_gaku")) && shown(form.getControl("arari_gaku")));
             form.grdList.writeCellString(1, "mark_flg", "1");
 
             ((Button)form.getControl("btnF01")).PerformClick();
@@ -155,6 +156,7 @@ namespace BASV0210.Tests
             form.grdList.EditMode = DataGridViewEditMode.EditProgrammatically;
             form.grdList.CurrentCell = form.grdList.Rows[0].Cells["hin_cd"];
 
+            Assert.True(shown(form.getControl("btnSF07")));
             ((Button)form.getControl("btnSF07")).PerformClick();
             Assert.Equal("A100", form.grdList.readCellString(2, "hin_cd"));
             Assert.Equal("13000", field(form, "zeinuki_gaku"));

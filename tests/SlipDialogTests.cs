@@ -134,6 +134,7 @@ namespace BASV0210.Tests
         {
             string denNo = copySlip("10001");
             torrelio.BASV0210 form = open(denNo);
+            Assert.True(shown(form.getControl("grpReport")));
             ((BaseComboBox)form.getControl("report_kind")).Value = "04";
             BASV0216 dialog = null;
             bool otherColsLocked = false, noneLeftOpen = false;
@@ -186,6 +187,7 @@ namespace BASV0210.Tests
                 state = g.readCellString(0, "cancel_nm");
                 click(h, "btnF12");
             });
+            Assert.True(shown(form.getControl("btnViewOutputHisx")));
             click(form, "btnViewOutputHisx");
 
             Assert.Equal("解除", state);
@@ -214,6 +216,7 @@ namespace BASV0210.Tests
                 click(d, "btnF01");
             });
 
+            Assert.True(shown(form.getControl("btnSF04")));
             click(form, "btnSF04");
 
             Assert.Empty(errors);
@@ -255,6 +258,7 @@ namespace BASV0210.Tests
                 click(d, "btnF12");
             });
 
+            Assert.True(shown(form.getControl("btnSF02")));
             click(form, "btnSF02");
 
             Assert.Empty(errors);
@@ -328,6 +332,7 @@ namespace BASV0210.Tests
                 click(a, "btnF12");
             });
 
+            Assert.True(shown(form.getControl("btnSF03")));
             click(form, "btnSF03");
 
             Assert.Empty(errors);
@@ -354,6 +359,7 @@ namespace BASV0210.Tests
                 click(c, "btnF12");
             });
 
+            Assert.True(shown(form.getControl("btnViewSummary")));
             click(form, "btnViewSummary");
 
             Assert.Empty(errors);
@@ -382,6 +388,7 @@ namespace BASV0210.Tests
                 click(d, "btnF12");
             });
 
+            Assert.True(shown(form.getControl("btnSF11")));
             click(form, "btnSF11");
 
             Assert.Empty(errors);
