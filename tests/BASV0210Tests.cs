@@ -54,12 +54,15 @@ namespace BASV0210.Tests
             Assert.Equal("2400", field(form, "arari_gaku"));
             Assert.True(shown(form.getControl("zeinuki_gaku")) && shown(form.getControl("zeikomi_gaku")) && shown(form.getControl("arari_gaku")));
             form.grdList.writeCellString(1, "mark_flg", "1");
+            // 確認済(sp-v0210-l)は押して登録すると伝票に残る
+            Assert.True(shown(form.getControl("chk_mng1_flg")));
+            ((CheckBox)form.getControl("chk_mng1_flg")).Checked = true;
 
             ((Button)form.getControl("btnF01")).PerformClick();
             string denNo = field(form, "den_no");
             Assert.NotEqual("", denNo);
             Assert.Equal(EntryInf.MODE.Upd, form.entryMode);
-            Assert.Equal("9800", db("SELECT zeikomi_gaku FROM t_den WHERE den_no = '" + denNo + "'"));
+            Assert.Equal("9800|1", db("SELECT zeikomi_gaku::int || '|' || mng1_flg FROM t_den WHERE den_no = '" + denNo + "'"));
             Assert.Equal("10|8", db("SELECT string_agg(zei_rate::int::text, '|' ORDER BY row_no) FROM t_den_dtl WHERE den_no = '" + denNo + "'"));
 
             // F9 は伝票No. に入れた番号を読む: 別の伝票の後に登録した伝票
