@@ -261,21 +261,34 @@ namespace BASV0210.Tests
         [Fact]
         public void splitButtonMakesOneOrderPerShipmentAndOnlyOnce()
         {
-            // 受注分割(uri-judiv)で分割できるステータス(区分 01 の koumoku4 '1')の受注。送品内訳は 2台を 5/10 と 5/20 に1台ずつ
-            setting("uri-judiv", "1");
+            // 分割できるステータス(区分 01 の koumoku4 '1' の手配中)にした 2台の受注。送品内訳(SF3)の F10 で 1台を 5/20 の出荷に分ける
             string order = copySlip("10003");
-            DbUtil.executeCommit("UPDATE t_den SET prc_sts = '15' WHERE den_no = :d; UPDATE t_den_dtl SET link_no = '0' WHERE den_no = :d;"
-                + "INSERT INTO t_den_work VALUES (:d, 'w_den_sohin', '[{\"link_no\": 0, \"uchi_seq\": 1, \"suryo\": 1, \"nonyu_ymd\": \"2024-05-10\", \"manual_flg\": \"\", \"syukka_flg\": \"\", \"uri_flg\": \"\"},"
-                + " {\"link_no\": 0, \"uchi_seq\": 2, \"suryo\": 1, \"nonyu_ymd\": \"2024-05-20\", \"manual_flg\": \"\", \"syukka_flg\": \"\", \"uri_flg\": \"\"}]')", k => order);
             torrelio.BASV0210 form = open(order);
+            form.baseLogic.setFieldString("prc_sts", "15");
+            ((Button)form.getControl("btnF01")).PerformClick();
+            onDialog<BASV021A>(a =>
+            {
+                onDialog<BASV021B>(b =>
+                {
+                    b.baseLogic.setFieldString("suryo", "1");
+                    b.baseLogic.setFieldString("nonyu_ymd", "20240520");
+                    ((Button)b.getControl("btnF01")).PerformClick();
+                });
+                BaseGrid list = (BaseGrid)a.getControl("grdList");
+                list.CurrentCell = list.Rows[0].Cells["hin_cd"];
+                ((Button)a.getControl("btnF10")).PerformClick();
+                ((Button)a.getControl("btnF12")).PerformClick();
+            });
+            ((Button)form.getControl("btnSF03")).PerformClick();
+            ((Button)form.getControl("btnF01")).PerformClick();
             Button button = (Button)form.getControl("jucyu_div_all_btn");
             Assert.True(button.Visible);
 
             button.PerformClick();
             slips.AddRange(DbUtil.select("SELECT den_no FROM t_den WHERE div_den_no = :d", k => order).Select(r => DbUtil.getDbString(r["den_no"])));
             Assert.Empty(errors);
-            // 出荷ごとに1枚の受注(1台 12800 円、外税 10%)。読み直した元の受注は分納割当済み
-            Assert.Equal("2024-05-10:A200:1.00:14080.00,2024-05-20:A200:1.00:14080.00",
+            // 出荷ごとに1枚の受注(1台 12800 円、外税 10%)。最初の出荷は残りの1台で元の納期のまま。読み直した元の受注は分納割当済み
+            Assert.Equal("2024-04-30:A200:1.00:14080.00,2024-05-20:A200:1.00:14080.00",
                 db("SELECT string_agg(h.nonyu_ymd || ':' || d.hin_cd || ':' || d.jucyu_su || ':' || h.zeikomi_gaku, ',' ORDER BY h.nonyu_ymd)"
                     + " FROM t_den h JOIN t_den_dtl d ON d.den_no = h.den_no WHERE h.div_den_no = :d AND h.jucyu_flg = '1'", order));
             Assert.Contains("BASV0210_26", messages);

@@ -23,8 +23,9 @@ namespace torrelio
         {
             SuspendLayout();
             ClientSize = new Size(1180, 700);
-            splitContainer1 = new SplitContainer { Name = "splitContainer1", Dock = DockStyle.Fill, Orientation = Orientation.Horizontal };
-            splitContainer2 = new SplitContainer { Name = "splitContainer2", Dock = DockStyle.Fill, Orientation = Orientation.Horizontal };
+            // 条件欄と件数の帯は画面の大きさによらず高さを保つ(残りが一覧)
+            splitContainer1 = new SplitContainer { Name = "splitContainer1", Dock = DockStyle.Fill, Orientation = Orientation.Horizontal, FixedPanel = FixedPanel.Panel1 };
+            splitContainer2 = new SplitContainer { Name = "splitContainer2", Dock = DockStyle.Fill, Orientation = Orientation.Horizontal, FixedPanel = FixedPanel.Panel1, SplitterDistance = 25 };
             grdList = new BaseGrid { Name = "grdList", Dock = DockStyle.Fill, ReadOnly = true, SelectionMode = DataGridViewSelectionMode.FullRowSelect };
             lbl_listCount = new BaseLabel { Name = "lbl_listCount", Location = new Point(1051, 6), AutoSize = true };
             grdList.CountObject = lbl_listCount;
@@ -35,9 +36,9 @@ namespace torrelio
             pnlfooter = new Panel { Name = "pnlfooter", Dock = DockStyle.Bottom, Height = 32 };
             btnF01 = newButton(pnlfooter, "btnF01", "F1:検索", 0, 0, 90, (s, e) => logic.search(true));
             btnF05 = newButton(pnlfooter, "btnF05", "F5:再表示", 365, 0, 90, (s, e) => logic.reloadList());
-            btnF06 = newButton(pnlfooter, "btnF06", "F6:新規", 465, 0, 90, (s, e) => logic.openRow(true));
+            btnF06 = newButton(pnlfooter, "btnF06", "F6:全選択", 465, 0, 90, (s, e) => logic.checkedAll(true));
             btnF09 = newButton(pnlfooter, "btnF09", "F9:選択", 740, 0, 90, (s, e) => logic.openRow(false));
-            btnF10 = newButton(pnlfooter, "btnF10", "F10:全選択", 820, 0, 90, (s, e) => logic.checkedAll(true));
+            btnF10 = newButton(pnlfooter, "btnF10", "F10:新規", 820, 0, 90, (s, e) => logic.openRow(true));
             btnF12 = newButton(pnlfooter, "btnF12", "F12:終了", 1080, 0, 90, (s, e) => logic.end());
             Controls.Add(splitContainer1);
             Controls.Add(pnlfooter);
