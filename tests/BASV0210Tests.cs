@@ -69,6 +69,8 @@ namespace BASV0210.Tests
             input(form, "den_no", "10001");
             ((Button)form.getControl("btnF09")).PerformClick();
             Assert.Equal("35200", field(form, "zeikomi_gaku"));
+            // 保存しない計は読んだ伝票の明細から(前の伝票の 12 のままにならない)
+            Assert.Equal("6", field(form, "suryo_kei"));
             input(form, "den_no", denNo);
             ((Button)form.getControl("btnF09")).PerformClick();
             Assert.Equal("C001", field(form, "tok_cd"));
