@@ -53,6 +53,8 @@ namespace BASV0210.Tests
             Assert.Equal("9800", field(form, "zeikomi_gaku"));
             Assert.Equal("2400", field(form, "arari_gaku"));
             Assert.True(shown(form.getControl("zeinuki_gaku")) && shown(form.getControl("zeikomi_gaku")) && shown(form.getControl("arari_gaku")));
+            // 明細は入れた2行と新規行(＊)が見える(ヘッダの高さはロジックの設計時の寸法をフォントに合わせる)
+            Assert.Equal(3, form.grdList.DisplayedRowCount(false));
             form.grdList.writeCellString(1, "mark_flg", "1");
             // 確認済(sp-v0210-l)は押して登録すると伝票に残る
             Assert.True(shown(form.getControl("chk_mng1_flg")));

@@ -55,7 +55,12 @@ namespace torrelio
             Load += (s, e) =>
             {
                 int totalHeight = splitContainer2.Panel2.Height;
+                // ヘッダ(splitContainer1)は画面の高さに合わせてから初期化する(ロジックが決めるヘッダの高さが縮められないように)
+                PerformLayout();
+                int headHeight = splitContainer1.SplitterDistance;
                 run(() => logic.init());
+                // ロジックが決めたヘッダの高さは設計時の寸法なので、フォントで拡大縮小した項目に合わせる
+                if (splitContainer1.SplitterDistance != headHeight) splitContainer1.SplitterDistance = (int)(splitContainer1.SplitterDistance * fontScale);
                 // 表示するまで合計欄は設計時の高さのままにする(表示で隠れた項目の下端からの位置が測り直される)
                 if (splitLaidOut) return;
                 int listHeight = splitContainer2.SplitterDistance;
@@ -63,6 +68,15 @@ namespace torrelio
                 splitContainer2.SplitterDistance = listHeight;
             };
             ResumeLayout(false);
+        }
+
+        /// <summary>デザイナの寸法に対する、フォントによる拡大縮小の縦の倍率</summary>
+        private float fontScale = 1;
+
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        {
+            if ((specified & BoundsSpecified.Height) != 0) fontScale *= factor.Height;
+            base.ScaleControl(factor, specified);
         }
 
         /// <summary>派生画面のコンストラクタでのレイアウトで明細と合計を画面の大きさに合わせる</summary>
