@@ -186,6 +186,9 @@ INSERT INTO t_den_dtl (den_no, row_no, hin_cd, hin_nm, suryo, uri_tani, htanka, 
  ('10004', 1, 'A100', 'コピー用紙 A4 500枚', 20, '冊', 450, 420, 8400, '0', 10, 8400, 8400);
 INSERT INTO t_den_dtl (den_no, row_no, hin_cd, hin_nm, jucyu_su, jucyu_zan, uri_tani, htanka, tanka, jucyu_gaku, zei_kbn, zei_rate, jucyu_zeinuki_gaku) VALUES
  ('10003', 1, 'A200', 'ステンレス棚 3段', 2, 2, '台', 12800, 12800, 25600, '0', 10, 25600);
+-- 受注 10003 の受注側の金額と税(外税 10%)
+UPDATE t_den SET jucyu_gaku = 25600, jucyu_soto_gaku = 2560, jucyu_zei_gaku = 2560, jucyu_zeikomi_gaku = 28160 WHERE den_no = '10003';
+UPDATE t_den_dtl SET jucyu_kazei_gaku = 25600 WHERE den_no = '10003';
 SELECT setval('den_no_seq', 10004);
 
 -- 検索画面 BASV8090 の試用コード: 支払条件(02、伝票入力の支払条件)、文言(56、見積入力の支払条件・備考など)

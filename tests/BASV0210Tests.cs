@@ -192,6 +192,21 @@ namespace BASV0210.Tests
             }
         }
         [Fact]
+        public void orderLineAddsItsTaxToTheOrderTotalsWhichAreKept()
+        {
+            // 受注 10003(A200 x2 = 25600、外税 10%)に A200 x1 を足すと受注側の消費税・税込が付き、登録で残る
+            string denNo = copySlip("10003", true);
+            torrelio.BASV0210 form = open(denNo);
+            typeCell(form.grdList, 1, "hin_cd", "A200");
+            typeCell(form.grdList, 1, "jucyu_su", "1");
+            Assert.Equal("38400|3840|42240", field(form, "jucyu_gaku") + "|" + field(form, "jucyu_zei_gaku") + "|" + field(form, "jucyu_zeikomi_gaku"));
+
+            ((Button)form.getControl("btnF01")).PerformClick();
+            Assert.Equal("3840|42240", db("SELECT jucyu_zei_gaku::int || '|' || jucyu_zeikomi_gaku::int FROM t_den WHERE den_no = :d", denNo));
+            Assert.Equal("42240", field(open(denNo), "jucyu_zeikomi_gaku"));
+            DbUtil.executeCommit("DELETE FROM t_den_dtl WHERE den_no = :d; DELETE FROM t_den WHERE den_no = :d", k => denNo);
+        }
+        [Fact]
         public void labelMarkIsToggledAndKeptWithTheSlip()
         {
             // 過去の日付の伝票は変えられない(sp-v0210-r)ので今日の日付の伝票で

@@ -797,7 +797,7 @@ namespace BASV0210.Tests
             Timer dialog = onDialog<torrelio.BASV0210>(f =>
             {
                 orderDen = field(f, "den_no");
-                shown = f.grdList.readCellString(0, "hin_cd") + ":" + f.grdList.readCellString(0, "jucyu_su");
+                shown = f.grdList.readCellString(0, "hin_cd") + ":" + f.grdList.readCellString(0, "jucyu_su") + ":" + field(f, "jucyu_zeikomi_gaku");
                 f.baseLogic.setChangeFlg(false);
                 f.Close();
             });
@@ -805,7 +805,8 @@ namespace BASV0210.Tests
             {
                 ((Button)quote.getControl("btnBASV0210")).PerformClick();
                 Assert.DoesNotContain("HMSVCOMN_99", messages);
-                Assert.Equal("A100:3", shown);
+                // 受注側の税込は見積の税込(1200 + 外税 120)
+                Assert.Equal("A100:3:1320", shown);
                 Assert.Equal("0|1|" + field(quote, "mitsumori_no") + "|A100:3:3:1200", db("SELECT h.mitsumori_mode || '|' || h.jucyu_flg || '|' || h.mitsumori_no || '|' || d.hin_cd"
                     + " || ':' || d.jucyu_su::int || ':' || d.jucyu_zan::int || ':' || d.jucyu_gaku::int FROM t_den h JOIN t_den_dtl d ON d.den_no = h.den_no WHERE h.den_no = :d", orderDen));
                 Assert.Equal("20", db("SELECT prc_sts FROM t_den WHERE den_no = :d", quoteDen));

@@ -287,9 +287,9 @@ namespace BASV0210.Tests
             button.PerformClick();
             slips.AddRange(DbUtil.select("SELECT den_no FROM t_den WHERE div_den_no = :d", k => order).Select(r => DbUtil.getDbString(r["den_no"])));
             Assert.Empty(errors);
-            // 出荷ごとに1枚の受注(1台 12800 円、外税 10%)。最初の出荷は残りの1台で元の納期のまま。読み直した元の受注は分納割当済み
-            Assert.Equal("2024-04-30:A200:1.00:14080.00,2024-05-20:A200:1.00:14080.00",
-                db("SELECT string_agg(h.nonyu_ymd || ':' || d.hin_cd || ':' || d.jucyu_su || ':' || h.zeikomi_gaku, ',' ORDER BY h.nonyu_ymd)"
+            // 出荷ごとに1枚の受注(1台 12800 円、外税 10%。売上側と受注側の税込)。最初の出荷は残りの1台で元の納期のまま。読み直した元の受注は分納割当済み
+            Assert.Equal("2024-04-30:A200:1.00:14080.00:14080.00,2024-05-20:A200:1.00:14080.00:14080.00",
+                db("SELECT string_agg(h.nonyu_ymd || ':' || d.hin_cd || ':' || d.jucyu_su || ':' || h.zeikomi_gaku || ':' || h.jucyu_zeikomi_gaku, ',' ORDER BY h.nonyu_ymd)"
                     + " FROM t_den h JOIN t_den_dtl d ON d.den_no = h.den_no WHERE h.div_den_no = :d AND h.jucyu_flg = '1'", order));
             Assert.Contains("BASV0210_26", messages);
 
