@@ -658,7 +658,7 @@ namespace torrelio
         }
 
         /// <summary>
-        /// グリッドを定義の select スクリプトで読み直す(件数は CountObject へ)
+        /// グリッドを定義の select スクリプトで読み直す(件数は CountObject へ。「件」は画面の見出し)
         /// </summary>
         public void searchGrid(string gridId, bool showEmptyMessage, bool keepPosition)
         {
@@ -675,7 +675,7 @@ namespace torrelio
                     if (row.ContainsKey(col.Name)) g.Rows[i].Cells[col.Name].Value = col is DataGridViewCheckBoxColumn ? (object)g.getCellChecked(row[col.Name]) : row[col.Name];
                 }
             }
-            if (g.CountObject != null) g.CountObject.Text = rows.Count.ToString("#,0") + "件";
+            if (g.CountObject != null) g.CountObject.Text = rows.Count.ToString("#,0");
             // 読んだ後の定義のイベント: 行ごと(grid の rowevent、その行がイベント行)、グリッドに一度(loaded)
             string rowEvent = g.gridDef.GetAttribute("rowevent");
             for (int i = 0; rowEvent.Length > 0 && i < g.RowCount; i++)
