@@ -53,7 +53,6 @@ namespace torrelio
         protected void addConditions(string[][] fields)
         {
             splitContainer1.SplitterDistance = 40;
-            splitContainer2.SplitterDistance = 25;
             int x = 10;
             foreach (string[] f in fields)
             {
