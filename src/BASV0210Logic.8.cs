@@ -525,6 +525,10 @@ namespace torrelio {
             string colId = oList.Columns[oList.CurrentCell.ColumnIndex].Name;
             // いきなり最初のラインでstart
             setListFieldFocus("grdList", rowIndex, "seq_no");
+            // 新規行(＊)からの貼り付けは、1行目の行を先に足す
+            if (oList.Rows[rowIndex].IsNewRow) {
+                oList.insertRow(rowIndex, 1);
+            }
             // 現在の合計行を数える
             int rowCount = oList.RowCount;
             int idx = 0;

@@ -91,6 +91,34 @@ namespace BASV0210.Tests
         }
 
         [Fact]
+        public void itemSearchFromTheNewRowPicksEveryTimeAndLeavesNoEmptyLine()
+        {
+            torrelio.BASV0212 form = open(new Hashtable { { "search_cd", "" } });
+            input(form, "tok_cd", "C002");
+            foreach (string hinCd in new[] { "A100", "A200" })
+            {
+                // 利用者と同じに新規行(＊)の品番で編集に入って F3 を押し、検索で品番を選ぶ
+                form.grdList.Focus();
+                form.grdList.CurrentCell = form.grdList.Rows[form.grdList.RowCount - 1].Cells["hin_cd"];
+                form.grdList.BeginEdit(true);
+                Application.DoEvents();
+                onDialog<BASV8010>(s =>
+                {
+                    ((Button)s.getControl("btnF01")).PerformClick();
+                    s.grdList.CurrentCell = s.grdList.Rows[s.grdList.getMatchRowNo("hin_cd", hinCd)].Cells["hin_cd"];
+                    ((Button)s.getControl("btnF09")).PerformClick();
+                });
+                Message msg = new Message();
+                typeof(Form).GetMethod("ProcessCmdKey", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(form, new object[] { msg, Keys.F3 });
+            }
+
+            Assert.DoesNotContain("HMSVCOMN_99", messages);
+            Assert.Equal(3, form.grdList.RowCount);
+            Assert.Equal("A100,A200", form.grdList.readCellString(0, "hin_cd") + "," + form.grdList.readCellString(1, "hin_cd"));
+        }
+
+        [Fact]
         public void quoteIsEnteredSavedWithANumberAndReloadedByIt()
         {
             torrelio.BASV0212 form = open(new Hashtable { { "search_cd", "" } });

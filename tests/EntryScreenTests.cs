@@ -169,7 +169,7 @@ namespace BASV0210.Tests
 
             string sirCd = null, hacyuNo = null, listedNo = null, listedFlg = null;
             int lines = 0, linesShown = 0, listInk = 0;
-            bool listShown = false;
+            bool listShown = false, reopened = false;
             onDialog<BASV0211>(list =>
             {
                 onDialog<BASV0220>(po =>
@@ -188,6 +188,9 @@ namespace BASV0210.Tests
                 doubleClick(grid, 1);
                 listedNo = grid.readCellString(1, "hacyu_no");
                 listedFlg = grid.readCellString(1, "hacyu_flg");
+                // 発注済の行は、二度目のダブルクリックでは発注画面を開かない
+                onDialog<BASV0220>(po => { reopened = true; click(po, "btnF12"); });
+                doubleClick(grid, 1);
                 click(list, "btnF12");
             });
             click(form, "btnF06");
@@ -201,6 +204,7 @@ namespace BASV0210.Tests
             Assert.False(string.IsNullOrEmpty(hacyuNo));
             Assert.Equal(hacyuNo, listedNo);
             Assert.Equal("1", listedFlg);
+            Assert.False(reopened);
             Assert.Equal("2", db("SELECT jucyu_row_no FROM t_hacyu_dtl WHERE hacyu_no = :h", hacyuNo));
             Assert.Equal("16000", db("SELECT hacyu_gaku FROM t_hacyu WHERE hacyu_no = :h", hacyuNo));
         }
@@ -378,6 +382,19 @@ namespace BASV0210.Tests
             Assert.Equal("13500", form.grdList.readCellString(1, "tanka"));
             Assert.Equal("27000", form.grdList.readCellString(1, "kingaku"));
             Assert.Equal("鋼材", db("SELECT genka_nm FROM w_genka WHERE s_id = (:s)::bigint", form.baseLogic.getSessionString("s_id")));
+
+            // 開き直すと読んだ行が編集できる状態で出て、そのまま登録しても内訳は残る
+            string shownNm = null;
+            onDialog<BASV0250>(g =>
+            {
+                g.grdList.Focus();
+                Application.DoEvents();
+                shownNm = g.grdList.EditingControl == null ? g.grdList.readCellString(0, "genka_nm") : g.grdList.EditingControl.Text;
+                click(g, "btnF01");
+            });
+            click(form, "btnF04");
+            Assert.Equal("鋼材", shownNm);
+            Assert.Equal("鋼材", db("SELECT genka_nm FROM w_genka WHERE s_id = (:s)::bigint", form.baseLogic.getSessionString("s_id")));
             form.baseLogic.setChangeFlg(false);
         }
 
@@ -421,7 +438,7 @@ namespace BASV0210.Tests
             string denNo = order();
             torrelio.BASV0210 form = open(denNo);
 
-            string shown = null;
+            string shown = null, tanNames = null, tanShown = null;
             onDialog<BASV0255>(p =>
             {
                 shown = field(p, "den_no");
@@ -429,6 +446,11 @@ namespace BASV0210.Tests
                 p.grdList.Rows.Add();
                 p.grdList.writeCellString(0, "koutei_nm", "溶接");
                 p.grdList.writeCellString(0, "yotei_ymd", "20240520");
+                // 担当は名前の一覧から選び(mono は選んだ項目の文字列をセルに入れる)、コードで持つ
+                DataGridViewComboBoxColumn tan = (DataGridViewComboBoxColumn)p.grdList.Columns["tan_cd"];
+                tanNames = string.Join(",", tan.Items.Cast<object>());
+                p.grdList.Rows[0].Cells["tan_cd"].Value = "佐藤 一郎";
+                tanShown = System.Convert.ToString(p.grdList.Rows[0].Cells["tan_cd"].FormattedValue);
                 click(p, "btnF01");
             });
             click(form, "btnF05");
@@ -436,6 +458,9 @@ namespace BASV0210.Tests
             Assert.DoesNotContain("HMSVCOMN_99", messages);
             Assert.Equal(denNo, shown);
             Assert.Equal("溶接", db("SELECT koutei_nm FROM w_seizou WHERE s_id = (:s)::bigint AND link_no = -1", form.baseLogic.getSessionString("s_id")));
+            Assert.Equal(",管理者,佐藤 一郎,鈴木 花子", tanNames);
+            Assert.Equal("佐藤 一郎", tanShown);
+            Assert.Equal("T01", db("SELECT tan_cd FROM w_seizou WHERE s_id = (:s)::bigint AND link_no = -1", form.baseLogic.getSessionString("s_id")));
         }
         #endregion
 

@@ -137,11 +137,16 @@ namespace BASV0210.Tests
             Assert.True(shown(form.getControl("grpReport")));
             ((BaseComboBox)form.getControl("report_kind")).Value = "04";
             BASV0216 dialog = null;
-            bool otherColsLocked = false, noneLeftOpen = false;
+            bool otherColsLocked = false, noneLeftOpen = false, firstTicked = false;
             onDialog<BASV0216>(d =>
             {
                 dialog = d;
                 BaseGrid g = grid(d, "grdList");
+                // 開いたときの1行目の印刷の列は、読んだとおりチェックありで編集に入る(最初のクリックで外れない)
+                g.Focus();
+                Application.DoEvents();
+                firstTicked = "True".Equals(System.Convert.ToString(g.Rows[0].Cells["checkbox"].EditedFormattedValue));
+                d.getControl("btnF04").Focus();
                 // 全解除で何も選ばずに印刷すると印刷の列の見出しで知らせ、画面は開いたまま
                 click(d, "btnF04");
                 click(d, "btnF01");
@@ -160,6 +165,7 @@ namespace BASV0210.Tests
             string sId = form.baseLogic.getSessionString("s_id");
             Assert.Empty(errors);
             Assert.Contains("印刷項目を選択してください", texts);
+            Assert.True(firstTicked);
             Assert.True(noneLeftOpen);
             Assert.True(otherColsLocked);
             // 閉じたダイアログは開いた画面のスレッドで破棄してある(ファイナライザに残さない)

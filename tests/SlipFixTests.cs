@@ -126,6 +126,13 @@ namespace BASV0210.Tests
                 Assert.DoesNotContain("HMSVCOMN_99", messages);
                 Assert.Equal(5, form.grdList.RowCount);
                 Assert.Equal(new[] { "A100", "B300", "F001", "A100" }, new[] { 0, 1, 2, 3 }.Select(i => form.grdList.readCellString(i, "hin_cd")));
+
+                // 新規行(＊)に貼ると、1行目からそれぞれ行になる
+                form.grdList.CurrentCell = form.grdList.Rows[4].Cells["hin_cd"];
+                Clipboard.SetText("A200\nF001");
+                ((Button)form.getControl("btnF08")).PerformClick();
+                Assert.Equal(7, form.grdList.RowCount);
+                Assert.Equal(new[] { "A200", "F001" }, new[] { 4, 5 }.Select(i => form.grdList.readCellString(i, "hin_cd")));
                 close(form);
             }
             finally

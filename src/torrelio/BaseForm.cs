@@ -67,7 +67,8 @@ namespace torrelio
             {
                 if (c is TextBoxBase || c is ComboBox || c is DataGridView || c is CheckBox)
                 {
-                    c.Enter += (s, a) => lastObject = ((Control)s).Name;
+                    // 読取専用の項目は入力項目でないので覚えない
+                    c.Enter += (s, a) => { if (!(s is TextBoxBase && ((TextBoxBase)s).ReadOnly)) lastObject = ((Control)s).Name; };
                 }
             }
         }

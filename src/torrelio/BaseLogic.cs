@@ -669,11 +669,14 @@ namespace torrelio
             g.Rows.Clear();
             foreach (Hashtable row in rows)
             {
-                int i = g.Rows.Add();
+                // 値を入れた行を足す(足した行の最初のセルは値の無いまま編集に入り、その値を書き戻す)
+                DataGridViewRow r = new DataGridViewRow();
+                r.CreateCells(g);
                 foreach (DataGridViewColumn col in g.Columns)
                 {
-                    if (row.ContainsKey(col.Name)) g.Rows[i].Cells[col.Name].Value = col is DataGridViewCheckBoxColumn ? (object)g.getCellChecked(row[col.Name]) : row[col.Name];
+                    if (row.ContainsKey(col.Name)) r.Cells[col.Index].Value = col is DataGridViewCheckBoxColumn ? (object)g.getCellChecked(row[col.Name]) : row[col.Name];
                 }
+                g.Rows.Add(r);
             }
             if (g.CountObject != null) g.CountObject.Text = rows.Count.ToString("#,0");
             // 読んだ後の定義のイベント: 行ごと(grid の rowevent、その行がイベント行)、グリッドに一度(loaded)

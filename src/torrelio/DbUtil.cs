@@ -206,10 +206,11 @@ namespace torrelio
 
         #region 変換
         /// <summary>
-        /// DB値を文字列に(null は空文字)
+        /// DB値・セル値を文字列に(null は空文字、チェックセルの bool はフラグの "1" か "")
         /// </summary>
         public static string getDbString(object o)
         {
+            if (o is bool) return ((bool)o) ? "1" : "";
             return (o == null || o is DBNull) ? "" : o.ToString();
         }
 
