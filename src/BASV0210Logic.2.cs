@@ -1417,6 +1417,7 @@ namespace torrelio
             {
                 setGroupVisible("record_ymd", true);
                 setFieldVisible("pnl_haiso", true); // 配送情報
+                thisForm.getControl("pnl_haiso").BringToFront(); // 納入先の枠(pnl_head_ld)の上に出す
                 setGroupVisible("sir_add", false); // 傭車
                 ((Panel)thisForm.getControl("pnl_juhaSync")).Top += 65;
                 setFieldVisible("pnl_juhaSync", true);

@@ -117,6 +117,14 @@ namespace torrelio
             base.setSessionLocalString("w_pack_net_weight", base.sqlNullValue(base.getListFieldString("grdList_pack", "pack_net_weight")));
             base.setSessionLocalString("w_pack_gross_weight", base.sqlNullValue(base.getListFieldString("grdList_pack", "pack_gross_weight")));
             base.updateScriptCommit("updatePack");
+            written();
+        }
+
+        /// <summary>呼出し元のワークに書いたことを返す(呼出し元は閉じた後に梱包を読み直す)。書いた入力は破棄の確認をしない</summary>
+        private void written()
+        {
+            thisForm.IsSelected = true;
+            setChangeFlg(false);
         }
 
         /// <summary>明細リンク行データを挿入</summary>
@@ -148,6 +156,7 @@ namespace torrelio
             base.setSessionLocalString("w_suryo", base.sqlNullValue(suryo));
             base.updateScriptCommit("insertLink");
 
+            written();
             refreshAll(true);
         }
 
@@ -168,6 +177,7 @@ namespace torrelio
                 base.setSessionLocalString("w_row_no", deleteKeyHs["row_no"].ToString());
                 base.updateScriptCommit("deleteLink");
             }
+            written();
             refreshAll(true);
         }
 
@@ -245,6 +255,7 @@ namespace torrelio
             }
 
             // All three grids are searched again only after every insert has been committed.
+            written();
             refreshAll(true);
         }
     }

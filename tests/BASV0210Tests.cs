@@ -274,7 +274,10 @@ namespace BASV0210.Tests
         public void allSalesSellsTheOrderBalance()
         {
             torrelio.BASV0210 form = open("10003");
-            ((Button)form.getControl("btnSF01")).PerformClick();
+            // 明細の上端のボタンは明細に隠れず、文字の入る高さで見える
+            Control button = form.getControl("btnSF01");
+            Assert.True(shown(button) && button.Bottom <= form.grdList.Top && button.Height >= button.Font.Height + 9);
+            ((Button)button).PerformClick();
             Assert.Equal("2", form.grdList.readCellString(0, "suryo"));
             Assert.Equal("25600", field(form, "zeinuki_gaku"));
 

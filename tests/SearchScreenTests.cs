@@ -221,6 +221,18 @@ namespace BASV0210.Tests
                 Assert.Equal("2", field(form, "sohin_no"));
                 Assert.Equal("山田商事 大阪支店", field(form, "sohin_nm"));
                 Assert.Equal("06-1234-5678", field(form, "sohin_tel_no"));
+
+                // 登録した伝票を読み直しても送品先は出る
+                input(form, "loc_no", "01");
+                inputLine(form.grdList, 0, "hin_cd", "A100");
+                inputLine(form.grdList, 0, "suryo", "1");
+                click(form, "btnF01");
+                string denNo = field(form, "den_no");
+                torrelio.BASV0210 loaded = open0210(new Hashtable { { "search_cd", "" }, { "den_no", denNo } });
+                string sohinNm = field(loaded, "sohin_nm");
+                DbUtil.executeCommit("DELETE FROM t_den_work WHERE den_no = :d; DELETE FROM t_den_dtl WHERE den_no = :d; DELETE FROM t_den WHERE den_no = :d", k => denNo);
+                Assert.NotEqual("", denNo);
+                Assert.Equal("山田商事 大阪支店", sohinNm);
             });
         }
 

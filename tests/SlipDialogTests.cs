@@ -466,6 +466,9 @@ namespace BASV0210.Tests
                 click(p, "btnLinkAdd");
                 remain = lines.readCellString(0, "suryo");
                 linked = grid(p, "grdList_link").readCellString(0, "pack_no") + ":" + pack.readCellString(1, "link_cnt");
+                // 重量は入れたときにワークへ書き、閉じるときに破棄の確認はしない
+                inputLine(pack, 0, "pack_net_weight", "10");
+                inputLine(pack, 0, "pack_gross_weight", "12");
                 click(p, "btnF12");
             });
 
@@ -478,6 +481,8 @@ namespace BASV0210.Tests
             Assert.Equal("0", remain);
             Assert.Equal("2:1", linked);
             Assert.Equal("2:1:5", db("SELECT pack_seq || ':' || row_no || ':' || suryo::int FROM w_pack_link WHERE s_id = :s::bigint", sId));
+            Assert.DoesNotContain("HMSVCOMN_10", messages);
+            Assert.Equal("10", slipPacks.readCellString(0, "pack_net_weight").Split('.')[0]);
             // 伝票の梱包タブ: 登録して読み直すと梱包と付けた明細の数と数量
             click(form, "btnF01");
             Assert.Empty(errors);
@@ -485,6 +490,7 @@ namespace BASV0210.Tests
             Assert.Equal("1:C:0,2:C:1", string.Join(",", Enumerable.Range(0, loaded.RowCount).Where(i => !loaded.Rows[i].IsNewRow)
                 .Select(i => loaded.readCellString(i, "pack_no") + ":" + loaded.readCellString(i, "konpo_keijyo") + ":" + loaded.readCellString(i, "link_cnt"))));
             Assert.Equal("5", loaded.readCellString(1, "link_suryo").Split('.')[0]);
+            Assert.Equal("10:12", loaded.readCellString(0, "pack_net_weight").Split('.')[0] + ":" + loaded.readCellString(0, "pack_gross_weight").Split('.')[0]);
         }
 
         [Fact]

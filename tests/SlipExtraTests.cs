@@ -296,6 +296,18 @@ namespace BASV0210.Tests
             button.PerformClick();
             Assert.Equal("BASV0210_66", messages[messages.Count - 1]);
             Assert.Equal("2", db("SELECT count(*) FROM t_den WHERE div_den_no = :d", order));
+
+            // 受注分割に切り替えたまま F10 で新規にしても切替えは残らず、新しい伝票が登録できる
+            ((CheckBox)form.getControl("div_op_flg")).Checked = true;
+            ((Button)form.getControl("btnF10")).PerformClick();
+            input(form, "tok_cd", "C001");
+            input(form, "loc_no", "01");
+            inputLine(form.grdList, 0, "hin_cd", "A100");
+            inputLine(form.grdList, 0, "suryo", "1");
+            ((Button)form.getControl("btnF01")).PerformClick();
+            Assert.DoesNotContain("BASV0210_19", messages);
+            Assert.NotEqual("", form.baseLogic.getFieldString("den_no"));
+            slips.Add(form.baseLogic.getFieldString("den_no"));
         }
 
         [Fact]

@@ -100,6 +100,39 @@ namespace BASV0210.Tests
         }
 
         [Fact]
+        public void deliverySlipOpensWithItsDeliveryFieldsAndTakesThePickedDelivery()
+        {
+            // README の配送伝票の切替え: uri-haiso を入れ、粗利の表示(uri-arari)を切る
+            setting("uri-haiso", "", "", "");
+            DbUtil.executeCommit("UPDATE m_code SET han_name = '0' WHERE kbn = '99' AND han_cd = 'uri-arari'", k => null);
+            CodeUtil.clearAll();
+            try
+            {
+                torrelio.BASV0210 form = open();
+                Assert.DoesNotContain("HMSVCOMN_99", messages);
+                Control haiso = form.getControl("pnl_haiso");
+                Assert.True(shown(haiso));
+                Assert.True(haiso.Parent.Controls.GetChildIndex(haiso) < haiso.Parent.Controls.GetChildIndex(form.getControl("pnl_head_ld")));
+                Timer pick = onDialog<BASV8070>(s =>
+                {
+                    ((Button)s.getControl("btnF01")).PerformClick();
+                    s.grdList.CurrentCell = s.grdList.Rows[s.grdList.getMatchRowNo("haiso_kanri_cd", "H02")].Cells["haiso_kanri_cd"];
+                    ((Button)s.getControl("btnF09")).PerformClick();
+                });
+                ((Button)form.getControl("searchButton1")).PerformClick();
+                pick.Stop();
+                Assert.Equal("H02", form.baseLogic.getFieldString("haiso_kanri_cd"));
+                close(form);
+            }
+            finally
+            {
+                setting("uri-haiso", null, null, null);
+                DbUtil.executeCommit("UPDATE m_code SET han_name = '1' WHERE kbn = '99' AND han_cd = 'uri-arari'", k => null);
+                CodeUtil.clearAll();
+            }
+        }
+
+        [Fact]
         public void pasteFromTheSecondRowGivesEveryLineItsOwnRow()
         {
             string before = CodeUtil.getName("99", "imp-v0210");

@@ -98,7 +98,7 @@ namespace torrelio
         }
 
         /// <summary>
-        /// 項目を既定値(DefaultValue)に戻す。keepStatic なら StaticMode の項目は残す
+        /// 項目を既定値(DefaultValue、チェックは外す)に戻す。keepStatic なら StaticMode の項目は残す
         /// </summary>
         protected void clearFields(bool keepStatic)
         {
@@ -116,6 +116,10 @@ namespace torrelio
                 else if (c is BaseGrid)
                 {
                     ((BaseGrid)c).Rows.Clear();
+                }
+                else if (c is CheckBox)
+                {
+                    ((CheckBox)c).Checked = false;
                 }
             }
         }

@@ -30,6 +30,16 @@ namespace torrelio
             splitContainer2 = new SplitContainer { Name = "splitContainer2", Dock = DockStyle.Fill, Orientation = Orientation.Horizontal };
             grdList = new BaseGrid { Name = "grdList", Dock = DockStyle.Fill };
             splitContainer2.Panel1.Controls.Add(grdList);
+            // 派生画面のデザイナが明細の上端に置いたボタン・枠が見えていれば、明細はその下から
+            splitContainer2.Panel1.Layout += (s, e) =>
+            {
+                int top = 0;
+                foreach (Control c in splitContainer2.Panel1.Controls)
+                {
+                    if (c != grdList && c.Visible) top = Math.Max(top, c.Bottom);
+                }
+                if (splitContainer2.Panel1.Padding.Top != top) splitContainer2.Panel1.Padding = new Padding(0, top, 0, 0);
+            };
             // 明細と合計は設計時の大きさ(明細 125・合計 327)のまま置き、画面の最初のレイアウトで画面に合わせる。
             // 派生画面のデザイナが合計欄の下端に固定した項目は、この大きさに対する位置で置かれている
             splitContainer1.Panel2.SuspendLayout();

@@ -21,12 +21,11 @@ namespace torrelio
             registCustom();
         }
 
-        /// <summary>F12: 変更の破棄を確認して閉じる(値は返さない)</summary>
+        /// <summary>F12: 変更の破棄を確認して閉じる(値は返さない。呼出し元のワークに書いた画面はそれを IsSelected で返す)</summary>
         public void procF12()
         {
             if (!confirmLost()) return;
             setChangeFlg(false);
-            thisForm.IsSelected = false;
             end();
         }
     }
