@@ -190,7 +190,18 @@ namespace torrelio
         /// <summary>F4:原価情報</summary>
         private void btnF04_Click(object sender, EventArgs e)
         {
-            try { ((BASV0212Logic)logic).editGenka(); }
+            try
+            {
+                // 原価情報(生産受注)は明細の数量を suryo で受けて返すので、見積の数量(jucyu_su)と合わせる
+                int row = grdList.CurrentCell == null || grdList.CurrentRow.IsNewRow ? -1 : grdList.CurrentCell.RowIndex;
+                if (row >= 0) grdList.writeCellString(row, "suryo", grdList.readCellString(row, "jucyu_su"));
+                ((BASV0212Logic)logic).editGenka();
+                if (row >= 0 && row < grdList.RowCount && grdList.readCellString(row, "suryo") != grdList.readCellString(row, "jucyu_su"))
+                {
+                    grdList.writeCellString(row, "jucyu_su", grdList.readCellString(row, "suryo"));
+                    grdList.raiseRowEvent(row, "jucyu_su");
+                }
+            }
             catch (Exception ex) { this.parseError(ex); }
         }
 

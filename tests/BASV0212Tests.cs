@@ -136,6 +136,8 @@ namespace BASV0210.Tests
             Assert.Equal("9000", field(form, "zeinuki_gaku"));
             Assert.Equal("800", field(form, "zei_gaku"));
             Assert.Equal("9800", field(form, "zeikomi_gaku"));
+            input(form, "title2", "第2期");
+            input(form, "sekkei_tan_cd", "T01");
 
             ((Button)form.getControl("btnF01")).PerformClick();
             Assert.DoesNotContain("HMSVCOMN_99", messages);
@@ -173,6 +175,9 @@ namespace BASV0210.Tests
                 Assert.Equal("9800|A100,F001|2024/06/01:分納1", field(reloaded, "zeikomi_gaku") + "|" + reloaded.grdList.readCellString(0, "hin_cd") + ","
                     + reloaded.grdList.readCellString(1, "hin_cd") + "|" + ((BaseGrid)reloaded.getControl("grdList_nouki")).readCellString(0, "noki") + ":"
                     + ((BaseGrid)reloaded.getControl("grdList_nouki")).readCellString(0, "biko"));
+                // 工事名称2・設計担当と、画面に無い得意先の住所も残る(複写にも)
+                Assert.Equal("第2期|T01|佐藤 一郎", field(reloaded, "title2") + "|" + field(reloaded, "sekkei_tan_cd") + "|" + field(reloaded, "sekkei_tan_nm"));
+                Assert.Equal("東京都千代田区千代田1-1", db("SELECT tok_addr1 FROM t_den WHERE mitsumori_mode = '1' AND mitsumori_no = :m", no));
             }
             deleteQuote(denNo);
             deleteQuote(copyDenNo);

@@ -432,6 +432,36 @@ namespace BASV0210.Tests
         }
 
         [Fact]
+        public void productionOrderQuoteLineGoesToTheCostScreenAndComesBackChanged()
+        {
+            // 見積の F4 は原価の設定(ju-entgen)で出る
+            setting("ju-entgen", "1", "");
+            setting("seisan-ju", "1", "");
+            torrelio.BASV0212 form = new torrelio.BASV0212 { initValues = new Hashtable { { "search_cd", "" }, { "mitsumori_no", "10004" } } };
+            form.Show();
+            Application.DoEvents();
+            form.grdList.CurrentCell = form.grdList.Rows[0].Cells["hin_cd"];
+
+            string shown = null;
+            onDialog<BASV0252>(g =>
+            {
+                shown = field(g, "hin_cd") + "|" + field(g, "suryo").Split('.')[0];
+                ((BaseTextBox)g.getControl("suryo")).Value = "3";
+                ((BaseTextBox)g.getControl("uri_tanka")).Value = "500";
+                g.raiseFieldEvent("uri_tanka");
+                click(g, "btnF01");
+            });
+            click(form, "btnF04");
+
+            Assert.DoesNotContain("HMSVCOMN_99", messages);
+            Assert.Equal("A100|20", shown);
+            Assert.Equal("3|500|1500", form.grdList.readCellString(0, "jucyu_su").Split('.')[0] + "|" + form.grdList.readCellString(0, "tanka").Split('.')[0]
+                + "|" + form.grdList.readCellString(0, "kingaku").Split('.')[0]);
+            form.baseLogic.setChangeFlg(false);
+            form.Close();
+        }
+
+        [Fact]
         public void productionStepsAreKeptWithTheSlipBeingEdited()
         {
             setting("ju-entsei", "1", "");

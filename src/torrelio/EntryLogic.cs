@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using ClosedXML.Excel;
@@ -20,6 +21,8 @@ namespace torrelio
         private bool deleteLocked = false;
         /// <summary>画面を開いたときのセッション(読込・新規・複写はここから始める)</summary>
         private Hashtable startSession = new Hashtable();
+        /// <summary>読んだ伝票の列で画面に項目の無いもの(見積の得意先住所など)。セッションに置き、複写でも残す</summary>
+        private List<string> recordKeys = new List<string>();
 
         public EntryLogic(BaseEntryForm _thisForm) : base(_thisForm)
         {
@@ -82,7 +85,14 @@ namespace torrelio
         /// <summary>複写(読み込んだ内容を新規の未登録データにする)</summary>
         protected virtual bool modeCopy()
         {
+            // 複写は画面に残る得意先などの値(読んだ伝票の列と、その後の検索が置いた値)を持ったまま
+            Hashtable kept = new Hashtable();
+            foreach (string key in recordKeys)
+            {
+                if (session.ContainsKey(key)) kept[key] = session[key];
+            }
             resetSession();
+            foreach (DictionaryEntry e in kept) session[e.Key] = e.Value;
             thisForm.entryMode = EntryInf.MODE.NEW;
             // 読んだ伝票のロックは複写した新しい伝票には掛けない
             updateLocked = deleteLocked = false;
@@ -144,9 +154,13 @@ namespace torrelio
                     return false;
                 }
                 resetSession();
+                recordKeys.Clear();
                 foreach (DictionaryEntry e in (Hashtable)rows[0])
                 {
                     setFieldString(e.Key.ToString(), getNullString(e.Value));
+                    if (thisForm.getControl(e.Key.ToString()) != null) continue;
+                    recordKeys.Add(e.Key.ToString());
+                    setSessionLocalString(e.Key.ToString(), getNullString(e.Value));
                 }
                 // 読んだ伝票のキーはセッションにも(スクリプトと子画面が den_no で使う)
                 if (((Hashtable)rows[0]).ContainsKey("den_no")) setSessionLocalString("den_no", getNullString(((Hashtable)rows[0])["den_no"]));

@@ -11,7 +11,7 @@ namespace torrelio
     /// </summary>
     /// <remarks>
     /// &lt;form id&gt;
-    ///   &lt;script id&gt;SQL&lt;/script&gt;
+    ///   &lt;script id&gt;SQL&lt;/script&gt;(from="画面ID" なら、その画面の定義の同じ ID のスクリプト)
     ///   &lt;grid id select save clear rowevent loaded&gt;&lt;column id title width kind readonly hidden format/&gt;&lt;/grid&gt;
     ///     (rowevent: 読んだ後に行ごとに起こすイベント、loaded: 読んだ後に一度起こすイベント)
     ///   &lt;event id="field" | id="grid.column" | id="name"&gt; select / dispatch / raise / sum 手順 &lt;/event&gt;
@@ -54,7 +54,7 @@ namespace torrelio
                     foreach (XmlElement e in doc.DocumentElement.ChildNodes.OfType<XmlElement>())
                     {
                         string id = e.GetAttribute("id");
-                        if (e.Name == "script") def.scripts[id] = e.InnerText;
+                        if (e.Name == "script") def.scripts[id] = e.HasAttribute("from") ? get(e.GetAttribute("from")).getScript(id) : e.InnerText;
                         else if (e.Name == "grid") def.grids[id] = e;
                         else if (e.Name == "event") def.events[id] = e;
                         else if (e.Name == "need") def.needs.AddRange(e.InnerText.Split(',').Select(n => n.Trim()));
