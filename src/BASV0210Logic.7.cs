@@ -157,6 +157,7 @@ namespace torrelio
                     // The line recalculation must run after all cells are written so amounts use
                     // the copied quantity and price.
                     checkFormEvent("calc_meisai");
+                    setChangeFlg(true);
                 }
             }
         }

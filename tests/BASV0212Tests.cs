@@ -269,11 +269,12 @@ namespace BASV0210.Tests
             string price = null, total = null;
             Timer dialog = onDialog<BASV0213>(d =>
             {
+                // 利用者と同じに新規行(＊)から入れる(分類の列はコンボに替わっている)
                 BaseGrid materials = (BaseGrid)d.getControl("grdList");
-                inputLine(materials, 0, "hin_cd", "A200");
-                inputLine(materials, 0, "jucyu_su", "2");
-                inputLine(materials, 1, "hin_cd", "A100");
-                inputLine(materials, 1, "jucyu_su", "10");
+                typeCell(materials, 0, "hin_cd", "A200");
+                typeCell(materials, 0, "jucyu_su", "2");
+                typeCell(materials, 1, "hin_cd", "A100");
+                typeCell(materials, 1, "jucyu_su", "10");
                 price = materials.readCellString(0, "tanka");
                 total = ((BaseForm)d).baseLogic.getFieldString("sum_tanka");
                 ((Button)d.getControl("btnF12")).PerformClick();
@@ -341,15 +342,19 @@ namespace BASV0210.Tests
             Timer master = null;
             Timer dialog = onDialog<BASV0213>(d =>
             {
+                // 品番を入れたまま(セルの編集中に) F11 を押す
                 BaseGrid materials = (BaseGrid)d.getControl("grdList");
-                inputLine(materials, 0, "hin_cd", "A200");
-                materials.setEventRowNo(0);
+                materials.Focus();
+                materials.CurrentCell = materials.Rows[0].Cells["hin_cd"];
+                materials.BeginEdit(true);
+                materials.EditingControl.Text = "A200";
                 master = onDialog<BASV1015>(m =>
                 {
                     listed = ((BaseGrid)m.getControl("grdList")).readCellString(0, "hin_nm") + "/" + ((BaseGrid)m.getControl("grdList")).RowCount;
                     m.Close();
                 });
-                ((Button)d.getControl("btnF11")).PerformClick();
+                typeof(Form).GetMethod("ProcessCmdKey", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(d, new object[] { new Message(), Keys.F11 });
                 ((BaseForm)d).baseLogic.setChangeFlg(false);
                 ((Button)d.getControl("btnF12")).PerformClick();
             });

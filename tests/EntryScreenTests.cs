@@ -457,6 +457,22 @@ namespace BASV0210.Tests
             Assert.Equal("A100|20", shown);
             Assert.Equal("3|500|1500", form.grdList.readCellString(0, "jucyu_su").Split('.')[0] + "|" + form.grdList.readCellString(0, "tanka").Split('.')[0]
                 + "|" + form.grdList.readCellString(0, "kingaku").Split('.')[0]);
+
+            // F10 は変えた明細の破棄を確かめ、読み直した見積の原価情報には捨てた売価が残らない
+            messages.Clear();
+            click(form, "btnF10");
+            Assert.Contains("HMSVCOMN_10", messages);
+            input(form, "mitsumori_no", "10004");
+            click(form, "btnF09");
+            form.grdList.CurrentCell = form.grdList.Rows[0].Cells["hin_cd"];
+            onDialog<BASV0252>(g =>
+            {
+                shown = field(g, "suryo").Split('.')[0] + "|" + field(g, "uri_tanka").Split('.')[0];
+                g.baseLogic.setChangeFlg(false);
+                click(g, "btnF12");
+            });
+            click(form, "btnF04");
+            Assert.Equal("20|420", shown);
             form.baseLogic.setChangeFlg(false);
             form.Close();
         }

@@ -153,6 +153,7 @@ namespace BASV0210.Tests
             string plus = copySlip("10001");
             torrelio.BASV0210 form = open(plus);
             Assert.True(shown(form.getControl("btnMinusDen")));
+            messages.Clear();
 
             ((Button)form.getControl("btnMinusDen")).PerformClick();
 
@@ -164,6 +165,11 @@ namespace BASV0210.Tests
             Assert.Equal("-35200", db("SELECT zeikomi_gaku::int FROM t_den WHERE den_no = :m", minus));
             Assert.Equal(db("SELECT string_agg(hin_cd || ':' || (-suryo)::text, ',' ORDER BY row_no) FROM t_den_dtl WHERE den_no = :p", plus),
                 db("SELECT string_agg(hin_cd || ':' || suryo::text, ',' ORDER BY row_no) FROM t_den_dtl WHERE den_no = :m", minus));
+            // 画面は登録したマイナス伝票を読み直して見せ、もう一度は赤伝処理も登録もできない
+            Assert.Equal(minus, field(form, "den_no"));
+            Assert.Contains("BASV0210_50", messages);
+            Assert.False(form.getControl("btnMinusDen").Visible);
+            Assert.False(form.getControl("btnF01").Enabled);
 
             // マイナス伝票のある元の伝票を読み直すと、ボタンは出ない。マイナス伝票は変更できない(削除はできる)
             Assert.False(open(plus).getControl("btnMinusDen").Visible);

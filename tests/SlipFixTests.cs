@@ -133,6 +133,27 @@ namespace BASV0210.Tests
         }
 
         [Fact]
+        public void rowCopiedToTheEndLeavesTheNewRowToTheNextSlipsTaxKind()
+        {
+            // 内税の得意先 C002 の行を SF7(uri-mcopy 1: 最後の行に複写)、F10 で外税の C001 の伝票にすると、外税で計算する
+            torrelio.BASV0210 form = open();
+            input(form, "tok_cd", "C002");
+            inputLine(form.grdList, 0, "hin_cd", "A100");
+            form.grdList.EditMode = DataGridViewEditMode.EditProgrammatically;
+            form.grdList.CurrentCell = form.grdList.Rows[0].Cells["hin_cd"];
+            ((Button)form.getControl("btnSF07")).PerformClick();
+            Assert.Equal("A100:A100", form.grdList.readCellString(0, "hin_cd") + ":" + form.grdList.readCellString(1, "hin_cd"));
+
+            ((Button)form.getControl("btnF10")).PerformClick();
+            form.grdList.EditMode = DataGridViewEditMode.EditOnEnter;
+            input(form, "tok_cd", "C001");
+            typeCell(form.grdList, 0, "hin_cd", "A100");
+            typeCell(form.grdList, 0, "suryo", "1");
+            Assert.Equal("400:40:440", field(form, "zeinuki_gaku") + ":" + field(form, "zei_gaku") + ":" + field(form, "zeikomi_gaku"));
+            close(form);
+        }
+
+        [Fact]
         public void pasteFromTheSecondRowGivesEveryLineItsOwnRow()
         {
             string before = CodeUtil.getName("99", "imp-v0210");

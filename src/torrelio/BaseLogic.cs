@@ -692,8 +692,9 @@ namespace torrelio
                 runEvent(rowEvent, gridId);
             }
             if (g.gridDef.HasAttribute("loaded")) runEvent(g.gridDef.GetAttribute("loaded"), gridId);
-            // WinForms と同じに、読んだグリッドは最初の行にカレントセルを置く(mono は置かないことがある)
-            if (g.CurrentCell == null && g.RowCount > 0 && g.getShowFields().Count > 0) g.CurrentCell = g.Rows[0].Cells[(string)g.getShowFields()[0]];
+            // WinForms と同じに、読んだグリッドは最初の行にカレントセルを置く(mono は置かないことがある)。
+            // 新規行(＊)には置かない(mono は編集中の新規行を列の入れ替えで作り直さない)
+            if (g.CurrentCell == null && rows.Count > 0 && g.getShowFields().Count > 0) g.CurrentCell = g.Rows[0].Cells[(string)g.getShowFields()[0]];
             if (keepPosition && pos < g.RowCount) g.focusCell(pos, g.getShowFields().Count > 0 ? (string)g.getShowFields()[0] : "");
             if (showEmptyMessage && rows.Count == 0) MessageUtil.showMessage("HMSVCOMN_05");
         }

@@ -294,9 +294,9 @@ namespace torrelio
         #region 登録・削除
         /// <summary>
         /// 登録: チェック、確認、1トランザクションでグリッド(saveBind)・save スクリプト、
-        /// 確定後に新キー、メッセージ、閉じるか再読込(新規継続なら新規)
+        /// 確定後に新キー、メッセージ、閉じるか再読込(新規継続なら新規。keepRecord なら登録したものを読み直す)
         /// </summary>
-        public bool regist(bool noConfirm, bool noMessage, bool noReload)
+        public bool regist(bool noConfirm, bool noMessage, bool keepRecord)
         {
             setInput();
             if (updateLocked) return false;
@@ -333,9 +333,8 @@ namespace torrelio
                 end();
                 return true;
             }
-            if (noReload) return true;
             settingPreUpdate();
-            if (isNew && isNewContinue()) modeNewCore();
+            if (isNew && isNewContinue() && !keepRecord) modeNewCore();
             else search();
             return true;
         }
