@@ -383,9 +383,10 @@ namespace BASV0210.Tests
             Timer search = null;
             Timer dialog = onDialog<BASV0213>(d =>
             {
+                // 1行目を入れた後、新規行(＊)に移って SF3 で選ぶ
                 BaseGrid materials = (BaseGrid)d.getControl("grdList");
-                materials.Rows.Add();
-                materials.setEventRowNo(0);
+                typeCell(materials, 0, "hin_cd", "A100");
+                materials.CurrentCell = materials.Rows[1].Cells["hin_nm"];
                 search = onDialog<BASV8012>(m =>
                 {
                     ((BaseTextBox)m.getControl("hin_nm")).Value = "ステンレス";
@@ -395,8 +396,8 @@ namespace BASV0210.Tests
                     ((Button)m.getControl("btnF09")).PerformClick();
                 });
                 ((Button)d.getControl("btnSF03")).PerformClick();
-                hinCd = materials.readCellString(0, "hin_cd");
-                hinNm = materials.readCellString(0, "hin_nm");
+                hinCd = materials.readCellString(0, "hin_cd") + "," + materials.readCellString(1, "hin_cd");
+                hinNm = materials.readCellString(1, "hin_nm");
                 ((BaseForm)d).baseLogic.setChangeFlg(false);
                 ((Button)d.getControl("btnF12")).PerformClick();
             });
@@ -404,7 +405,7 @@ namespace BASV0210.Tests
             {
                 form.grdList.CurrentCell = form.grdList.Rows[0].Cells["hin_nm"];
                 ((Button)form.getControl("btnF07")).PerformClick();
-                Assert.Equal("A200", hinCd);
+                Assert.Equal("A100,A200", hinCd);
                 Assert.Equal("ステンレス棚 3段", hinNm);
             }
             finally
