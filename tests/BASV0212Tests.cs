@@ -304,6 +304,24 @@ namespace BASV0210.Tests
         }
 
         [Fact]
+        public void emptyBreakdownOfALoadedQuoteKeepsTheLinesPrice()
+        {
+            // 試用の見積 10004(A100 x 20 @420)の行で拾い出しを開き、何も入れずに登録して戻る
+            torrelio.BASV0212 form = open(new Hashtable { { "search_cd", "" }, { "mitsumori_no", "10004" } });
+            Timer dialog = onDialog<BASV0213>(d => ((Button)d.getControl("btnF12")).PerformClick());
+            try
+            {
+                form.grdList.CurrentCell = form.grdList.Rows[0].Cells["hin_nm"];
+                ((Button)form.getControl("btnF07")).PerformClick();
+                Assert.Equal("420|8400", form.grdList.readCellString(0, "tanka").Split('.')[0] + "|" + form.grdList.readCellString(0, "kingaku").Split('.')[0]);
+            }
+            finally
+            {
+                dialog.Stop();
+            }
+        }
+
+        [Fact]
         public void unknownProductInTheBreakdownGetsNoCategoryOfTheLineBefore()
         {
             torrelio.BASV0212 form = savedQuote("B300", "1");
