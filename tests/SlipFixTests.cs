@@ -133,6 +133,32 @@ namespace BASV0210.Tests
         }
 
         [Fact]
+        public void typedItemCodeIsCheckedAgainstTheItemMaster()
+        {
+            // mhin-v0210: 明細に入れた品番は商品マスタに無ければ入力エラー
+            setting("mhin-v0210", "", "", "");
+            // 調べないと無い品番で品番検索が開くので、開いた検索は取り消す
+            Timer cancel = new Timer { Interval = 200 };
+            cancel.Tick += (s, e) => { foreach (Form f in Application.OpenForms) if (f.Modal) { f.Close(); return; } };
+            cancel.Start();
+            try
+            {
+                torrelio.BASV0210 form = open();
+                input(form, "tok_cd", "C001");
+                typeCell(form.grdList, 0, "hin_cd", "A100");
+                Assert.DoesNotContain("BASV0210_55", messages);
+                typeCell(form.grdList, 1, "hin_cd", "ZZZ9");
+                Assert.Contains("BASV0210_55", messages);
+                close(form);
+            }
+            finally
+            {
+                cancel.Stop();
+                setting("mhin-v0210", null, null, null);
+            }
+        }
+
+        [Fact]
         public void rowCopiedToTheEndLeavesTheNewRowToTheNextSlipsTaxKind()
         {
             // 内税の得意先 C002 の行を SF7(uri-mcopy 1: 最後の行に複写)、F10 で外税の C001 の伝票にすると、外税で計算する
