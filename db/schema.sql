@@ -922,3 +922,21 @@ CREATE TABLE IF NOT EXISTS m_hosoku_tanka (
     tanka   numeric(12,2) NOT NULL,
     PRIMARY KEY (tok_cd, hin_cd, hosoku1, hosoku2, hosoku3, hosoku4, hosoku5, hosoku6)
 );
+
+-- 配送伝票(uri-haiso)の見出し: 積地・降地(区分 78)、車輌(配送管理 N7)、車番、車種(区分 80)、乗務員
+ALTER TABLE t_den ADD COLUMN IF NOT EXISTS chimei1_cd varchar(10);
+ALTER TABLE t_den ADD COLUMN IF NOT EXISTS chimei2_cd varchar(10);
+ALTER TABLE t_den ADD COLUMN IF NOT EXISTS haiso_kanri_cd varchar(10);
+ALTER TABLE t_den ADD COLUMN IF NOT EXISTS haiso_info1 varchar(40);
+ALTER TABLE t_den ADD COLUMN IF NOT EXISTS haiso_info2 varchar(10);
+ALTER TABLE t_den ADD COLUMN IF NOT EXISTS haiso_tan_cd varchar(10);
+
+-- 配送単価マスタ(uri-haiso で品番を選んだときの単価): 得意先・積地・降地・品番ごと
+CREATE TABLE IF NOT EXISTS m_haiso_tanka (
+    tok_cd     varchar(10) NOT NULL,
+    chimei1_cd varchar(10) NOT NULL,
+    chimei2_cd varchar(10) NOT NULL,
+    hin_cd     varchar(20) NOT NULL,
+    tanka      numeric(12,2) NOT NULL,
+    PRIMARY KEY (tok_cd, chimei1_cd, chimei2_cd, hin_cd)
+);

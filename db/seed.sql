@@ -316,3 +316,11 @@ ON CONFLICT DO NOTHING;
 INSERT INTO m_hosoku_tanka (tok_cd, hin_cd, hosoku1, hosoku2, tanka) VALUES ('', 'Oリング P 10', 'NBR', 'Oリング', 400), ('', 'Oリング P 10', 'FKM', 'Oリング', 900),
   ('C001', 'Oリング P 10', 'NBR', 'Oリング', 380)
 ON CONFLICT DO NOTHING;
+
+-- 配送伝票(uri-haiso)用: 積地・降地の地名(区分 78)、車種(区分 80)、得意先・積地・降地・品番ごとの配送単価
+INSERT INTO m_code (kbn, han_cd, han_name, sort_key) VALUES
+ ('78', '01', '東京', '1'), ('78', '02', '横浜', '2'), ('78', '03', '大阪', '3'),
+ ('80', '1', '2t車', '1'), ('80', '2', '4t車', '2'), ('80', '3', '10t車', '3')
+ON CONFLICT DO NOTHING;
+INSERT INTO m_haiso_tanka (tok_cd, chimei1_cd, chimei2_cd, hin_cd, tanka) VALUES ('C001', '01', '02', 'A100', 1200)
+ON CONFLICT DO NOTHING;

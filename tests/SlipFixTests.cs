@@ -100,7 +100,7 @@ namespace BASV0210.Tests
         }
 
         [Fact]
-        public void deliverySlipOpensWithItsDeliveryFieldsAndTakesThePickedDelivery()
+        public void deliverySlipTakesItsPlacesDeliveryPriceAndKeepsItsDeliveryFields()
         {
             // README の配送伝票の切替え: uri-haiso を入れ、粗利の表示(uri-arari)を切る
             setting("uri-haiso", "", "", "");
@@ -122,6 +122,52 @@ namespace BASV0210.Tests
                 ((Button)form.getControl("searchButton1")).PerformClick();
                 pick.Stop();
                 Assert.Equal("H02", form.baseLogic.getFieldString("haiso_kanri_cd"));
+
+                // 積地・降地の ▼ は地名(区分 78)を並べ、選んだ地名が名称とともに入る
+                foreach (string[] spot in new[] { new[] { "codeListButton5", "01", "chimei1" }, new[] { "codeListButton6", "02", "chimei2" } })
+                {
+                    string[] listed = null;
+                    Timer place = onDialog<Form>(d =>
+                    {
+                        ListBox list = (ListBox)d.Controls["list"];
+                        listed = list.Items.Cast<string>().ToArray();
+                        list.SelectedIndex = System.Array.FindIndex(listed, t => t.StartsWith(spot[1] + " "));
+                        d.DialogResult = DialogResult.OK;
+                    });
+                    ((Button)form.getControl(spot[0])).PerformClick();
+                    place.Stop();
+                    Assert.Equal(new[] { "01 東京", "02 横浜", "03 大阪" }, listed);
+                    Assert.Equal(spot[1], field(form, spot[2] + "_cd"));
+                }
+                Assert.Equal("東京|横浜", field(form, "chimei1_nm") + "|" + field(form, "chimei2_nm"));
+                input(form, "tok_cd", "C001");
+                input(form, "loc_no", "01");
+                input(form, "haiso_info1", "12-34");
+                input(form, "haiso_info2", "2");
+                input(form, "haiso_tan_cd", "T01");
+                // この得意先・積地・降地の品番には配送単価(得意先単価 400 ではなく 1200)が入る
+                typeCell(form.grdList, 0, "hin_cd", "A100");
+                typeCell(form.grdList, 0, "suryo", "2");
+                Assert.Equal("1200", form.grdList.readCellString(0, "tanka"));
+                Assert.Equal("2640", field(form, "zeikomi_gaku"));
+
+                // 見出しの配送の項目は登録した伝票に残り、読んでも複写しても戻る
+                string[] ids = { "chimei1_cd", "chimei2_cd", "haiso_kanri_cd", "haiso_info1", "haiso_info2", "haiso_tan_cd" };
+                string kept = "01|02|H02|12-34|2|T01";
+                ((Button)form.getControl("btnF01")).PerformClick();
+                string denNo = field(form, "den_no");
+                ((Button)form.getControl("btnF10")).PerformClick();
+                Assert.Equal("|||||", string.Join("|", ids.Select(id => field(form, id))));
+                input(form, "den_no", denNo);
+                ((Button)form.getControl("btnF09")).PerformClick();
+                Assert.Equal(kept, string.Join("|", ids.Select(id => field(form, id))));
+                Assert.Equal("1200", form.grdList.readCellString(0, "tanka"));
+                ((Button)form.getControl("btnCopy")).PerformClick();
+                ((Button)form.getControl("btnF01")).PerformClick();
+                string copyNo = field(form, "den_no");
+                Assert.NotEqual(denNo, copyNo);
+                Assert.Equal(kept, db("SELECT concat_ws('|', " + string.Join(", ", ids) + ") FROM t_den WHERE den_no = :d", copyNo));
+                DbUtil.executeCommit("DELETE FROM t_den_dtl WHERE den_no IN (:d, :c); DELETE FROM t_den WHERE den_no IN (:d, :c)", k => k == "d" ? denNo : copyNo);
                 close(form);
             }
             finally
