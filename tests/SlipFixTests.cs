@@ -113,15 +113,6 @@ namespace BASV0210.Tests
                 Control haiso = form.getControl("pnl_haiso");
                 Assert.True(shown(haiso));
                 Assert.True(haiso.Parent.Controls.GetChildIndex(haiso) < haiso.Parent.Controls.GetChildIndex(form.getControl("pnl_head_ld")));
-                Timer pick = onDialog<BASV8070>(s =>
-                {
-                    ((Button)s.getControl("btnF01")).PerformClick();
-                    s.grdList.CurrentCell = s.grdList.Rows[s.grdList.getMatchRowNo("haiso_kanri_cd", "H02")].Cells["haiso_kanri_cd"];
-                    ((Button)s.getControl("btnF09")).PerformClick();
-                });
-                ((Button)form.getControl("searchButton1")).PerformClick();
-                pick.Stop();
-                Assert.Equal("H02", form.baseLogic.getFieldString("haiso_kanri_cd"));
 
                 // 積地・降地の ▼ は地名(区分 78)を並べ、選んだ地名が名称とともに入る
                 foreach (string[] spot in new[] { new[] { "codeListButton5", "01", "chimei1" }, new[] { "codeListButton6", "02", "chimei2" } })
@@ -142,6 +133,8 @@ namespace BASV0210.Tests
                 Assert.Equal("東京|横浜", field(form, "chimei1_nm") + "|" + field(form, "chimei2_nm"));
                 input(form, "tok_cd", "C001");
                 input(form, "loc_no", "01");
+                // 車輌の検索(BASV8070)は SearchScreenTests で確かめる
+                input(form, "haiso_kanri_cd", "H02");
                 input(form, "haiso_info1", "12-34");
                 input(form, "haiso_info2", "2");
                 input(form, "haiso_tan_cd", "T01");
