@@ -322,6 +322,88 @@ namespace BASV0210.Tests
         }
 
         [Fact]
+        public void categoryPickedInTheBreakdownIsStoredAsItsCodeAndShownByItsName()
+        {
+            // 分類のコンボで 09:工事 を選ぶ(mono は選んだ項目の文字をセルの値にする)。登録した分類はコード、開き直すと 09:工事 と出る
+            torrelio.BASV0212 form = savedQuote("B300", "1");
+            string denNo = field(form, "den_no");
+            string picked = null, shown = null;
+            Timer dialog = onDialog<BASV0213>(d =>
+            {
+                BaseGrid materials = (BaseGrid)d.getControl("grdList");
+                typeCell(materials, 0, "hin_cd", "A100");
+                // mono はコンボのセルに初めて入るとき画面の BindingContext を作り、グリッドのカレントセルを最初の列に戻すので二度入る
+                materials.CurrentCell = materials.Rows[0].Cells["cat_cd"];
+                materials.CurrentCell = materials.Rows[0].Cells["cat_cd"];
+                materials.BeginEdit(true);
+                ComboBox combo = (ComboBox)materials.EditingControl;
+                combo.SelectedIndex = combo.FindStringExact("09:工事");
+                materials.CurrentCell = materials.Rows[0].Cells["hin_nm"];
+                picked = materials.readCellString(0, "cat_cd");
+                ((Button)d.getControl("btnF12")).PerformClick();
+            });
+            try
+            {
+                form.grdList.CurrentCell = form.grdList.Rows[0].Cells["hin_nm"];
+                ((Button)form.getControl("btnF07")).PerformClick();
+                ((Button)form.getControl("btnF01")).PerformClick();
+                dialog = onDialog<BASV0213>(d =>
+                {
+                    shown = ((BaseGrid)d.getControl("grdList")).Rows[0].Cells["cat_cd"].FormattedValue.ToString();
+                    ((Button)d.getControl("btnF12")).PerformClick();
+                });
+                form.grdList.CurrentCell = form.grdList.Rows[0].Cells["hin_nm"];
+                ((Button)form.getControl("btnF07")).PerformClick();
+
+                Assert.DoesNotContain("HMSVCOMN_99", messages);
+                Assert.Equal("09", picked);
+                Assert.Equal("09", db("SELECT cat_cd FROM t_mitsu_genka WHERE den_no = :d", denNo));
+                Assert.Equal("09:工事", shown);
+            }
+            finally
+            {
+                dialog.Stop();
+                form.baseLogic.setChangeFlg(false);
+                deleteQuote(denNo);
+            }
+        }
+
+        [Fact]
+        public void breakdownThatChangedTheLineLeavesTheQuoteToBeSavedAndOneWithoutChangeDoesNot()
+        {
+            // 何も変えずに閉じた拾い出しは見積を変更にしない。行を入れた拾い出しで行の単価が変わると、F10 は破棄を確かめる
+            torrelio.BASV0212 form = savedQuote("B300", "1");
+            string denNo = field(form, "den_no");
+            Timer dialog = onDialog<BASV0213>(d => ((Button)d.getControl("btnF12")).PerformClick());
+            try
+            {
+                form.grdList.CurrentCell = form.grdList.Rows[0].Cells["hin_nm"];
+                ((Button)form.getControl("btnF07")).PerformClick();
+                Assert.False(form.baseLogic.isChanged());
+
+                dialog = onDialog<BASV0213>(d =>
+                {
+                    BaseGrid materials = (BaseGrid)d.getControl("grdList");
+                    typeCell(materials, 0, "hin_cd", "A100");
+                    typeCell(materials, 0, "jucyu_su", "2");
+                    ((Button)d.getControl("btnF12")).PerformClick();
+                });
+                form.grdList.CurrentCell = form.grdList.Rows[0].Cells["hin_nm"];
+                ((Button)form.getControl("btnF07")).PerformClick();
+                Assert.Equal("900", form.grdList.readCellString(0, "tanka"));
+                messages.Clear();
+                ((Button)form.getControl("btnF10")).PerformClick();
+                Assert.Contains("HMSVCOMN_10", messages);
+            }
+            finally
+            {
+                dialog.Stop();
+                form.baseLogic.setChangeFlg(false);
+                deleteQuote(denNo);
+            }
+        }
+
+        [Fact]
         public void unknownProductInTheBreakdownGetsNoCategoryOfTheLineBefore()
         {
             torrelio.BASV0212 form = savedQuote("B300", "1");
