@@ -237,6 +237,12 @@ CREATE TABLE t_den_dtl (
     mitsu_row_no integer,
     seikyu_plan_kind varchar(2),
     seikyu_plan_biko varchar(200),
+    -- 生産受注(原価情報 BASV0252)で入れた固有名・寸法
+    koyu_nm      varchar(100),
+    sunpo_kbn    varchar(10),
+    size_l       numeric(10,1),
+    size_w       numeric(10,1),
+    size_h       numeric(10,1),
     PRIMARY KEY (den_no, row_no)
 );
 CREATE TABLE w_den_dtl (LIKE t_den_dtl INCLUDING DEFAULTS);

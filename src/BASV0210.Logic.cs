@@ -664,7 +664,7 @@ namespace torrelio {
 				grdList["rec_flg", grdList.RowCount - 2].Value = 0;
 				grdList["chg_flg", grdList.RowCount - 2].Value = 1;
 				grdList["seq_no", grdList.RowCount - 2].Value = grdList.RowCount - 1;
-				grdList.setEventRowNo(grdList.RowCount - 2);
+				grdList.setEventRowNo(grdList.RowCount - 1);
 			}
 			// イベントの呼び出し
 			checkFormEvent("select_hin");

@@ -478,6 +478,42 @@ namespace BASV0210.Tests
         }
 
         [Fact]
+        public void customNameAndLengthFromTheCostScreenStayWithTheSavedQuoteLine()
+        {
+            // 生産受注の原価情報で入れた固有名・長さは、見積を登録して読み直した行に残り、もう一度開いた原価情報に出る
+            setting("ju-entgen", "1", "");
+            setting("seisan-ju", "1", "");
+            string denNo = copySlip("10004", false);
+            slips.Add(denNo);
+            torrelio.BASV0212 form = new torrelio.BASV0212 { initValues = new Hashtable { { "search_cd", "" }, { "mitsumori_no", denNo } } };
+            form.Show();
+            Application.DoEvents();
+            form.grdList.CurrentCell = form.grdList.Rows[0].Cells["hin_cd"];
+            onDialog<BASV0252>(g =>
+            {
+                ((BaseTextBox)g.getControl("koyu_nm")).Value = "custom";
+                ((BaseTextBox)g.getControl("size_l")).Value = "100";
+                click(g, "btnF01");
+            });
+            click(form, "btnF04");
+            click(form, "btnF01");
+
+            string shown = null;
+            form.grdList.CurrentCell = form.grdList.Rows[0].Cells["hin_cd"];
+            onDialog<BASV0252>(g =>
+            {
+                shown = field(g, "koyu_nm") + "|" + field(g, "size_l").Split('.')[0];
+                g.baseLogic.setChangeFlg(false);
+                click(g, "btnF12");
+            });
+            click(form, "btnF04");
+            Assert.DoesNotContain("HMSVCOMN_99", messages);
+            Assert.Equal("custom|100", shown);
+            form.baseLogic.setChangeFlg(false);
+            form.Close();
+        }
+
+        [Fact]
         public void productionStepsAreKeptWithTheSlipBeingEdited()
         {
             setting("ju-entsei", "1", "");

@@ -101,12 +101,15 @@ namespace BASV0210.Tests
         }
 
         [Fact]
-        public void excelLinesAreImportedWithCustomerPriceAndTax()
+        public void excelLinesAreImportedWithCustomerPriceAndTaxBehindTheLinesOnScreen()
         {
             torrelio.BASV0210 form = open(null);
             ((BaseTextBox)form.getControl("tok_cd")).Value = "C001";
             form.raiseFieldEvent("tok_cd");
             Assert.True(form.getControl("btnF08").Visible);
+            // 取込の前に入れた行は残り、取り込んだ行はその後ろに付く
+            typeCell(form.grdList, 0, "hin_cd", "A100");
+            typeCell(form.grdList, 0, "suryo", "2");
 
             // 2列目 品番、7列目 数量(1行目は見出し、数量のない行は取り込まない)
             string path = Path.Combine(Path.GetTempPath(), "basv_import_" + Guid.NewGuid().ToString("N") + ".xlsx");
@@ -135,13 +138,14 @@ namespace BASV0210.Tests
             finally { File.Delete(path); }
 
             Assert.Empty(errors);
-            Assert.Equal(3, form.grdList.RowCount);
-            Assert.Equal("コピー用紙 A4 500枚", form.grdList.readCellString(0, "hin_nm"));
-            Assert.Equal("400", form.grdList.readCellString(0, "tanka"));
-            Assert.Equal("4000", form.grdList.readCellString(0, "kingaku"));
-            Assert.Equal("F001:5000:8", form.grdList.readCellString(1, "hin_cd") + ":" + form.grdList.readCellString(1, "kazei_gaku2") + ":" + form.grdList.readCellString(1, "zei_rate"));
-            // 合計は取り込んだ明細から: 4000 + 5000、税 4000 x 10% + 5000 x 8%
-            Assert.Equal("9000:800:9800", field(form, "zeinuki_gaku") + ":" + field(form, "zei_gaku") + ":" + field(form, "zeikomi_gaku"));
+            Assert.Equal("A100:2:800", form.grdList.readCellString(0, "hin_cd") + ":" + form.grdList.readCellString(0, "suryo") + ":" + form.grdList.readCellString(0, "kingaku"));
+            Assert.Equal(4, form.grdList.RowCount);
+            Assert.Equal("コピー用紙 A4 500枚", form.grdList.readCellString(1, "hin_nm"));
+            Assert.Equal("400", form.grdList.readCellString(1, "tanka"));
+            Assert.Equal("4000", form.grdList.readCellString(1, "kingaku"));
+            Assert.Equal("F001:5000:8", form.grdList.readCellString(2, "hin_cd") + ":" + form.grdList.readCellString(2, "kazei_gaku2") + ":" + form.grdList.readCellString(2, "zei_rate"));
+            // 合計は全明細から: 800 + 4000 + 5000、税 4800 x 10% + 5000 x 8%
+            Assert.Equal("9800:880:10680", field(form, "zeinuki_gaku") + ":" + field(form, "zei_gaku") + ":" + field(form, "zeikomi_gaku"));
             Assert.True(form.baseLogic.isChanged());
         }
 

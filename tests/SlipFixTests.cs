@@ -198,16 +198,18 @@ namespace BASV0210.Tests
         }
 
         [Fact]
-        public void rowCopiedToTheEndLeavesTheNewRowToTheNextSlipsTaxKind()
+        public void rowCopiedToTheEndKeepsItsPriceAndLeavesTheNewRowToTheNextSlipsTaxKind()
         {
-            // 内税の得意先 C002 の行を SF7(uri-mcopy 1: 最後の行に複写)、F10 で外税の C001 の伝票にすると、外税で計算する
+            // 内税の得意先 C002 の単価を 500 に変えた行を SF7(uri-mcopy 1: 最後の行に複写)すると複写も 500。F10 で外税の C001 の伝票にすると、外税で計算する
             torrelio.BASV0210 form = open();
             input(form, "tok_cd", "C002");
             inputLine(form.grdList, 0, "hin_cd", "A100");
+            inputLine(form.grdList, 0, "tanka", "500");
             form.grdList.EditMode = DataGridViewEditMode.EditProgrammatically;
             form.grdList.CurrentCell = form.grdList.Rows[0].Cells["hin_cd"];
             ((Button)form.getControl("btnSF07")).PerformClick();
             Assert.Equal("A100:A100", form.grdList.readCellString(0, "hin_cd") + ":" + form.grdList.readCellString(1, "hin_cd"));
+            Assert.Equal("500", form.grdList.readCellString(1, "tanka"));
 
             ((Button)form.getControl("btnF10")).PerformClick();
             form.grdList.EditMode = DataGridViewEditMode.EditOnEnter;

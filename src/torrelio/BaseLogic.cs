@@ -671,6 +671,8 @@ namespace torrelio
             List<Hashtable> rows = DbUtil.select(getFormDef().getScript(g.gridDef.GetAttribute("select")), binder(null));
             int pos = (keepPosition && g.CurrentCell != null) ? g.CurrentCell.RowIndex : 0;
             g.Rows.Clear();
+            // WinForms と同じに新規行(＊)は空にする(mono は消した後も、イベントが＊に書いた値を残す)
+            if (g.AllowUserToAddRows) foreach (DataGridViewCell c in g.Rows[g.NewRowIndex].Cells) c.Value = null;
             foreach (Hashtable row in rows)
             {
                 // 値を入れた行を足す(足した行の最初のセルは値の無いまま編集に入り、その値を書き戻す)

@@ -306,15 +306,7 @@ namespace torrelio
             beginTran();
             try
             {
-                if (!updateBeforeCustom()) { rollbackTran(); return false; }
-                // 一覧(getEntryListIds)の順の後に、一覧に無い自動登録(RegistManualMode=false)のグリッドも書き戻す(伝票の工程タブなど)
-                ArrayList entryIds = new ArrayList(getEntryListIds() ?? allGridIds());
-                foreach (string id in allGridIds()) if (!entryIds.Contains(id)) entryIds.Add(id);
-                foreach (string id in entryIds)
-                {
-                    BaseGrid g = getGrid(id);
-                    if (g != null && !g.saveBind(this)) { rollbackTran(); return false; }
-                }
+                if (!updateBeforeCustom() || !saveGrids()) { rollbackTran(); return false; }
                 if (needSaveHeader() && getFormDef().scripts.ContainsKey("save")) updateScript("save");
                 if (!updateCustom() || !updateAfterCustom()) { rollbackTran(); return false; }
                 commitTran();
@@ -336,6 +328,22 @@ namespace torrelio
             settingPreUpdate();
             if (isNew && isNewContinue() && !keepRecord) modeNewCore();
             else search();
+            return true;
+        }
+
+        /// <summary>
+        /// グリッドをワークテーブルに書き戻す(呼出し元のトランザクション内)。
+        /// 一覧(getEntryListIds)の順の後に、一覧に無い自動登録(RegistManualMode=false)のグリッドも(伝票の工程タブなど)
+        /// </summary>
+        private bool saveGrids()
+        {
+            ArrayList entryIds = new ArrayList(getEntryListIds() ?? allGridIds());
+            foreach (string id in allGridIds()) if (!entryIds.Contains(id)) entryIds.Add(id);
+            foreach (string id in entryIds)
+            {
+                BaseGrid g = getGrid(id);
+                if (g != null && !g.saveBind(this)) return false;
+            }
             return true;
         }
 
@@ -400,7 +408,7 @@ namespace torrelio
 
         #region 取込
         /// <summary>
-        /// Excel 取込: ファイルを選び、2行目から parseImportLine、true の行は定義の import スクリプト。読み直した後に after_import のイベント
+        /// Excel 取込: ファイルを選び、画面の行をワークに書いた後、2行目から parseImportLine、true の行は定義の import スクリプト。読み直した後に after_import のイベント
         /// </summary>
         public void importStd()
         {
@@ -419,6 +427,8 @@ namespace torrelio
                 beginTran();
                 try
                 {
+                    // 画面の行をワークに書いてから、取り込んだ行をその後ろに足す(読み直しで入力した行を失わない)
+                    if (!saveGrids()) { rollbackTran(); return; }
                     for (int r = 2, seq = 1; r <= last; r++)
                     {
                         if (!parseImportLine(sheet, seq, r)) continue;
