@@ -652,6 +652,19 @@ BEGIN
       FROM t_den_work, jsonb_array_elements(rows) e WHERE den_no = $2 AND tbl = %L', t, t, t) USING p_s_id, p_den_no;
   END LOOP;
 END $$;
+-- 見積の明細(リンク番号は行位置)の行挿入・行削除で、リンク番号ごとの画面ワークも行と一緒に動かす: p_delta 1 は p_link から後ろを1つ下げ、
+-- -1 は p_link のワークを消して後ろを詰める。主キーがぶつからないよう、動かす行を一旦負の番号(-2 から)に置いてから戻す
+CREATE FUNCTION move_den_work(p_s_id bigint, p_link int, p_delta int, p_tbls text) RETURNS void LANGUAGE plpgsql AS $$
+DECLARE t text;
+BEGIN
+  FOREACH t IN ARRAY string_to_array(p_tbls, ',') LOOP
+    IF p_delta < 0 THEN
+      EXECUTE format('DELETE FROM %I WHERE s_id = $1 AND link_no = $2', t) USING p_s_id, p_link;
+    END IF;
+    EXECUTE format('UPDATE %I SET link_no = -2 - (link_no + $3) WHERE s_id = $1 AND link_no >= $2', t) USING p_s_id, p_link, p_delta;
+    EXECUTE format('UPDATE %I SET link_no = -2 - link_no WHERE s_id = $1 AND link_no <= -2', t) USING p_s_id;
+  END LOOP;
+END $$;
 
 -- マイナス伝票(赤伝)から元の伝票(プラス伝票)への結び付け
 ALTER TABLE t_den ADD COLUMN IF NOT EXISTS plus_den_no varchar(20);

@@ -2095,6 +2095,18 @@ namespace torrelio
 
         public void get_meisai_info()
         {
+            // 内訳の無い明細の単価・原価はワークの明細から読むので、先に画面の明細をワークへ書く
+            beginTran();
+            try
+            {
+                ((BaseGrid)thisForm.getControl("grdList")).saveBind(this);
+                commitTran();
+            }
+            catch
+            {
+                rollbackTran();
+                throw;
+            }
             foreach (DataGridViewRow row in ((BaseGrid)thisForm.getControl("grdList")).Rows)
             {
                 //新規行は判定しない
@@ -2117,14 +2129,12 @@ namespace torrelio
 
                 String orow_cnt = getNullString(row.Cells["orow_no"].Value);
 
-                // Rows without an original row number are looked up as row 0.
-                setSessionLocalString("orow_no", String.IsNullOrEmpty(orow_cnt) ? "0" : orow_cnt);
+                // 行番号の無い(登録前の)行は、リンク番号と同じに行の位置で読む
+                setSessionLocalString("orow_no", String.IsNullOrEmpty(orow_cnt) ? row.Index.ToString() : orow_cnt);
                 selectScript("get_meisai_info");
                 row.Cells["genka_gaku"].Value = (getSessionString("genka"));
                 row.Cells["tanka"].Value = (getSessionString("tanka"));
-                // Every refreshed row is reset to tax category "0", whatever category it had
-                // before.
-                row.Cells["zei_kbn"].Value = ("0"); //課税区分
+                row.Cells["zei_kbn"].Value = getFieldString("zei_kbn"); //課税区分
             }
             // 読み直した行の金額・税と合計を計算し直す
             raiseListFieldAllEvent("grdList", "tanka");
@@ -2267,6 +2277,7 @@ namespace torrelio
             // number is 0-based.
             grid["seq_no", grid.RowCount - 2].Value = ((BASV0212)thisForm)._link_cnt + 1;
             grid["link_no", grid.RowCount - 2].Value = ((BASV0212)thisForm)._link_cnt;   //リンクNO
+            grid["orow_no", grid.RowCount - 2].Value = ((BASV0212)thisForm)._link_cnt;   //行番号
 
             //リンク番号の更新
             grid.setEventRowNo(grid.RowCount - 1);
@@ -2398,6 +2409,7 @@ namespace torrelio
                 }
 
                 row.Cells["link_no"].Value = tmpHNo;
+                row.Cells["orow_no"].Value = tmpHNo;    //拾い出しのワークもリンク番号で読む
                 tmpHNo = tmpHNo + 1;
             }
         }

@@ -64,7 +64,7 @@ namespace BASV0210.Tests
         /// <summary>見積を消す(明細・拾い出し・納期も)</summary>
         private static void deleteQuote(string denNo)
         {
-            DbUtil.executeCommit("DELETE FROM t_mitsu_noki WHERE den_no = :d; DELETE FROM t_mitsu_genka WHERE den_no = :d; DELETE FROM t_den_dtl WHERE den_no = :d; DELETE FROM t_den WHERE den_no = :d", k => denNo);
+            DbUtil.executeCommit("DELETE FROM t_den_work WHERE den_no = :d; DELETE FROM t_mitsu_noki WHERE den_no = :d; DELETE FROM t_mitsu_genka WHERE den_no = :d; DELETE FROM t_den_dtl WHERE den_no = :d; DELETE FROM t_den WHERE den_no = :d", k => denNo);
         }
 
         /// <summary>Excel の列 col で text の行の、列 valueCol の値</summary>
@@ -262,10 +262,15 @@ namespace BASV0210.Tests
         public void costBreakdownOfTheCurrentLineGivesTheLineItsPrice()
         {
             // 設置工事 1式の拾い出し: A200 x 2(原価 8000、C001 の什器の掛率 25% で単価 10000)と A100 x 10(原価 300、用紙 50% で 450)。
-            // 戻ると全行の課税区分が 0(外税)になるので、内税にした見積のもう1行(A100 x 10 = 4000)も計算し直して合計に入る
-            torrelio.BASV0212 form = savedQuote("B300", "1", "A100", "10");
+            // 登録前の内税の見積: 戻った行も、拾い出しの無いもう1行(A100 x 10 = 4000)も単価と内税のまま合計に入る
+            torrelio.BASV0212 form = open(new Hashtable { { "search_cd", "" } });
+            input(form, "tok_cd", "C001");
+            inputLine(form.grdList, 0, "hin_cd", "B300");
+            inputLine(form.grdList, 0, "jucyu_su", "1");
+            inputLine(form.grdList, 1, "hin_cd", "A100");
+            inputLine(form.grdList, 1, "jucyu_su", "10");
             input(form, "zei_kbn", "1");
-            string denNo = field(form, "den_no");
+            string denNo = null;
             string price = null, total = null;
             Timer dialog = onDialog<BASV0213>(d =>
             {
@@ -289,11 +294,14 @@ namespace BASV0210.Tests
                 Assert.Equal("24500", total);
                 Assert.Equal("24500", form.grdList.readCellString(0, "tanka"));
                 Assert.Equal("19000", form.grdList.readCellString(0, "genka_gaku"));
-                Assert.Equal("4000|4000", form.grdList.readCellString(1, "kingaku") + "|" + form.grdList.readCellString(1, "zeinuki_gaku"));
-                Assert.Equal("28500|2850|31350", field(form, "zeinuki_gaku") + "|" + field(form, "zei_gaku") + "|" + field(form, "zeikomi_gaku"));
+                Assert.Equal("1|1|4000|363", string.Join("|", form.grdList.readCellString(0, "zei_kbn"), form.grdList.readCellString(1, "zei_kbn"),
+                    form.grdList.readCellString(1, "kingaku"), form.grdList.readCellString(1, "uchi_gaku")));
+                Assert.Equal("2590|28500", field(form, "zei_gaku") + "|" + field(form, "zeikomi_gaku"));
 
                 ((Button)form.getControl("btnF01")).PerformClick();
-                Assert.Equal("24500", db("SELECT tanka FROM t_den_dtl WHERE den_no = '" + denNo + "' AND row_no = 1"));
+                denNo = field(form, "den_no");
+                Assert.Equal("24500:1,400:1|2590|28500", db("SELECT string_agg(tanka::int || ':' || zei_kbn, ',' ORDER BY row_no)"
+                    + " || (SELECT '|' || zei_gaku::int || '|' || zeikomi_gaku::int FROM t_den WHERE den_no = :d) FROM t_den_dtl WHERE den_no = :d", denNo));
                 Assert.Equal("2", db("SELECT count(*) FROM t_mitsu_genka WHERE den_no = '" + denNo + "' AND orow_no = 0"));
             }
             finally
@@ -832,13 +840,17 @@ namespace BASV0210.Tests
         [Fact]
         public void rowsCopiedDeletedAndInsertedKeepTheirBreakdownsAndTotals()
         {
-            // 2行目(A200)に拾い出しのある見積。SF7(99/mcp-v0212 で出る)で行と内訳を写し、SF6・SF5 の後も内訳は元の行に付いて登録される
+            // 2行目(A200)に拾い出しと原価情報(生産受注 BASV0252)のある見積。SF7(99/mcp-v0212 で出る)で行と内訳・原価情報を写し、
+            // SF6・SF5 の後もそれらは元の行と写した行に付いて、原価情報の画面に出て登録される
             setting("mcp-v0212", "1");
+            setting("ju-entgen", "1");
+            setting("seisan-ju", "1");
             torrelio.BASV0212 saved = savedQuote("A100", "10", "A200", "2");
             string denNo = field(saved, "den_no");
             try
             {
-                DbUtil.executeCommit("INSERT INTO t_mitsu_genka (den_no, orow_no, row_no, hin_cd, jucyu_su) VALUES (:d, 1, 1, 'A200', 2)", k => denNo);
+                DbUtil.executeCommit("INSERT INTO t_mitsu_genka (den_no, orow_no, row_no, hin_cd, jucyu_su) VALUES (:d, 1, 1, 'A200', 2);"
+                    + " INSERT INTO t_den_work VALUES (:d, 'w_genka_head', '[{\"link_no\": 1, \"uri_tanka\": 9000}]'), (:d, 'w_genka', '[{\"link_no\": 1, \"row_no\": 1, \"genka_nm\": \"board\"}]')", k => denNo);
                 torrelio.BASV0212 form = open(new Hashtable { { "mitsumori_no", field(saved, "mitsumori_no") } });
                 form.grdList.Focus();
                 form.grdList.CurrentCell = form.grdList.Rows[1].Cells["hin_nm"];
@@ -856,14 +868,52 @@ namespace BASV0210.Tests
                 inputLine(form.grdList, 0, "jucyu_su", "1");
                 Assert.Equal("53700", field(form, "zeinuki_gaku"));
 
+                string shown = null;
+                form.grdList.CurrentCell = form.grdList.Rows[2].Cells["hin_nm"];
+                onDialog<BASV0252>(g =>
+                {
+                    shown = field(g, "uri_tanka").Split('.')[0] + ":" + ((BaseGrid)g.getControl("grdList")).readCellString(0, "genka_nm");
+                    ((Button)g.getControl("btnF12")).PerformClick();
+                });
+                ((Button)form.getControl("btnF04")).PerformClick();
+                Assert.Equal("9000:board", shown);
+
                 ((Button)form.getControl("btnF01")).PerformClick();
                 Assert.DoesNotContain("HMSVCOMN_99", messages);
+                Assert.Equal("1:9000,2:9000|1:board,2:board", db("SELECT string_agg(e->>'link_no' || ':' || (e->>'uri_tanka')::numeric::int, ',' ORDER BY e->>'link_no')"
+                    + " FILTER (WHERE w.tbl = 'w_genka_head') || '|' || string_agg(e->>'link_no' || ':' || (e->>'genka_nm'), ',' ORDER BY e->>'link_no') FILTER (WHERE w.tbl = 'w_genka')"
+                    + " FROM t_den_work w, jsonb_array_elements(w.rows) e WHERE w.den_no = :d", denNo));
                 Assert.Equal("53700|F001:0,A200:1,A200:1", db("SELECT h.zeinuki_gaku::int || '|' || string_agg(d.hin_cd || ':' || (SELECT count(*) FROM t_mitsu_genka g"
                     + " WHERE g.den_no = d.den_no AND g.orow_no = d.row_no - 1), ',' ORDER BY d.row_no) FROM t_den h JOIN t_den_dtl d ON d.den_no = h.den_no WHERE h.den_no = :d GROUP BY h.zeinuki_gaku", denNo));
             }
             finally
             {
                 CodeUtil.clearAll();
+                deleteQuote(denNo);
+            }
+        }
+
+        [Fact]
+        public void lineMovedDownByARowInsertTakesItsOwnBreakdownPriceWhenTheBreakdownCloses()
+        {
+            // 1行目(A100)に拾い出し(単価 500)のある見積で SF5 の後、3行目(A200)の拾い出しを開いて閉じる: A100 は自分の内訳の 500、A200 は自分の単価
+            torrelio.BASV0212 saved = savedQuote("A100", "10", "A200", "2");
+            string denNo = field(saved, "den_no");
+            Timer dialog = onDialog<BASV0213>(d => ((Button)d.getControl("btnF12")).PerformClick());
+            try
+            {
+                DbUtil.executeCommit("INSERT INTO t_mitsu_genka (den_no, orow_no, row_no, hin_cd, jucyu_su, kingaku) VALUES (:d, 0, 1, 'A100', 1, 500)", k => denNo);
+                torrelio.BASV0212 form = open(new Hashtable { { "mitsumori_no", field(saved, "mitsumori_no") } });
+                form.grdList.Focus();
+                form.grdList.CurrentCell = form.grdList.Rows[0].Cells["hin_nm"];
+                ((Button)form.getControl("btnSF05")).PerformClick();
+                form.grdList.CurrentCell = form.grdList.Rows[2].Cells["hin_nm"];
+                ((Button)form.getControl("btnF07")).PerformClick();
+                Assert.Equal("A100:500,A200:12800", string.Join(",", new[] { 1, 2 }.Select(i => form.grdList.readCellString(i, "hin_cd") + ":" + form.grdList.readCellString(i, "tanka").Split('.')[0])));
+            }
+            finally
+            {
+                dialog.Stop();
                 deleteQuote(denNo);
             }
         }
