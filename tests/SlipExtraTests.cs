@@ -100,26 +100,19 @@ namespace BASV0210.Tests
             map[key] = row;
         }
 
-        [Fact]
-        public void excelLinesAreImportedWithCustomerPriceAndTaxBehindTheLinesOnScreen()
+        /// <summary>品番・数量の組の行(2列目 品番、7列目 数量、1行目は見出し)の Excel を F8 で取り込む</summary>
+        private void importExcel(torrelio.BASV0210 form, params object[] lines)
         {
-            torrelio.BASV0210 form = open(null);
-            ((BaseTextBox)form.getControl("tok_cd")).Value = "C001";
-            form.raiseFieldEvent("tok_cd");
-            Assert.True(form.getControl("btnF08").Visible);
-            // 取込の前に入れた行は残り、取り込んだ行はその後ろに付く
-            typeCell(form.grdList, 0, "hin_cd", "A100");
-            typeCell(form.grdList, 0, "suryo", "2");
-
-            // 2列目 品番、7列目 数量(1行目は見出し、数量のない行は取り込まない)
             string path = Path.Combine(Path.GetTempPath(), "basv_import_" + Guid.NewGuid().ToString("N") + ".xlsx");
             using (XLWorkbook book = new XLWorkbook(XLEventTracking.Disabled))
             {
                 IXLWorksheet sheet = book.AddWorksheet("明細");
                 sheet.Cell(1, 2).Value = "品番"; sheet.Cell(1, 7).Value = "数量";
-                sheet.Cell(2, 2).Value = "A100"; sheet.Cell(2, 7).Value = 10;
-                sheet.Cell(3, 2).Value = "B300";
-                sheet.Cell(4, 2).Value = "F001"; sheet.Cell(4, 7).Value = 2;
+                for (int i = 0; i < lines.Length; i += 2)
+                {
+                    sheet.Cell(2 + i / 2, 2).Value = lines[i];
+                    if (lines[i + 1] != null) sheet.Cell(2 + i / 2, 7).Value = lines[i + 1];
+                }
                 book.SaveAs(path);
             }
             // ファイルを開くダイアログ(mono では画面の一つ): ファイル名の欄に選んで「Open」
@@ -136,6 +129,21 @@ namespace BASV0210.Tests
             idleHandlers.Add(h);
             try { ((Button)form.getControl("btnF08")).PerformClick(); }
             finally { File.Delete(path); }
+        }
+
+        [Fact]
+        public void excelLinesAreImportedWithCustomerPriceAndTaxBehindTheLinesOnScreen()
+        {
+            torrelio.BASV0210 form = open(null);
+            ((BaseTextBox)form.getControl("tok_cd")).Value = "C001";
+            form.raiseFieldEvent("tok_cd");
+            Assert.True(form.getControl("btnF08").Visible);
+            // 取込の前に入れた行は残り、取り込んだ行はその後ろに付く
+            typeCell(form.grdList, 0, "hin_cd", "A100");
+            typeCell(form.grdList, 0, "suryo", "2");
+
+            // 数量のない行は取り込まない
+            importExcel(form, "A100", 10, "B300", null, "F001", 2);
 
             Assert.Empty(errors);
             Assert.Equal("A100:2:800", form.grdList.readCellString(0, "hin_cd") + ":" + form.grdList.readCellString(0, "suryo") + ":" + form.grdList.readCellString(0, "kingaku"));
@@ -147,6 +155,26 @@ namespace BASV0210.Tests
             // 合計は全明細から: 800 + 4000 + 5000、税 4800 x 10% + 5000 x 8%
             Assert.Equal("9800:880:10680", field(form, "zeinuki_gaku") + ":" + field(form, "zei_gaku") + ":" + field(form, "zeikomi_gaku"));
             Assert.True(form.baseLogic.isChanged());
+        }
+
+        [Fact]
+        public void importedLinesOfAnInclusiveTaxSlipGetTheTaxOfTypedLines()
+        {
+            // 内税の得意先 C002: 取り込んだ F001(2500、軽減 8%)x 4 と x 6 は入力した行と同じに単価の内税 x 数量(185 x 4 = 740、185 x 6 = 1110)
+            torrelio.BASV0210 form = open(null);
+            ((BaseTextBox)form.getControl("tok_cd")).Value = "C002";
+            form.raiseFieldEvent("tok_cd");
+            ((BaseTextBox)form.getControl("loc_no")).Value = "01";
+            form.raiseFieldEvent("loc_no");
+            importExcel(form, "F001", 4, "F001", 6);
+
+            Assert.Empty(errors);
+            Assert.Equal("740,1110|1850|25000", form.grdList.readCellString(0, "uchi_gaku2") + "," + form.grdList.readCellString(1, "uchi_gaku2")
+                + "|" + field(form, "zei_gaku") + "|" + field(form, "zeikomi_gaku"));
+            ((Button)form.getControl("btnF01")).PerformClick();
+            string denNo = field(form, "den_no");
+            slips.Add(denNo);
+            Assert.Equal("740,1110", db("SELECT string_agg(uchi_gaku2::int::text, ',' ORDER BY row_no) FROM t_den_dtl WHERE den_no = :d", denNo));
         }
 
         [Fact]

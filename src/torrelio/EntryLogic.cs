@@ -408,7 +408,7 @@ namespace torrelio
 
         #region 取込
         /// <summary>
-        /// Excel 取込: ファイルを選び、画面の行をワークに書いた後、2行目から parseImportLine、true の行は定義の import スクリプト。読み直した後に after_import のイベント
+        /// Excel 取込: ファイルを選び、画面の行をワークに書いた後、2行目から parseImportLine、true の行は定義の import スクリプト。読み直した後、取り込んだ行ごとに after_import のイベント
         /// </summary>
         public void importStd()
         {
@@ -420,6 +420,7 @@ namespace torrelio
         /// <summary>Excel ファイルの取込</summary>
         public void importFile(string path)
         {
+            int imported = 0;
             using (XLWorkbook book = new XLWorkbook(path, XLEventTracking.Disabled))
             {
                 IXLWorksheet sheet = book.Worksheet(1);
@@ -429,11 +430,11 @@ namespace torrelio
                 {
                     // 画面の行をワークに書いてから、取り込んだ行をその後ろに足す(読み直しで入力した行を失わない)
                     if (!saveGrids()) { rollbackTran(); return; }
-                    for (int r = 2, seq = 1; r <= last; r++)
+                    for (int r = 2; r <= last; r++)
                     {
-                        if (!parseImportLine(sheet, seq, r)) continue;
+                        if (!parseImportLine(sheet, imported + 1, r)) continue;
                         updateScript("import");
-                        seq++;
+                        imported++;
                     }
                     commitTran();
                 }
@@ -444,8 +445,14 @@ namespace torrelio
                 }
             }
             searchAllGrids();
-            // 合計などを直す定義のイベント
-            checkFormEvent("after_import");
+            // 取り込んだ(明細の後ろの)行ごとに、金額・税と合計を直す定義のイベント
+            BaseGrid grid = getGrid("grdList");
+            int rows = grid.Rows.Count - (grid.AllowUserToAddRows ? 1 : 0);
+            for (int i = rows - imported; i < rows; i++)
+            {
+                grid.setEventRowNo(i);
+                checkFormEvent("after_import");
+            }
             setChangeFlg(true);
         }
 
