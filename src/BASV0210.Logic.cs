@@ -767,7 +767,7 @@ namespace torrelio {
 		}
 
 		/** リンク採番処理 */
-		protected int getNewLinkNo( int rowNo ) {
+		protected virtual int getNewLinkNo( int rowNo ) {
 			int newLinkNo = -1;
 
 			BaseGrid grdList = ((BaseGrid)this.thisForm.getControl("grdList"));

@@ -194,9 +194,12 @@ namespace torrelio
             {
                 // 原価情報(生産受注)は明細の数量を suryo で受けて返すので、見積の数量(jucyu_su)と合わせる
                 int row = grdList.CurrentCell == null || grdList.CurrentRow.IsNewRow ? -1 : grdList.CurrentCell.RowIndex;
+                string tanka = row >= 0 ? grdList.readCellString(row, "tanka") : "";
                 if (row >= 0) grdList.writeCellString(row, "suryo", grdList.readCellString(row, "jucyu_su"));
                 ((BASV0212Logic)logic).editGenka();
-                if (row >= 0 && row < grdList.RowCount && grdList.readCellString(row, "suryo") != grdList.readCellString(row, "jucyu_su"))
+                // 返った数量・単価で行の金額・税と合計を計算し直す(editGenka の calc_meisai は見積では合計だけ)
+                if (row >= 0 && row < grdList.RowCount && (grdList.readCellString(row, "suryo") != grdList.readCellString(row, "jucyu_su")
+                    || grdList.readCellString(row, "tanka") != tanka))
                 {
                     grdList.writeCellString(row, "jucyu_su", grdList.readCellString(row, "suryo"));
                     grdList.raiseRowEvent(row, "jucyu_su");

@@ -2134,7 +2134,6 @@ namespace torrelio
                 selectScript("get_meisai_info");
                 row.Cells["genka_gaku"].Value = (getSessionString("genka"));
                 row.Cells["tanka"].Value = (getSessionString("tanka"));
-                row.Cells["zei_kbn"].Value = getFieldString("zei_kbn"); //課税区分
             }
             // 読み直した行の金額・税と合計を計算し直す
             raiseListFieldAllEvent("grdList", "tanka");
@@ -2412,6 +2411,19 @@ namespace torrelio
                 row.Cells["orow_no"].Value = tmpHNo;    //拾い出しのワークもリンク番号で読む
                 tmpHNo = tmpHNo + 1;
             }
+        }
+
+        /// <summary>
+        /// 原価情報(F4)などのリンク採番: 見積の明細のリンクNOは行の位置(callBASV0213・insertDtl・saiban_Link と同じ)
+        /// </summary>
+        protected override int getNewLinkNo(int rowNo)
+        {
+            BaseGrid grid = (BaseGrid)thisForm.getControl("grdList");
+            if (String.IsNullOrEmpty(grid.readCellString(rowNo, "link_no")))
+            {
+                grid.writeCellString(rowNo, "link_no", getNewLink(rowNo).ToString());
+            }
+            return base.getNewLinkNo(rowNo);
         }
 
         /// <summary>

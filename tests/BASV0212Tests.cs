@@ -919,6 +919,89 @@ namespace BASV0210.Tests
         }
 
         [Fact]
+        public void breakdownClosedWithoutChangeLeavesEveryLineItsOwnTaxKind()
+        {
+            // 内税の見積(C002)の2行目(F001)を非課税に: 1行目の拾い出しを何も変えずに閉じても2行目は非課税、税と合計も同じ
+            torrelio.BASV0212 form = open(new Hashtable { { "search_cd", "" } });
+            input(form, "tok_cd", "C002");
+            inputLine(form.grdList, 0, "hin_cd", "A100");
+            inputLine(form.grdList, 0, "jucyu_su", "2");
+            inputLine(form.grdList, 1, "hin_cd", "F001");
+            inputLine(form.grdList, 1, "jucyu_su", "1");
+            inputLine(form.grdList, 1, "zei_kbn", "2");
+            string before = "2|" + field(form, "zei_gaku") + "|" + field(form, "zeikomi_gaku");
+            Timer dialog = onDialog<BASV0213>(d => ((Button)d.getControl("btnF12")).PerformClick());
+            try
+            {
+                form.grdList.CurrentCell = form.grdList.Rows[0].Cells["hin_nm"];
+                ((Button)form.getControl("btnF07")).PerformClick();
+                Assert.Equal(before, form.grdList.readCellString(1, "zei_kbn") + "|" + field(form, "zei_gaku") + "|" + field(form, "zeikomi_gaku"));
+            }
+            finally
+            {
+                dialog.Stop();
+            }
+        }
+
+        [Fact]
+        public void costWorkOfTheSecondLineOfANewQuoteIsSavedWithThatLine()
+        {
+            // 新しい見積の2行目(B300)だけで原価情報(生産受注 BASV0252)に固有名 s2 を入れる: 登録した原価の見出しは2行目(link 1)のもの
+            setting("ju-entgen", "1");
+            setting("seisan-ju", "1");
+            string denNo = null;
+            try
+            {
+                torrelio.BASV0212 form = open(new Hashtable { { "search_cd", "" } });
+                input(form, "tok_cd", "C002");
+                inputLine(form.grdList, 0, "hin_cd", "A100");
+                inputLine(form.grdList, 0, "jucyu_su", "2");
+                inputLine(form.grdList, 1, "hin_cd", "B300");
+                inputLine(form.grdList, 1, "jucyu_su", "1");
+                form.grdList.CurrentCell = form.grdList.Rows[1].Cells["hin_nm"];
+                onDialog<BASV0252>(g =>
+                {
+                    input(g, "koyu_nm", "s2");
+                    ((Button)g.getControl("btnF01")).PerformClick();
+                });
+                ((Button)form.getControl("btnF04")).PerformClick();
+                ((Button)form.getControl("btnF01")).PerformClick();
+                denNo = field(form, "den_no");
+                Assert.Equal("1:s2", db("SELECT string_agg((e->>'link_no') || ':' || (e->>'koyu_nm'), ',') FROM t_den_work w, jsonb_array_elements(w.rows) e"
+                    + " WHERE w.den_no = :d AND w.tbl = 'w_genka_head'", denNo));
+            }
+            finally
+            {
+                CodeUtil.clearAll();
+                deleteQuote(denNo);
+            }
+        }
+
+        [Fact]
+        public void sellingPriceChangedInTheCostWorkRecomputesTheLineAndTheTotals()
+        {
+            // 見積 10004(A100 20 x 420)の原価情報(生産受注)で売価を 430 に: 行の金額は 8600、合計も
+            setting("ju-entgen", "1");
+            setting("seisan-ju", "1");
+            try
+            {
+                torrelio.BASV0212 form = open(new Hashtable { { "mitsumori_no", "10004" } });
+                form.grdList.CurrentCell = form.grdList.Rows[0].Cells["hin_nm"];
+                onDialog<BASV0252>(g =>
+                {
+                    input(g, "uri_tanka", "430");
+                    ((Button)g.getControl("btnF01")).PerformClick();
+                });
+                ((Button)form.getControl("btnF04")).PerformClick();
+                Assert.Equal("8600|8600", form.grdList.readCellString(0, "kingaku").Split('.')[0] + "|" + field(form, "zeinuki_gaku"));
+            }
+            finally
+            {
+                CodeUtil.clearAll();
+            }
+        }
+
+        [Fact]
         public void quoteNumberTakenIsRefusedForANewQuoteAndSF10DeletesTheQuote()
         {
             // 新規の見積に使われている見積番号を入れると INF_0005 で、その見積を読みも書きもしない。SF10 で見積は明細・拾い出しごと消える
