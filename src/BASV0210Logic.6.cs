@@ -272,7 +272,7 @@ namespace torrelio
         /// </summary>
         private void searchTok()
         {
-            String orgTokCd = this.getFieldString("tk_cd");
+            String orgTokCd = this.getFieldString("tok_cd");
             BaseSearchForm form = (BaseSearchForm)AssemblyUtil.createInstance("BASV8020");
             form.AutoSelectMode = false;
             if (uriVia)
@@ -293,7 +293,7 @@ namespace torrelio
 
             // A change of customer clears the delivery number so the previous customer's address
             // is not carried over.
-            if (orgTokCd != this.getFieldString("tk_cd"))
+            if (orgTokCd != this.getFieldString("tok_cd"))
             {
                 this.setFieldString("nonyu_no", "");
             }
