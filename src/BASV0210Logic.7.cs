@@ -785,6 +785,16 @@ namespace torrelio
                     Object hanCd = ht["han_cd"];
                     limitCode.Add(hanCd, ht);
                 }
+
+                SortedList limitedCode = new SortedList();
+                foreach (DictionaryEntry de in listCode)
+                {
+                    if (limitCode.ContainsKey(de.Key))
+                    {
+                        limitedCode.Add(de.Key, de.Value);
+                    }
+                }
+                listCode = limitedCode;
             }
 
             SearchChildUtil.view(this, thisForm, thisForm.getControl(dstColId), listCode, dstColId, "", "", getFieldString(dstColId), false, true);
