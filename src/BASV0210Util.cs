@@ -51,7 +51,7 @@ namespace torrelio
         }
 
         /// <summary>
-        /// This overload only creates the form and sets its initial values; it does not display it.
+        /// This overload creates the form, sets its initial values and shows it modally.
         /// </summary>
         public static void showModal(string id, string hin_cd, string extFlg)
         {
@@ -71,6 +71,8 @@ namespace torrelio
             Hashtable initValues = new Hashtable();
             initValues.Add("search_cd", hin_cd);
             pForm.initValues = initValues;
+            pForm.ShowDialog();
+            pForm.Dispose();
         }
     }
 }
