@@ -458,8 +458,7 @@ namespace torrelio
                             if (row.IsNewRow) continue;
                             if (!row.Visible) continue;
 
-                            // Finds any discount row and its amount without the sign. A tax row
-                            // also sets nebiki_row, so the discount value is then written to that
+                            // Finds any discount row and its amount without the sign, and any tax
                             // row.
                             if (hinCdNebiki.Equals(getNullString(row.Cells["hin_cd"].Value)))
                             {
@@ -469,7 +468,7 @@ namespace torrelio
                             else if (COLTYPE_TAX_KBN.Equals(getNullString(row.Cells["hin_cd"].Value)))
                             {
                                 tax_amount = getNullString(row.Cells["jucyu_gaku"].Value);
-                                nebiki_row = row.Index;
+                                tax_row = row.Index;
                             }
                         }
 
@@ -562,7 +561,11 @@ namespace torrelio
                         //印刷前に保存する フラグを行って再ロードしform_Loaded()で値を飛ばさない
                         ((BASV0212)thisForm).is_load = false;
 
-                        regist(false, false, true);
+                        if (!regist(false, false, true))
+                        {
+                            ((BASV0212)thisForm).is_load = true;
+                            return;
+                        }
                         ((BASV0212)thisForm).is_load = true;
 
                         print_op = nebiki.print_op;
@@ -808,7 +811,7 @@ namespace torrelio
                             else if (COLTYPE_TAX_KBN.Equals(getNullString(row.Cells["hin_cd"].Value)))
                             {
                                 tax_amount = getNullString(row.Cells["jucyu_gaku"].Value);
-                                nebiki_row = row.Index;
+                                tax_row = row.Index;
                             }
                         }
 
@@ -891,7 +894,11 @@ namespace torrelio
                         //印刷前に保存する フラグを行って再ロードしform_Loaded()で値を飛ばさない
                         ((BASV0212)thisForm).is_load = false;
 
-                        regist(false, false, true);
+                        if (!regist(false, false, true))
+                        {
+                            ((BASV0212)thisForm).is_load = true;
+                            return;
+                        }
                         ((BASV0212)thisForm).is_load = true;
 
                         print_op = nebiki.print_op;
