@@ -338,7 +338,7 @@ namespace torrelio
                         "s_nisu","hinmei","hinmei2","hinmei3","hinmei4","hinmei5","count",
                         "s_bin_s","s_bin","todokeymd","haitatudt","s_hzikan",
                         "daipay","daitax","s_paytype","s_hokenm","s_hoken",
-                        "s_seal1","s_seal2","s_seal3","s_stop","s_src","s_stop","s_moto"};
+                        "s_seal1","s_seal2","s_seal3","s_stop","s_src","e_code","s_moto"};
 
                         // The header is one comma-joined string written as given; its column count
                         // and order must stay aligned with the target array above, because each
