@@ -52,6 +52,7 @@ namespace torrelio
                               // the grid has been built before this search and the row-count check
                               // read it.
                               base.search(false);
+                              base.checkedAll(true);
                               // The grid is fetched again inside the deferred call instead of
                               // relying on the reference taken earlier in init.
                               oGrid = (BaseGrid)this.thisForm.getControl("grdList");
