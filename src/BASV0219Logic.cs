@@ -212,8 +212,8 @@ namespace torrelio
             // message.
             if (suryo <= 0) return;
 
-            // A split size larger than the whole quantity is refused.
-            if (divSu > suryo)
+            // A split size that is not positive, or is larger than the whole quantity, is refused.
+            if (divSu <= 0 || divSu > suryo)
             {
                 MessageUtil.showMessage("BASV0219_01");
                 base.focusField("div_su");
@@ -223,7 +223,7 @@ namespace torrelio
             BaseGrid packGrid = (BaseGrid)saveForm.getControl("grdList_pack");
             // The split starts at the current package row and moves down through the rows that
             // follow it.
-            int focusPackRow = packGrid.CurrentCell.RowIndex;
+            int focusPackRow = packGrid.CurrentCell == null ? -1 : packGrid.CurrentCell.RowIndex;
             if (focusPackRow < 0) return;
 
             decimal remain = suryo;

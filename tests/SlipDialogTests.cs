@@ -463,6 +463,9 @@ namespace BASV0210.Tests
                 click(p, "btnLinkAddMulti");
                 lines.CurrentCell = lines.Rows[0].Cells["hin_cd"];
                 pack.CurrentCell = pack.Rows[1].Cells["pack_no"];
+                // 分割 0 は断り、梱包に付けない
+                ((BaseTextBox)p.getControl("div_su")).Value = "0";
+                click(p, "btnLinkAddMulti");
                 click(p, "btnLinkAdd");
                 remain = lines.readCellString(0, "suryo");
                 linked = grid(p, "grdList_link").readCellString(0, "pack_no") + ":" + pack.readCellString(1, "link_cnt");
@@ -478,6 +481,7 @@ namespace BASV0210.Tests
             Assert.Equal("125.000,8.000", db("SELECT string_agg(konpo_volume::text, ',' ORDER BY pack_seq) FROM w_den_pack WHERE s_id = :s::bigint", sId));
             Assert.Equal("1:C,2:C", packs);
             Assert.Contains("分割を入力してください。", texts);
+            Assert.Contains("分割数が数量を超えています。", texts);
             Assert.Equal("0", remain);
             Assert.Equal("2:1", linked);
             Assert.Equal("2:1:5", db("SELECT pack_seq || ':' || row_no || ':' || suryo::int FROM w_pack_link WHERE s_id = :s::bigint", sId));
