@@ -1001,7 +1001,7 @@ namespace torrelio
             catch (Exception ex) { this.parseError(ex); }
         }
 
-        /// <summary>確認済チェック: nothing to do here; the logic copies it to mng1_flg when saving (BASV0210Logic.4.cs).</summary>
+        /// <summary>確認済チェック: nothing to do here; the logic copies it to mng1_flg when saving (BASV0210Logic.SaveCheckAndReport.cs).</summary>
         private void chk_mng1_flg_CheckedChanged(object sender, EventArgs e)
         {
         }
