@@ -253,16 +253,16 @@ namespace torrelio
 
             BaseGrid grdList = (BaseGrid)thisForm.getControl("grdList");
 
-            String numHinCd = CodeUtil.getValue("90", "hin-title", "koumoku1");
+            String titleHinCd = CodeUtil.getValue(Def.L_NINUSHI, Def.K_HIN_TITLE, Def.KEY_KOUMOKU1);
 
             switch (e.colId) {
                 case "disc_per":
                     if ("1".Equals(CodeUtil.getValue("99", "tok-disc", "koumoku5")))
                     {
                         String hinCd = grdList.readCellString(e.RowNo, "hin_cd");
-                        // The numbered item code is exempt from the required discount rule; every
+                        // The title item code is exempt from the required discount rule; every
                         // other item must have a discount rate.
-                        if (! hinCd.Equals(numHinCd) && String.IsNullOrEmpty(e.fieldValue))
+                        if (! hinCd.Equals(titleHinCd) && String.IsNullOrEmpty(e.fieldValue))
                         {
                             e.isError = true;
                             e.showMessage = true;
@@ -280,13 +280,13 @@ namespace torrelio
                         // An empty or unparsable stock value parses to 0, so any positive quantity
                         // then counts as over stock and raises the prompt.
                         String saiStock = grdList.readCellString(e.RowNo, "now_stock");
-                        Decimal dblStock;
-                        Decimal.TryParse(saiStock, out dblStock);
+                        Decimal stock;
+                        Decimal.TryParse(saiStock, out stock);
 
-                        Decimal dblSuryo;
-                        Decimal.TryParse(e.fieldValue, out dblSuryo);
+                        Decimal suryo;
+                        Decimal.TryParse(e.fieldValue, out suryo);
 
-                        if (dblSuryo > dblStock)   //上限超えている場合だったら・・・
+                        if (suryo > stock)   //上限超えている場合だったら・・・
                         {
                             //製作受注の場合は受注数＞見積数の可能性もあるのでメッセージだけ
                             if (grdList.showCellMessage(e.RowNo, "BASV0210_41", new String[] { }) == System.Windows.Forms.DialogResult.OK)
@@ -317,9 +317,9 @@ namespace torrelio
                     // 取引先品番受注・売上許可チェック
                     if ("1".Equals(CodeUtil.getName("99", "uri-hinlmt")))
                     {
-                        // The numbered item code is also exempt from the customer item permission
+                        // The title item code is also exempt from the customer item permission
                         // check; for others, w_ret must come back as "1".
-                        if (! numHinCd.Equals(e.fieldValue))
+                        if (! titleHinCd.Equals(e.fieldValue))
                         {
                             setSessionLocalString("w_ret", "");
                             setSessionLocalString("w_tok_cd", getFieldString("tok_cd"));
@@ -625,11 +625,10 @@ namespace torrelio
             BaseGrid grd = (BaseGrid)thisForm.getControl("grdList_doc");
             int addIdx = grd.RowCount - 1;
 
-            String[] myArray = (String[])e.Data.GetData(DataFormats.FileDrop, false);
-            myArray = (String[])e.Data.GetData(DataFormats.FileDrop, false);
-            for (int i = 0; i < myArray.Length; i++)
+            String[] droppedFiles = (String[])e.Data.GetData(DataFormats.FileDrop, false);
+            for (int i = 0; i < droppedFiles.Length; i++)
             {
-                String fileName = myArray[i];
+                String fileName = droppedFiles[i];
 
                 // This briefly holds the full dropped path, which doDocument reads back; the
                 // stored row then keeps only the bare file name.
@@ -840,7 +839,7 @@ namespace torrelio
         /// </summary>
         private void calcKonpoVolume()
         {
-            Decimal dbl = 0;
+            Decimal konpoVolume = 0;
 
             Decimal konpo_size_l = 0;
             Decimal.TryParse(getListFieldString("grdList_pack","konpo_size_l"), out konpo_size_l);
@@ -849,9 +848,9 @@ namespace torrelio
             Decimal konpo_size_h = 0;
             Decimal.TryParse(getListFieldString("grdList_pack", "konpo_size_h"), out konpo_size_h);
 
-            dbl = Math.Round(konpo_size_l * konpo_size_w * konpo_size_h / 1000.0m / 1000.0m, 3, MidpointRounding.AwayFromZero);
+            konpoVolume = Math.Round(konpo_size_l * konpo_size_w * konpo_size_h / 1000.0m / 1000.0m, 3, MidpointRounding.AwayFromZero);
 
-            setListFieldString("grdList_pack", "konpo_volume", dbl.ToString());
+            setListFieldString("grdList_pack", "konpo_volume", konpoVolume.ToString());
 
         }
 
@@ -994,7 +993,7 @@ namespace torrelio
                 String[] strArrParam = new String[] { "x", "y", "z", "den_no", "kind" };
                 String[] strArr = new String[] { "<REMOTE_MAIL_KEY_X>", "<REMOTE_MAIL_KEY_Y>", "<REMOTE_MAIL_KEY_Z>", sendMailDenNo, "2" };
 
-                String jRet = ServerUtil.RequestSimple("remote-mail.php", strArrParam, strArr);
+                ServerUtil.RequestSimple("remote-mail.php", strArrParam, strArr);
 
             }
             catch (Exception ex)
@@ -1014,8 +1013,6 @@ namespace torrelio
 
                 setFieldEnabled("btnSMS2", isDetail);
                 setFieldEnabled("btnSMS3", isDetail);
-
-                Panel detailPanel = (Panel)thisForm.getControl("pnl_dtl_hosoku");
 
             }
         }
@@ -1045,7 +1042,7 @@ namespace torrelio
                 {
                     BaseGrid grdList = (BaseGrid)thisForm.getControl(gridNm);
 
-                    grdList.saveBind((BaseLogic)this);
+                    grdList.saveBind(this);
                 }
                 commitTran();
                 isError = false;

@@ -206,10 +206,10 @@ namespace torrelio {
 				// 格納したgridId、Rowno、targetFieldIdで
 				// 検索画面を開く。
 				setListFieldFocus(paramAry[2]
-							, ((BaseGrid)((BaseForm)thisForm)
+							, ((BaseGrid)thisForm
 								.getControl(paramAry[2])).CurrentRow.Index
 							, paramAry[3]);
-				((BaseButton)((BaseForm)thisForm)
+				((BaseButton)thisForm
 							.getControl("btnF03")).PerformClick();
 			} else if ("calc_arari_fields".Equals(paramAry[1])) {
 				calcArariFields();
@@ -515,7 +515,7 @@ namespace torrelio {
             decimal.TryParse(getFieldString("bundle_gaku"),out bundle_gaku_dec);
             decimal bundle_gaku = bundle_gaku_dec;//未計算の梱包金額
 
-            int saisyu_row=-1;//梱包金額の値が入った一番最後のグリッド行番号を入れる
+            int firstBundleRow=-1;//梱包金額の値が入った最初のグリッド行番号を入れる
             int uri_cnt = getUriListCount();//売上明細の件数
             int jucyu_cnt = getJucyuListCount();//受注明細の件数
             // The screen counts as a sales slip only when it has sales lines and no order lines.
@@ -555,8 +555,8 @@ namespace torrelio {
                     bundleStr = bundlePerOneDec.ToString();
 
                     //梱包を最初に入れた行番号
-                    if (saisyu_row < 0) {
-                        saisyu_row = row.Index;
+                    if (firstBundleRow < 0) {
+                        firstBundleRow = row.Index;
                     }
                 }
                 // The unit price is overwritten on every visible row, including rows that got no
@@ -568,21 +568,21 @@ namespace torrelio {
             }
 
             //端数行に設定
-            if (bundle_gaku != 0 && saisyu_row >= 0) {
+            if (bundle_gaku != 0 && firstBundleRow >= 0) {
                 //行の金額を取得する
                 decimal kingaku;
                 decimal.TryParse(
-                    grid.readCellString(saisyu_row,isUriMode ? "kingaku" : "jucyu_gaku"), out kingaku);
+                    grid.readCellString(firstBundleRow,isUriMode ? "kingaku" : "jucyu_gaku"), out kingaku);
                 //端数を金額に加算
                 kingaku += bundle_gaku;
 
                 decimal suryo;//数量
                 decimal.TryParse(
-                    grid.readCellString(saisyu_row,isUriMode ? "suryo" : "jucyu_su"), out suryo);
+                    grid.readCellString(firstBundleRow,isUriMode ? "suryo" : "jucyu_su"), out suryo);
                 decimal tanka;
                 tanka = Math.Round(kingaku / suryo,2, MidpointRounding.AwayFromZero);
-                grid.writeCellString(saisyu_row, "tanka", tanka.ToString());
-                grid.setEventRowNo(saisyu_row);
+                grid.writeCellString(firstBundleRow, "tanka", tanka.ToString());
+                grid.setEventRowNo(firstBundleRow);
                 checkFormEvent("calc_meisai");
             }
             // The header total is read only after every row has been recalculated, so it reflects
@@ -592,15 +592,15 @@ namespace torrelio {
                 isUriMode ? "zeinuki_gaku" : "jucyu_gaku"), out old_total);
 
             //明細の金額合計が梱包金額と一致しない場合、差額を行に加算する
-            if (old_total != bundle_gaku_dec && saisyu_row >= 0) {
+            if (old_total != bundle_gaku_dec && firstBundleRow >= 0) {
                 //行の金額を取得する
                 decimal kingaku;
                 decimal.TryParse(
-                    grid.readCellString(saisyu_row, isUriMode ? "kingaku" : "jucyu_gaku"), out kingaku);
+                    grid.readCellString(firstBundleRow, isUriMode ? "kingaku" : "jucyu_gaku"), out kingaku);
                 kingaku += bundle_gaku_dec - old_total;
-                grid.writeCellString(saisyu_row,isUriMode ? "kingaku" : "jucyu_gaku"  ,kingaku.ToString());
-                grid.writeCellString(saisyu_row, isUriMode ? "zeinuki_gaku" : "jucyu_zeinuki_gaku", kingaku.ToString());
-                grid.writeCellString(saisyu_row, isUriMode ? "kazei_gaku" : "jucyu_kazei_gaku", kingaku.ToString());
+                grid.writeCellString(firstBundleRow,isUriMode ? "kingaku" : "jucyu_gaku"  ,kingaku.ToString());
+                grid.writeCellString(firstBundleRow, isUriMode ? "zeinuki_gaku" : "jucyu_zeinuki_gaku", kingaku.ToString());
+                grid.writeCellString(firstBundleRow, isUriMode ? "kazei_gaku" : "jucyu_kazei_gaku", kingaku.ToString());
                 // This form event is raised after the direct cell writes so that the header totals
                 // are recalculated from the corrected row.
                 checkFormEvent("delete_row_grdList");

@@ -547,12 +547,11 @@ namespace torrelio {
                 oList.setEventRowNo(rowIndex);
                 // getfieldではいけない
                 setListFieldFocus("grdList", rowIndex, "seq_no");
-                string wStr = strOne;
                 // Read-only cells, such as set-component columns, are skipped, but the row index
                 // still advances, so that row's value is lost rather than shifted down.
                 if (!oList.Rows[rowIndex].Cells[colId].ReadOnly) {
                     // 読取専用以外なら情報の表示
-                    setListFieldString("grdList", colId, wStr);
+                    setListFieldString("grdList", colId, strOne);
                     oList.raiseCurrentRowEvent(colId);
                 }
                 rowIndex++;
@@ -1018,7 +1017,7 @@ namespace torrelio {
         /// </summary>
         /// <remarks></remarks>
         private void calcTankaSetAll() {
-            if (!d) {
+            if (!tokDisc) {
                 return;
             }
             // 現在の値を取っておく
@@ -1070,7 +1069,7 @@ namespace torrelio {
         /// 計算結果の検証
         /// </summary>
         private void changeAlert() {
-            if (!d) {
+            if (!tokDisc) {
                 return;
             }
             // Only a message is shown. The recalculated totals stay on the screen either way.

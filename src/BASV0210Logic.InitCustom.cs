@@ -61,10 +61,10 @@ namespace torrelio
 
             // The focus order list comes from a comma-separated setting. When the setting is
             // empty, the existing list is kept.
-            string siire_list = CodeUtil.getName("90", "v0210-fdtl");
-            if (!String.IsNullOrEmpty(siire_list))
+            string focusColsSetting = CodeUtil.getName("90", "v0210-fdtl");
+            if (!String.IsNullOrEmpty(focusColsSetting))
             {
-                listFocusConfig = new ArrayList(siire_list.Split(','));
+                listFocusConfig = new ArrayList(focusColsSetting.Split(','));
             }
 
             //担当者のコード区分変更
@@ -209,7 +209,7 @@ namespace torrelio
             }
 
             //売上明細掛率
-            if (d)
+            if (tokDisc)
             {
                 grdList.Columns["hin_nm"].Width -= 45;
 
@@ -238,7 +238,7 @@ namespace torrelio
                     }
                 }
             }
-            else if (!d)
+            else if (!tokDisc)
             {
                 //売上明細掛率
                 base.setListColVisible("grdList", new String[]{"disc_per"},
@@ -1068,8 +1068,7 @@ namespace torrelio
                 ((BaseTextBox)thisForm.getControl("nonyu_tan")).Width = 200;
                 BaseTextBox nTel = (BaseTextBox)thisForm.getControl("nonyu_tel_no");
                 nTel.Top -= 126;
-                BaseTextBox nTel2 = (BaseTextBox)thisForm.getControl("nonyu_tel_no");
-                nTel2.Left += 205;
+                nTel.Left += 205;
                 ((BaseTextBox)thisForm.getControl("nonyu_tel_no")).Width = 145;
 
                 ((BaseLabel)thisForm.getControl("lbl_nonyu_tan")).Text =
@@ -1653,17 +1652,17 @@ namespace torrelio
             //拡張項目にて品名表示幅が指定された場合
             if ("1".Equals(CodeUtil.getName("99", "sp-v0210-c")))
             {
-                int hinCdWidth = 0;
-                string cdWdth = CodeUtil.getValue("99", "sp-v0210-c", "koumoku2");
-                if (!String.IsNullOrEmpty(cdWdth))
+                int hinNmWidth = 0;
+                string hinNmWidthStr = CodeUtil.getValue("99", "sp-v0210-c", "koumoku2");
+                if (!String.IsNullOrEmpty(hinNmWidthStr))
                 {
-                    int.TryParse(cdWdth, out hinCdWidth);
+                    int.TryParse(hinNmWidthStr, out hinNmWidth);
                 }
                 // A width of 0 means "not set", which also covers text that is not a number, so
                 // the earlier width is kept.
-                if (hinCdWidth != 0)
+                if (hinNmWidth != 0)
                 {
-                    grdList.Columns["hin_nm"].Width = hinCdWidth;
+                    grdList.Columns["hin_nm"].Width = hinNmWidth;
                 }
             }
 

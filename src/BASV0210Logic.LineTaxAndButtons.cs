@@ -54,19 +54,19 @@ namespace torrelio {
             // With a single rate, the suffix is always empty and every line posts to the base
             // columns.
             if (this.zeiMulti) {
-                decimal i1;
-                i1 = 0;
-                string sZhinRtox = this.getListFieldString(gridFieldId, "zei_rate");
-                decimal.TryParse(sZhinRtox, out i1);
-                string sZeiRtox = this.getFieldString("zei_rate_cd");
-                decimal i1r;
-                i1r = 0;
+                decimal lineRate;
+                lineRate = 0;
+                string lineRateStr = this.getListFieldString(gridFieldId, "zei_rate");
+                decimal.TryParse(lineRateStr, out lineRate);
+                string zeiRateCd = this.getFieldString("zei_rate_cd");
+                decimal slipRate;
+                slipRate = 0;
                 // Compares the line rate with koumoku5 of code 93 for the slip's zei_rate_cd. Only
                 // an equal value selects the "2" columns, and a value that fails to parse counts
                 // as 0.
-                string sZeiRtoxr = CodeUtil.getValue("93", sZeiRtox, "koumoku5");
-                decimal.TryParse(sZeiRtoxr, out i1r);
-                if (i1 == i1r) {
+                string slipRateStr = CodeUtil.getValue("93", zeiRateCd, "koumoku5");
+                decimal.TryParse(slipRateStr, out slipRate);
+                if (lineRate == slipRate) {
                     rtn = "2";
                 }
             }
@@ -177,8 +177,8 @@ namespace torrelio {
 						string eventSuffix,
 						bool existMeisaiZeiFields) {
 			string zei_kbn = this.getFieldString("zei_kbn");
-			decimal chg_zei_kbnでの複写;
-			chg_zei_kbnでの複写 = 0;
+			decimal rowTanka;
+			rowTanka = 0;
 
 			// The slip's tax class is copied to each row only when per-row tax class is not in use
 			// or this mode flag is set; otherwise each row keeps its own zei_kbn.
@@ -193,17 +193,17 @@ namespace torrelio {
 
 				// 設定時、内税・外税に応じて単価を換算する。
 				if(CodeUtil.getName("99","sp-v0210-k").Equals("1")) {
-					decimal.TryParse(base.getNullString(row.Cells["tanka"].Value), out chg_zei_kbnでの複写);
+					decimal.TryParse(base.getNullString(row.Cells["tanka"].Value), out rowTanka);
 					switch(base.getNullString(row.Cells["zei_kbn"].Value)) {
 					case "1":	//内税あり
 						if(this.uchiZeiFlg == false) {
-							row.Cells["tanka"].Value = chg_zei_kbnでの複写 * getZeiRateDec();
+							row.Cells["tanka"].Value = rowTanka * getZeiRateDec();
 						}
 						break;
 					case "0":	//内税なし
 					case "2":	//非課税
 						if(this.uchiZeiFlg == true) {
-							row.Cells["tanka"].Value = chg_zei_kbnでの複写 / getZeiRateDec();
+							row.Cells["tanka"].Value = rowTanka / getZeiRateDec();
 						}
 						break;
 					}

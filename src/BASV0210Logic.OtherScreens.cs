@@ -218,7 +218,7 @@ namespace torrelio
             decimal suryoKei;
 
             suryoKei = 0;
-            string hinTitle = CodeUtil.getValue("90", "hin-title", "koumoku1");
+            string hinTitle = CodeUtil.getValue(Def.L_NINUSHI, Def.K_HIN_TITLE, Def.KEY_KOUMOKU1);
             // When this setting is "1", title rows (rows whose product code equals the configured
             // title code) are left out of the total.
             bool isTitleOff = "1".Equals(CodeUtil.getName("99", "sp-v0210-n"));
@@ -245,12 +245,12 @@ namespace torrelio
                 }
                 // A value that does not parse is added as 0, so the total never fails; for example
                 // "3", "abc" and "2.5" total 5.5.
-                string SuSu = grdList.getCellString(row.Cells[suryoColId].Value);
-                if (!string.IsNullOrEmpty(SuSu))
+                string suryoStr = grdList.getCellString(row.Cells[suryoColId].Value);
+                if (!string.IsNullOrEmpty(suryoStr))
                 {
                     decimal num;
                     num = 0;
-                    decimal.TryParse(SuSu, out num);
+                    decimal.TryParse(suryoStr, out num);
                     suryoKei += num;
                 }
             }
@@ -263,7 +263,7 @@ namespace torrelio
         private void setHacyuReqAuto()
         {
             BaseGrid grdList = (BaseGrid)thisForm.getControl("grdList");
-            string inputHin = CodeUtil.getValue("90", "hin-title", "koumoku1");
+            string titleHinCd = CodeUtil.getValue(Def.L_NINUSHI, Def.K_HIN_TITLE, Def.KEY_KOUMOKU1);
             string setnoFind = CodeUtil.getValue("99", "sp-v0210-o", "koumoku2");
             bool setnoFlg = "1".Equals(CodeUtil.getValue("99", "sp-v0210-o", "koumoku4"));
             // isTargetState carries from the last title row to the rows after it: each title row
@@ -283,7 +283,7 @@ namespace torrelio
 
                 bool isOn = "1".Equals(grdList.getCellString(row.Cells["hacyu_irai_flg"].Value));
 
-                if (inputHin.Equals(grdList.readCellString(row.Index, "hin_cd")))
+                if (titleHinCd.Equals(grdList.readCellString(row.Index, "hin_cd")))
                 {
                     isTargetState = setnoFlg;
                     if (grdList.readCellString(row.Index, "hin_nm").IndexOf(setnoFind) >= 0)
@@ -298,11 +298,11 @@ namespace torrelio
                     continue;
                 }
 
-                String SuSu = grdList.getCellString(row.Cells["jucyu_su"].Value);
+                String jucyuSu = grdList.getCellString(row.Cells["jucyu_su"].Value);
                 // A row is flagged only while the current section is a target and its order
                 // quantity is filled; every other row is cleared. Cells are written only on change
                 // to avoid needless cell events.
-                if ( isTargetState && !"".Equals(SuSu))
+                if ( isTargetState && !"".Equals(jucyuSu))
                 {
                     if (!isOn)
                     {
@@ -645,9 +645,9 @@ namespace torrelio
                     continue;
                 }
 
-                decimal uriCnt = 0;
-                decimal.TryParse(grdList.getCellString(row.Cells["suryo"].Value), out uriCnt);
-                if (uriCnt != 0)
+                decimal uriSu = 0;
+                decimal.TryParse(grdList.getCellString(row.Cells["suryo"].Value), out uriSu);
+                if (uriSu != 0)
                 {
                     if (firstUriRow < 0)
                     {
@@ -827,12 +827,10 @@ namespace torrelio
             this.showModal(childForm);
         }
 
-        private void f()
+        private void focusNextKeyField()
         {
-            // form取得
-            BaseForm controlForm = (BaseForm)thisForm;
             // フォーカスを次項目に移動する
-            controlForm.focusNextObject(controlForm.getKeysMaxIndex());
+            thisForm.focusNextObject(thisForm.getKeysMaxIndex());
         }
     }
 }

@@ -165,13 +165,13 @@ namespace torrelio
                 decimal suu = 0;
                 decimal.TryParse(getFieldString("suryo_kei"), out suu);
                 if (suu > 0) {
-                    decimal gaku1 = 0;
-                    bool rimit = false;
-                    getUnchinLimitInfo(out gaku1, out rimit);
-                    // The user is warned when the limit amount is at or below unchinNeedGaku and
-                    // the limit flag is not set. The check is skipped when the total quantity is
-                    // zero or negative.
-                    if (gaku1 <= unchinNeedGaku && !rimit) {
+                    decimal zeinukiGaku = 0;
+                    bool hasUnchinRow = false;
+                    getUnchinLimitInfo(out zeinukiGaku, out hasUnchinRow);
+                    // The user is warned when the pre-tax amount is at or below unchinNeedGaku and
+                    // no freight item row is present. The check is skipped when the total quantity
+                    // is zero or negative.
+                    if (zeinukiGaku <= unchinNeedGaku && !hasUnchinRow) {
                         if (MessageUtil.showMessage("BASV0210_01") != DialogResult.OK) {
                             return false;
                         }
@@ -330,12 +330,11 @@ namespace torrelio
                             // mitsuVerUpOpeFlg raised. The quote number is put back, while the
                             // branch number and slip number are cleared, so the save creates a new
                             // revision.
-                            string denNo = getFieldString("kanri_no");
+                            string savedKanriNo = getFieldString("kanri_no");
                             mitsuVerUpOpeFlg = true;
                             modeCopy();
                             mitsuVerUpOpeFlg = false;
-                            setFieldString("kanri_no", denNo);
-                            denNo = getFieldString("kanri_no");
+                            setFieldString("kanri_no", savedKanriNo);
                             setFieldString("kanri_eda", "");
                             setFieldString("den_no", "");
                             // 改版時は登録確認を表示しない
@@ -424,8 +423,7 @@ namespace torrelio
                 }
                 if (uriSyukka && !uriMitsuView)  {
                     foreach (string headFieldId in headFieldIds) {
-                        string val = getFieldString(headFieldId);
-                        viewRow.Cells[headFieldId].Value = val;
+                        viewRow.Cells[headFieldId].Value = getFieldString(headFieldId);
                     }
                 }
             }
@@ -553,13 +551,13 @@ namespace torrelio
                     }
                 }
                 if (uriPrintMng && !uriMitsuView && !isJucyu) {
-                    string notPg = CodeUtil.getValue("99", "uri-prtmng", "koumoku2");
+                    string printSetKinds = CodeUtil.getValue("99", "uri-prtmng", "koumoku2");
                     bool isPrintSet = true;
-                    if (!string.IsNullOrEmpty(notPg)) {
-                        // Despite the name, this colon-separated list holds the report codes that
-                        // do set the printed flag. An empty setting sets it for every report.
-                        string[] notPgs = notPg.Split(':');
-                        isPrintSet = Array.IndexOf(notPgs, fieldKbn) >= 0;
+                    if (!string.IsNullOrEmpty(printSetKinds)) {
+                        // This colon-separated list holds the report codes that set the printed
+                        // flag. An empty setting sets it for every report.
+                        string[] printSetKindList = printSetKinds.Split(':');
+                        isPrintSet = Array.IndexOf(printSetKindList, fieldKbn) >= 0;
                     }
                     if (isPrintSet) {
                         setSessionLocalString("w_den_no", getFieldString("den_no"));
@@ -599,16 +597,16 @@ namespace torrelio
             // File.Delete does not throw when the file is absent. This clears an old PDF so a
             // failed conversion cannot leave a stale file behind.
             System.IO.File.Delete(pdfFile);
-            string rtnCd = "PDF";
-            rtnCd = rtnCd + " \"" + srcFilename + "\"";
-            rtnCd = rtnCd + " \"" + pdfFile + "\"";
+            string converterArgs = "PDF";
+            converterArgs = converterArgs + " \"" + srcFilename + "\"";
+            converterArgs = converterArgs + " \"" + pdfFile + "\"";
             // The external converter reports success with exit code 0. A failure shows the command
             // line, and the PDF path is still returned.
-            int result = FileUtil.execProcess("BASB0020.exe", rtnCd);
+            int result = FileUtil.execProcess("BASB0020.exe", converterArgs);
             bool isSuccess = (result == 0);
 
             if (!isSuccess) {
-                MessageUtil.showMessage("HMSVCOMN_99", new string[] { rtnCd });
+                MessageUtil.showMessage("HMSVCOMN_99", new string[] { converterArgs });
             }
             if (isPreview) {
                 // The PDF is opened through the framework, which shows the file name when no

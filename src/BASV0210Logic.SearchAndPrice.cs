@@ -235,7 +235,7 @@ namespace torrelio
 
             // Prices and discount rates are recalculated only after confirmation when lines exist
             // (sp-v0210-i), or in group-discount mode only when the customer group changed.
-            if (d)
+            if (tokDisc)
             {
                 bool flag = true;
                 if ("1".Equals(CodeUtil.getName(Def.L_MENU, "sp-v0210-i")) && base.getListFieldEntryCount("grdList") > 0)
@@ -538,7 +538,7 @@ namespace torrelio
         /// </summary>
         private void calcTanka()
         {
-            if (!d)
+            if (!tokDisc)
             {
                 return;
             }
@@ -574,11 +574,11 @@ namespace torrelio
             }
             else
             {
-                wTanka = Math.Round((decimal)(tanka * disc_per / 100),
+                wTanka = Math.Round(tanka * disc_per / 100,
                     tankaDecSize, MidpointRounding.AwayFromZero);
             }
 
-            // This overwrites the entered unit price every time calcTanka runs while d is set.
+            // This overwrites the entered unit price every time calcTanka runs while tokDisc is set.
             this.setListFieldString("grdList", "tanka", this.getNullString(wTanka));
         }
 
@@ -593,10 +593,10 @@ namespace torrelio
             }
 
             // 画面表示情報取得
-            BaseGrid mailGrid = (BaseGrid)this.thisForm.getControl("grdList");
+            BaseGrid grid = (BaseGrid)this.thisForm.getControl("grdList");
 
             // DataGridViewの行数だけループ
-            foreach (DataGridViewRow row in ((DataGridView)mailGrid).Rows)
+            foreach (DataGridViewRow row in grid.Rows)
             {
                 if (!row.Visible)
                 {
@@ -611,7 +611,7 @@ namespace torrelio
                 // Only rows marked as a subtotal or mid-total are recalculated. Rows are walked
                 // from top to bottom, so a later mid-total is figured after the subtotals above
                 // it.
-                if (String.IsNullOrEmpty(mailGrid.getCellString(row.Cells["dtl_kbn"].Value)))
+                if (String.IsNullOrEmpty(grid.getCellString(row.Cells["dtl_kbn"].Value)))
                 {
                     continue;
                 }
@@ -651,7 +651,7 @@ namespace torrelio
                 return false;
             }
 
-            BaseGrid mailGrid = (BaseGrid)this.thisForm.getControl("grdList");
+            BaseGrid grid = (BaseGrid)this.thisForm.getControl("grdList");
 
             // 小計・合計の場合は項目をクリア
             this.setListFieldString("grdList", "dtl_kbn", dispKbn);
@@ -668,7 +668,7 @@ namespace torrelio
             this.setListFieldString("grdList", "genka_gaku", "");
             this.setListFieldString("grdList", "kazei_gaku2", "");
             this.setListFieldString("grdList", "uchi_gaku2", "");
-            this.calcSubTotalOne(mailGrid.getEventRowNo());
+            this.calcSubTotalOne(grid.getEventRowNo());
             return true;
         }
 
@@ -680,9 +680,9 @@ namespace torrelio
             }
 
             // 画面表示情報取得
-            BaseGrid mailGrid = (BaseGrid)this.thisForm.getControl("grdList");
+            BaseGrid grid = (BaseGrid)this.thisForm.getControl("grdList");
             // 小計の種類
-            String dtlKbn = mailGrid.readCellString(subTotalRowNo, "dtl_kbn");
+            String dtlKbn = grid.readCellString(subTotalRowNo, "dtl_kbn");
 
             // 小計対象の表示金額計
             decimal sumTotal = 0;
@@ -690,7 +690,7 @@ namespace torrelio
             // 小計開始の行まで
             for (int i = subTotalRowNo - 1; i >= 0; i--)
             {
-                DataGridViewRow row = ((DataGridView)mailGrid).Rows[i];
+                DataGridViewRow row = grid.Rows[i];
                 if (!row.Visible)
                 {
                     continue;
@@ -704,7 +704,7 @@ namespace torrelio
                 }
 
                 // 小計の場合は小計を開始
-                String rowDtlKbn = mailGrid.getCellString(row.Cells["dtl_kbn"].Value);
+                String rowDtlKbn = grid.getCellString(row.Cells["dtl_kbn"].Value);
                 // The scan walks upward from the total row and stops at the previous total of the
                 // same kind, so each subtotal covers only the rows since the last one.
                 if (dtlKbn.Equals(rowDtlKbn))
@@ -722,7 +722,7 @@ namespace torrelio
                 if (String.IsNullOrEmpty(rowDtlKbn))
                 {
                     decimal dispGaku = 0;
-                    String dispGakuStr = mailGrid.getCellString(row.Cells["kingaku"].Value);
+                    String dispGakuStr = grid.getCellString(row.Cells["kingaku"].Value);
                     if (!String.IsNullOrEmpty(dispGakuStr))
                     {
                         // An amount that does not parse is added as 0.
@@ -733,7 +733,7 @@ namespace torrelio
 
             }
             // 表示金額を更新
-            mailGrid.writeCellString(subTotalRowNo, "kingaku", sumTotal.ToString());
+            grid.writeCellString(subTotalRowNo, "kingaku", sumTotal.ToString());
         }
 
 
@@ -870,7 +870,7 @@ namespace torrelio
             {
                 this.getTokHTanka();
             }
-            if (d)
+            if (tokDisc)
             {
                 this.calcDiscPer();
             }
@@ -913,7 +913,7 @@ namespace torrelio
         /// </summary>
         private void calcDiscPer()
         {
-            if (!d)
+            if (!tokDisc)
             {
                 return;
             }
@@ -958,18 +958,18 @@ namespace torrelio
             this.setSessionLocalString("tok_cd", this.getFieldString("tok_cd"));
             this.setSessionLocalString("cat_cd", this.getListFieldString("grdList", "cat_cd"));
             this.selectScript("getRebateTanka");
-            String discPer = this.getSessionString("rebate_per");
-            if (!string.IsNullOrEmpty(discPer))
+            String rebatePer = this.getSessionString("rebate_per");
+            if (!string.IsNullOrEmpty(rebatePer))
             {
                 decimal val = 0;
-                Decimal.TryParse(discPer, out val);
+                Decimal.TryParse(rebatePer, out val);
                 this.setListFieldString("grdList", "rebate_per", this.getNullString(val));
 
                 this.calcRebateTanka();
             }
             else
             {
-                this.setListFieldString("grdList", "rebate_per", discPer);
+                this.setListFieldString("grdList", "rebate_per", rebatePer);
             }
         }
 
@@ -983,10 +983,10 @@ namespace torrelio
                 return;
             }
 
-            decimal disc = 0;
+            decimal rebatePer = 0;
             decimal tanka = 0;
             decimal wTanka = 0;
-            Decimal.TryParse(this.getListFieldString("grdList", "rebate_per"), out disc);
+            Decimal.TryParse(this.getListFieldString("grdList", "rebate_per"), out rebatePer);
             // The rebate is taken from the current tanka, so calcTankaSet runs calcDiscPer and
             // calcTankaEig first; changing that order changes the rebate amount.
             Decimal.TryParse(this.getListFieldString("grdList", "tanka"), out tanka);
@@ -995,21 +995,19 @@ namespace torrelio
 
             // Unlike calcTanka, the rebate rate is never reversed; 5 on a unit price of 850 gives
             // a rebate price of 42.5 before rounding.
-            decimal disc_per = disc;
-
             if ("0".Equals(hasuKbn))
             {
                 // 切捨て
-                wTanka = MathUtil.truncValue(tanka * disc_per / 100, dec);
+                wTanka = MathUtil.truncValue(tanka * rebatePer / 100, dec);
             }
             else if ("1".Equals(hasuKbn))
             {
                 // 切上げ
-                wTanka = MathUtil.ceilValue(tanka * disc_per / 100, dec);
+                wTanka = MathUtil.ceilValue(tanka * rebatePer / 100, dec);
             }
             else
             {
-                wTanka = Math.Round((decimal)(tanka * disc_per / 100),
+                wTanka = Math.Round(tanka * rebatePer / 100,
                     tankaDecSize, MidpointRounding.AwayFromZero);
             }
 
@@ -1026,15 +1024,15 @@ namespace torrelio
                 return;
             }
 
-            decimal suryo = 0;
-            decimal tanisu = 0;
+            decimal taniSu = 0;
+            decimal jucyuSu = 0;
             decimal ret = 0;
-            Decimal.TryParse(this.getListFieldString("grdList", "tani_suryo"), out suryo);
-            Decimal.TryParse(this.getListFieldString("grdList", "jucyu_su"), out tanisu);
+            Decimal.TryParse(this.getListFieldString("grdList", "tani_suryo"), out taniSu);
+            Decimal.TryParse(this.getListFieldString("grdList", "jucyu_su"), out jucyuSu);
 
             // The extended quantity is rounded to a whole number: 2.5 units per pack * 3 = 7.5
             // becomes 8.
-            ret = Math.Round((decimal)(suryo * tanisu),
+            ret = Math.Round(taniSu * jucyuSu,
                 0, MidpointRounding.AwayFromZero);
 
             this.setListFieldString("grdList", "kei_jucyu_su", ret.ToString());
@@ -1068,13 +1066,13 @@ namespace torrelio
             }
             else
             {
-                decimal suryo = 0;
-                decimal tanisu = 0;
+                decimal taniSu = 0;
+                decimal uriSu = 0;
                 decimal ret = 0;
-                Decimal.TryParse(this.getListFieldString("grdList", "tani_suryo"), out suryo);
-                Decimal.TryParse(this.getListFieldString("grdList", "suryo"), out tanisu);
+                Decimal.TryParse(this.getListFieldString("grdList", "tani_suryo"), out taniSu);
+                Decimal.TryParse(this.getListFieldString("grdList", "suryo"), out uriSu);
 
-                ret = Math.Round((decimal)(suryo * tanisu),
+                ret = Math.Round(taniSu * uriSu,
                     0, MidpointRounding.AwayFromZero);
 
                 this.setListFieldString("grdList", "kei_suryo", ret.ToString());
@@ -1146,7 +1144,7 @@ namespace torrelio
             }
             else
             {
-                ret = Math.Round((decimal)(tanka * suryo),
+                ret = Math.Round(tanka * suryo,
                     decSize, MidpointRounding.AwayFromZero);
             }
 
@@ -1200,7 +1198,7 @@ namespace torrelio
             }
             else
             {
-                ret = Math.Round((decimal)(tanka * suryo),
+                ret = Math.Round(tanka * suryo,
                     decSize, MidpointRounding.AwayFromZero);
             }
 
@@ -1264,16 +1262,16 @@ namespace torrelio
             String zeiKbn = this.getListFieldString(gridFieldId, "zei_kbn");
             if ("1".Equals(zeiKbn))
             {
-                decimal juchyuUchiGaku = 0;
+                decimal jucyuUchiGaku = 0;
                 decimal jucyuUchiGaku2 = 0;
                 decimal jucyuGaku = 0;
 
-                Decimal.TryParse(this.getListFieldString(gridFieldId, "jucyu_uchi_gaku"), out juchyuUchiGaku);
+                Decimal.TryParse(this.getListFieldString(gridFieldId, "jucyu_uchi_gaku"), out jucyuUchiGaku);
                 Decimal.TryParse(this.getListFieldString(gridFieldId, "jucyu_uchi_gaku2"), out jucyuUchiGaku2);
                 Decimal.TryParse(this.getListFieldString(gridFieldId, "jucyu_gaku"), out jucyuGaku);
 
                 // Same rule on the order side, using the order amount and the order tax parts.
-                this.setListFieldString(gridFieldId, "jucyu_zeinuki_gaku", (jucyuGaku - juchyuUchiGaku - jucyuUchiGaku2).ToString());
+                this.setListFieldString(gridFieldId, "jucyu_zeinuki_gaku", (jucyuGaku - jucyuUchiGaku - jucyuUchiGaku2).ToString());
             }
             else
             {

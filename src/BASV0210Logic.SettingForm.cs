@@ -153,7 +153,7 @@ namespace torrelio
       bool jucyuSyori = false;
       bool prcStsProc = false;
       bool cannotUpdate = false;
-      bool isDebeso = false;
+      bool isDeleteLocked = false;
       uchiZeiFlg = false;
       bool isSeikyuDone = false;
       bool isDelProc = false;
@@ -191,7 +191,7 @@ namespace torrelio
             this.setFieldString("eig_cd", getSessionString("login_eig_cd"));
             if (uriKobetsu)
             {
-              this.setFieldString("kobetsu_kbn", CodeUtil.getValue("79", getSessionString("login_eig_cd"), "koumoku5"));
+              this.setFieldString("kobetsu_kbn", CodeUtil.getValue(Def.L_EIGYOU, getSessionString("login_eig_cd"), "koumoku5"));
             }
           }
         }
@@ -224,11 +224,11 @@ namespace torrelio
         this.setFieldString("cash_flg", "0");
         this.setFieldString("nyukin_yotei_ymd", "");
         if (!nowCopyFlg)
-        { // 売上管理2446
+        {
           this.setFieldString("zei_hasu_kbn", zeiHasuKbn);
         }
         if (uriSpec)
-        { // 売上管理仕様1701
+        {
           if (!nowCopyFlg)
           {
             this.loadInitSpec();
@@ -239,7 +239,7 @@ namespace torrelio
           this.loadInitKoutei();
         }
         if (uriMark)
-        { // 売上管理マーク8964
+        { // 売上管理マーク
           this.updateScriptCommit("initMark");
           this.searchGrid("grdList", false, false);
         }
@@ -271,7 +271,7 @@ namespace torrelio
 
         this.checkFormEvent("new_mode");
       } else
-      { // 仕様1726
+      {
         jucyuSyori = !isJucyu;
         if (juhaSync)
         {
@@ -306,27 +306,25 @@ namespace torrelio
         }
 
         if ("".Equals(this.getFieldString("zei_hasu_kbn")))
-        { // 3325
+        {
           this.setFieldString("zei_hasu_kbn", zeiHasuKbn);
         }
         if (this.uriMitsuView != true && isJucyu && uriSohin)
         {
           if (this.selectScriptList("checkSohinUriDone").Count > 0)
-          { // ピッキング依頼の取込済がある場合編集不可 #4990
+          { // ピッキング依頼の取込済がある場合編集不可
             MessageUtil.showMessage("BASV0210_32");
             cannotUpdate = true;
           }
         }
 
         noEntGen = (!uriMitsuView && (!isJucyu));
-        // bug:2432
         isSeikyuDone = ("1".Equals(this.getFieldString("mng6_flg")));
         isDelProc = (!isJucyu);
 
         isDivDen = (isJucyu && uriJucyuDiv
             && inputSkipDeny
             && ("1".Equals(CodeUtil.getValue("01", this.getFieldString("prc_sts"), "koumoku4"))));
-        //2446
         isDivDenAll = isDivDen;
         if (isDivDen && AuthUtil.checkAuth("BASV5500"))
         {
@@ -334,7 +332,7 @@ namespace torrelio
         }
       }
 
-      // #4381 見積転写時に転写先の金額，率をセットする
+      // 見積転写時に転写先の金額，率をセットする
       this.setRateJpn(false);
 
       this.setFieldEnabled("btnF01", !prcStsProc);
@@ -360,15 +358,15 @@ namespace torrelio
       }
 
       BaseGrid blist = (BaseGrid)this.thisForm.getControl("grdList");
-      ((DataGridView)blist).Columns["tani_suryo"].ReadOnly = (jucyuSyori && this.jucyuSys);
-      ((DataGridView)blist).Columns["jucyu_su"].ReadOnly = jucyuSyori;
-      ((DataGridView)blist).Columns["kei_jucyu_su"].ReadOnly = jucyuSyori;
-      ((DataGridView)blist).Columns["suryo"].ReadOnly = cannotUpdate; // cannotUpdateはminusDenボタン非表示の際に編集不可とする #4460
+      blist.Columns["tani_suryo"].ReadOnly = (jucyuSyori && this.jucyuSys);
+      blist.Columns["jucyu_su"].ReadOnly = jucyuSyori;
+      blist.Columns["kei_jucyu_su"].ReadOnly = jucyuSyori;
+      blist.Columns["suryo"].ReadOnly = cannotUpdate; // cannotUpdateはminusDenボタン非表示の際に編集不可とする
       if ("1".Equals(CodeUtil.getValue("99", "tok-disc", "koumoku4")))
       {
-        // 得意先の単価編集不可制御情報(7904)の説明
-        // マイナス伝入力は，得意先の単価編集不可制御情報とは関係なく，編集可能とする #10731
-        ((DataGridView)blist).Columns["tanka"].ReadOnly = true;
+        // 得意先の単価編集不可制御情報の説明
+        // マイナス伝入力は，得意先の単価編集不可制御情報とは関係なく，編集可能とする
+        blist.Columns["tanka"].ReadOnly = true;
       }
       this.setFieldEnabled("btnSF01", !cannotUpdate);
       if ((isUpdated) && (!jucyuSyori))
@@ -411,21 +409,19 @@ namespace torrelio
       this.setFieldEnabled("btnF06", isUpdated & isJucyu);
       this.setFieldEnabled("btnSF08", isUpdated);
 
-      if ((juhaSync) & (isUpdated)) // 仕様1785
+      if ((juhaSync) & (isUpdated))
       {
         this.selectScript("getLoc");
         this.setFieldString("s_loc_no", getSessionString("loc_no"));
 
-        //#10359 add start 20191003
         //明細に対して消費税計算を行う
-        foreach (DataGridViewRow lrow in ((DataGridView)blist).Rows)
+        foreach (DataGridViewRow lrow in blist.Rows)
         {
           if (lrow.IsNewRow)
             continue;
           blist.setEventRowNo(lrow.Index);
           checkFormEvent("zei_meisai");
         }
-        //#10359 add end 20191003
 
         this.checkFormEvent("chg_zei_kbn");
       }
@@ -434,7 +430,7 @@ namespace torrelio
         //区分マスタの新規場合
         Hashtable kubun = CodeUtil.getObject("00", "01");
         if ((!String.IsNullOrEmpty(getNullString(kubun["koumoku6"]))))
-        { //20160816
+        {
           if (String.IsNullOrEmpty(this.getFieldString("prc_sts")))
           {
             this.setFieldString("prc_sts", getNullString(kubun["koumoku6"]));
@@ -520,23 +516,22 @@ namespace torrelio
           prcStsProc = true;
           MessageUtil.showMessage("BASV0210_11");
         }
-        if (!isJucyu && uriSyukko && !prcStsProc && !isDebeso)
+        if (!isJucyu && uriSyukko && !prcStsProc && !isDeleteLocked)
         {
           if (this.selectScriptList("checkSyukka2Done").Count > 0)
           { // 出荷2登録済み
             this.lockDeleteProc();
-            isDebeso = true;
+            isDeleteLocked = true;
             MessageUtil.showMessage("BASV0210_21");
           } else
               if (this.selectScriptList("checkSyukka1Done").Count > 0)
               { // 出荷1登録済み
                 this.lockDeleteProc();
-                isDebeso = true;
+                isDeleteLocked = true;
                 MessageUtil.showMessage("BASV0210_20");
               }
         }
 
-        //ADD 2011/01/28 for 売管定②563
         if (isJucyu && !prcStsProc)
         {
           if (this.selectScriptList("checkUriDone").Count > 0)
@@ -550,11 +545,11 @@ namespace torrelio
               MessageUtil.showMessage("BASV0210_24");
             } else
             {
-              if (!isDebeso && !("1".Equals(CodeUtil.getName("99", "sp-v0210-v"))))
+              if (!isDeleteLocked && !("1".Equals(CodeUtil.getName("99", "sp-v0210-v"))))
               {
                 // 管理N現地ソフトの注残データ削除廃止
                 this.lockDeleteProc();
-                isDebeso = true;
+                isDeleteLocked = true;
                 if (!"1".Equals(CodeUtil.getName("99", "sp-v0210-x")))
                 {
                   MessageUtil.showMessage("BASV0210_23");
@@ -563,16 +558,15 @@ namespace torrelio
             }
           }
         }
-        //ADD 2011/01/28 for 売管定②563
         if (isJucyu && !prcStsProc)
         {
           if (this.selectScriptList("checkSirDone").Count > 0)
           {
             // 仕入伝票が立っているとき
-            if (!isDebeso)
+            if (!isDeleteLocked)
             {
               this.lockDeleteProc();
-              isDebeso = true;
+              isDeleteLocked = true;
               if (!("1".Equals(CodeUtil.getName("99", "sp-v0210-x"))))
               {
                 MessageUtil.showMessage("BASV0210_51");
@@ -585,9 +579,9 @@ namespace torrelio
         {
           // 受注伝票の修正では，「削除」ボタンを廃止
           this.lockDeleteProc();
-          isDebeso = true;
+          isDeleteLocked = true;
         }
-        // マイナス伝の場合 #14881
+        // マイナス伝の場合
         if (!prcStsProc)
         {
           if ("1".Equals(this.getFieldString("minus_flg")))
@@ -621,7 +615,6 @@ namespace torrelio
         this.sendContMailDenNo = "";
       }
 
-      // 2410
       ((DataGridView)(BaseGrid)this.thisForm.getControl("grdList_cont")).AllowUserToAddRows = false;
       ((DataGridView)(BaseGrid)this.thisForm.getControl("grdList_koutei")).AllowUserToAddRows = this.uriKouteiRowEdit;
       ((DataGridView)(BaseGrid)this.thisForm.getControl("grdList_spec")).AllowUserToAddRows = !(this.uriSpecEx);
@@ -633,14 +626,14 @@ namespace torrelio
         this.calcArariFields();
       }
 
-      /* 2014.08.27 受注分納対応 #12388 */
+      /* 受注分納対応 */
       setGroupVisible("uri-judiv", isDivDen);
-      /* 2014.09.04 受注分納対応 #12388 */
+      /* 受注分納対応 */
       setGroupVisible("uri-judiv-all", isDivDenAll);
       setFieldVisible("btnSF01", isJucyu & isUpdated && "1".Equals(CodeUtil.getName("99", "sp-v0210-8")));
       setFieldEnabled("btnSF02", !isUpdated ? true : isJucyu);
       setFieldVisible("btnMinusDen", minusAnyway);
-      // #15449 機種担当のチェック状態設定
+      // 機種担当のチェック状態設定
       if (uriMng1Man)
       {
         setFieldString("chk_mng1_flg", "1".Equals(getFieldString("mng1_flg")) ? "1" : "0");
@@ -653,21 +646,20 @@ namespace torrelio
         setFieldEnabled("tan_cd", false);
       }
 
-      // 明細編集で伝票区分を変更した際の表示カラム制御 #19847
+      // 明細編集で伝票区分を変更した際の表示カラム制御
       if (denKbnChangeViewMode) settingDenKbnView();
-      // #20456 伝票区分から取得した報告書種類の設定
+      // 伝票区分から取得した報告書種類の設定
       settingReportKind();
 
-      // #19973 特殊機種キャンセル時のフラグを初期化
+      // 特殊機種キャンセル時のフラグを初期化
       this.sp7Flg = false;
 
-      // #21667 得意先グループが編集された場合のフィールド書き換え防止
+      // 得意先グループが編集された場合のフィールド書き換え防止
       if ("1".Equals(CodeUtil.getName("99", "tok-disc-g")))
       {
         this.nowTokGroupCd = this.getFieldString("group_cd_ex");
       }
 
-      // #10731
       this.settingMstFields();
 
       if (this.refMode)
@@ -675,7 +667,6 @@ namespace torrelio
         this.lockUpdateProc();
       }
 
-	    // #18855
 	    if (uriMng1Man)
         {
       	  this.settingMng1Fields();
@@ -683,7 +674,6 @@ namespace torrelio
 	
       if (isUpdated)
       {
-        // #21308
         this.thisForm.BeginInvoke(new MethodInvoker(delegate {
           this.thisForm.focusNextObject(this.thisForm.getKeysMaxIndex());
         }));
@@ -692,7 +682,6 @@ namespace torrelio
       }
     }
 
-	// #18855
     private void settingMng1Fields()
     {
     	this.setFieldVisible("chk_mng1_flg", !this.refMode);
@@ -702,7 +691,6 @@ namespace torrelio
       thisForm.getControl("mng1_flg_btn").BackColor = isMng1Ok ? GlobalInf.getSystemColor("yellow") : System.Drawing.SystemColors.Control;
     }
 
-    // #10731
     private void settingMstFields()
     {
       // マスタコード設定がない場合
@@ -719,7 +707,7 @@ namespace torrelio
       }
     }
 
-    /** #19847 設定内容はベースの import テーブルを参照 */
+    /** 設定内容はベースの import テーブルを参照 */
     private void settingDenKbnView()
     {
       if (!this.denKbnChangeViewMode) return;
@@ -769,7 +757,6 @@ namespace torrelio
       grid.Columns["hin_nm"].Width += retsu;
     }
 
-    // #20456
     private void settingReportKind() 
     {
       if (!"1".Equals(CodeUtil.getName("99", "lnkp-v0210"))) return;
@@ -794,7 +781,7 @@ namespace torrelio
     {
       if (uriPrintMng) this.loadPrintState(false);
 
-      // #4196 登録完了時フォーカス割愛行表示 + 伝票コピー機能フォーカス割愛行表示
+      // 登録完了時フォーカス割愛行表示 + 伝票コピー機能フォーカス割愛行表示
       this.thisForm.focusFirstObject();
       if ("1".Equals(CodeUtil.getValue("99", "uri-jknrno", "koumoku8")))
       {
@@ -804,7 +791,6 @@ namespace torrelio
 
     private void loadSohinState()
     {
-      // #5274
       bool enabled = (selectScriptList("loadSohinManual").Count > 0);
       thisForm.getControl("btnSF03").BackColor = enabled ? GlobalInf.getSystemColor("yellow") : System.Drawing.SystemColors.ControlLight;
     }
@@ -836,7 +822,7 @@ namespace torrelio
       unchin_flg = false;
       /* 税抜き金額を取得 */
       BaseGrid blist = (BaseGrid) (this.thisForm.getControl("grdList"));
-      foreach (DataGridViewRow row in ((DataGridView) blist).Rows)
+      foreach (DataGridViewRow row in blist.Rows)
       {
         if (!row.Visible)
         {
@@ -855,11 +841,11 @@ namespace torrelio
       Decimal.TryParse(this.getFieldString("zeinuki_gaku"), out kingaku_i);
     }
 
-    /* 受注残クリア機能 #12890 */
+    /* 受注残クリア機能 */
     private void clearJucyuzan()
     {
       BaseGrid blist = (BaseGrid)this.thisForm.getControl("grdList");
-      foreach (DataGridViewRow row in ((DataGridView)blist).Rows)
+      foreach (DataGridViewRow row in blist.Rows)
       {
         if (!row.Visible)
         {
@@ -887,7 +873,7 @@ namespace torrelio
 
     protected override bool checkPrepareDeleteCustom()
     {
-      /* ##134 ADD 注残クリア機能 */
+      /* 注残クリア機能 */
       if ("1".Equals(this.getFieldString("jucyu_flg")) && "1".Equals(CodeUtil.getName("99", "sp-v0210-v")))
       {
         if (this.selectScriptList("checkUriDone").Count > 0)
@@ -901,7 +887,7 @@ namespace torrelio
         }
       }
 
-      /* ##5296 ２次リリース 制御追加 */
+      /* ２次リリース 制御追加 */
       if ("1".Equals(CodeUtil.getName("99", "sp-v0210-q")))
       {
         if (this.selectScriptList("getSeizouList").Count > 0)
@@ -911,7 +897,7 @@ namespace torrelio
         }
       }
 
-      // #16407 プリントがあればdelete時に確認
+      // プリントがあればdelete時に確認
       if (this.uriPrintMng)
       {
         if (this.getFieldVisible("print_ymd_str"))
@@ -950,7 +936,7 @@ namespace torrelio
       foreach (string gridid in gridids)
       {
         BaseGrid grd = (BaseGrid)this.thisForm.getControl(gridid);
-        foreach (DataGridViewRow row in ((DataGridView)grd).Rows)
+        foreach (DataGridViewRow row in grd.Rows)
         {
           if (!row.Visible)
           {
@@ -976,7 +962,6 @@ namespace torrelio
     }
     #endregion
 
-    //#11365
     private bool isUriMarkStatus(bool needSaved)
     {
       String prc_sts = getFieldString("prc_sts");
@@ -1011,7 +996,7 @@ namespace torrelio
       }
 
       BaseGrid blist = (BaseGrid)thisForm.getControl("grdList");
-      foreach (DataGridViewRow row in ((DataGridView)blist).Rows)
+      foreach (DataGridViewRow row in blist.Rows)
       {
         if (!row.Visible)
         {

@@ -25,7 +25,7 @@ namespace torrelio {
         private bool unchinLimit = false;
         private bool uriCpSirFlg = false;
         // 得意先独自ディスカウント
-        protected bool d = false;
+        protected bool tokDisc = false;
         protected bool tokDiscRevFlg = false;
         protected int tokDiscDecSize = 0;
         // 売上税区分
@@ -238,8 +238,6 @@ namespace torrelio {
                 return;
             }
             tankaSettingFlg = true;
-
-            tankaSettingFlg = true;
             // A missing or non-numeric "uri-tn-dec" leaves tankaDecSize at 0, which takes the
             // no-decimals branch below.
             int.TryParse(CodeUtil.getName("99", "uri-tn-dec"), out tankaDecSize);
@@ -436,7 +434,7 @@ namespace torrelio {
         private void settingFieldMark(string markKey, bool markFlg) {
             // getControl must find "<markKey>_label"; this method does not check for null before
             // setting BackColor.
-            var ctl = ((BaseForm)thisForm).getControl(markKey + "_label");
+            var ctl = thisForm.getControl(markKey + "_label");
             // A marked label is orange, an unmarked one uses the plain window colour, and Tag is
             // kept in step so toggleMark can read the state back.
             ctl.BackColor = (markFlg ? GlobalInf.getSystemColor("orange") : SystemColors.Window);
@@ -485,8 +483,8 @@ namespace torrelio {
             hinSizeLWH = "1".Equals(CodeUtil.getName("99", "hin-lwh")) && !"lzh".Equals(CodeUtil.getValue("99", "ju-entgen", "koumoku3"));
 
             // 得意先独自ディスカウント
-            d = "1".Equals(CodeUtil.getName("99", "tok-disc"));
-            if (d) {
+            tokDisc = "1".Equals(CodeUtil.getName("99", "tok-disc"));
+            if (tokDisc) {
                 // The discount sub-settings are read only when the discount feature is on;
                 // otherwise they keep false and 0.
                 tokDiscRevFlg = "rev".Equals(CodeUtil.getValue("99", "tok-disc", "koumoku2"));
