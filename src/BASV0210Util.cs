@@ -22,7 +22,6 @@ namespace torrelio
         public static void showAppLoop(string id, string hin_cd, string extFlg)
         {
             RegistStdForm pForm = null;
-            bool setupMode = true;
 
             // The id is matched without regard to case; an id other than these two leaves pForm
             // null, and setting initValues then throws.
@@ -56,7 +55,6 @@ namespace torrelio
         public static void showModal(string id, string hin_cd, string extFlg)
         {
             RegistStdForm pForm = null;
-            bool setupMode = true;
 
             id = id.ToLower();
             if ("basv0210".Equals(id))

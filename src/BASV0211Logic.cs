@@ -77,7 +77,7 @@ namespace torrelio
         public void settingList()
         {
 
-            BaseGrid grdList = (BaseGrid)((BaseForm)thisForm).getControl("grdList");
+            BaseGrid grdList = (BaseGrid)thisForm.getControl("grdList");
             if (grdList == null)
             {
                 // 無い場合は終了する
@@ -86,10 +86,7 @@ namespace torrelio
 
             // 背景色のカラムを配列に格納する
             string[] bgCellAry = {"hin_cd","hin_nm","suryo","haccyu_suryo","stanka","kingaku","hacyu_flg"};
-            Color defaultCellColor = GlobalInf.getSystemColor("cyan");
-
             Color backColor1 = GlobalInf.getSystemColor("gray");
-            Color fontColor2 = GlobalInf.getSystemColor("red");	
             
             foreach (DataGridViewRow row in grdList.Rows)
             {

@@ -90,7 +90,6 @@ namespace torrelio
             }
 
             tankaSettingFlg = true;
-            tankaSettingFlg = true;
             // A decimal-place setting of 2 gives the unit price column two decimals; other values
             // keep the default format.
             int.TryParse(CodeUtil.getName("99","uri-tn-dec"), out tankaDecSize);
@@ -287,7 +286,6 @@ namespace torrelio
                 setSessionLocalString("_mitsumori_no", sqlString(getSessionString("mitsumori_no")));
                 selectScript("getDen_no");
                 setFieldString("den_no", getSessionString("den_no"));
-                var den_num = getFieldString("den_no");
             }
             if (!updateScriptCommit("loadOriginal"))
             {
@@ -434,7 +432,7 @@ namespace torrelio
                         }
                     }
 
-                    BaseComboBox reportintro = (BaseComboBox)thisForm.getControl("reportj_kind");
+                    BaseComboBox reportKind = (BaseComboBox)thisForm.getControl("reportj_kind");
 
                     string kari_amount = "0";
                     string tax_amount = "0";
@@ -443,7 +441,7 @@ namespace torrelio
                     string[] print_op = new string[3] { "", "", "" };
                     bool isTax = false;
 
-                    if (reportintro.SelectedIndex == 0 || reportintro.SelectedIndex == 1)
+                    if (reportKind.SelectedIndex == 0 || reportKind.SelectedIndex == 1)
                     {
                         //「見積書/見積明細付」出力時、値引画面を表示する
                         //見積明細は別伝票として扱う
@@ -497,7 +495,7 @@ namespace torrelio
 
                         //値引き画面表示
                         nebiki.initValues = ht;
-                        showModal((BaseForm)nebiki);
+                        showModal(nebiki);
 
                         // -99 means the dialog was closed. Nothing has been saved or changed at
                         // this point.
@@ -507,11 +505,11 @@ namespace torrelio
                             return;
                         }
 
-                        decimal num100;
-                        decimal.TryParse(nebiki.nebiki_num, out num100);
+                        decimal nebikiGaku;
+                        decimal.TryParse(nebiki.nebiki_num, out nebikiGaku);
 
                         // 値引きを明細に出力
-                        if (num100 > 0)
+                        if (nebikiGaku > 0)
                         {
                             if (newRow)
                             {
@@ -525,12 +523,11 @@ namespace torrelio
                             grid.Rows[nebiki_row].Cells["jucyu_su"].Value = 1;
                             // The discount is a single line with quantity 1 and a negative unit
                             // price and amount, with tax category "2".
-                            grid.Rows[nebiki_row].Cells["tanka"].Value = num100 * -1;
+                            grid.Rows[nebiki_row].Cells["tanka"].Value = nebikiGaku * -1;
                             grid.Rows[nebiki_row].Cells["zei_kbn"].Value = "2";
                             grid.Rows[nebiki_row].Cells["chg_flg"].Value = 1;
-                            grid.Rows[nebiki_row].Cells["jucyu_gaku"].Value = num100 * -1;
+                            grid.Rows[nebiki_row].Cells["jucyu_gaku"].Value = nebikiGaku * -1;
                             // Sort order 9999 places the discount after the normal lines.
-                            grid.Rows[nebiki_row].Cells["row_order"].Value = "9999";
                             grid.Rows[nebiki_row].Cells["row_order"].Value = "9999";
 
                             grid.Rows[nebiki_row].Cells["link_no"].Value = getNullString(((BASV0212)thisForm)._link_cnt);
@@ -588,7 +585,7 @@ namespace torrelio
                             isPreview = true;
                         }
                     }
-                    else if (reportintro.SelectedIndex == 2 || reportintro.SelectedIndex == 3 || reportintro.SelectedIndex == 4 || reportintro.SelectedIndex == 5)
+                    else if (reportKind.SelectedIndex == 2 || reportKind.SelectedIndex == 3 || reportKind.SelectedIndex == 4 || reportKind.SelectedIndex == 5)
                     {
                         //値引明細を出力する画面を間に挟む
                         var meisai_tmp = new BASV0216();
@@ -601,8 +598,8 @@ namespace torrelio
                         htmc.Add("i_s_id", getSessionString("s_id"));
 
                         meisai_tmp.initValues = htmc;
-                        meisai_tmp._title = (reportintro.Text);
-                        showModal((BaseForm)meisai_tmp);
+                        meisai_tmp._title = (reportKind.Text);
+                        showModal(meisai_tmp);
 
                         if (meisai_tmp.isPreview < 0)
                         {
@@ -654,9 +651,8 @@ namespace torrelio
                         // 2024年01月05日.
                         nengetsu = nengetsu.Substring(0, 4) + "年" + nengetsu.Substring(4, 2) + "月" + nengetsu.Substring(6, 2) + "日";
                     }
-                    string tani_gaku = nengetsu;
 
-                    var reprotList = CodeUtil.getObject(outName, num);
+                    var reportList = CodeUtil.getObject(outName, num);
 
                     ArrayList param = new ArrayList();
 
@@ -668,7 +664,7 @@ namespace torrelio
                     param.Add(""); //売掛なし
                     param.Add(CodeUtil.getName(outName, num));
                     param.Add(getSessionString("s_id"));
-                    param.Add(tani_gaku);
+                    param.Add(nengetsu);
                     //納品書の場合は改行数も渡す
                     param.Add(getSessionString("num_line"));
 
@@ -686,12 +682,12 @@ namespace torrelio
                         setSessionLocalString("p_op_2", print_op[2]);
                         setSessionLocalString("p_tax", isTax ? "1" : "0");
 
-                        if (reportintro.SelectedIndex == 0)
+                        if (reportKind.SelectedIndex == 0)
                         {
                             updateScriptCommit("make_basr0310");
                         }
 
-                        if (reportintro.SelectedIndex == 1)
+                        if (reportKind.SelectedIndex == 1)
                         {
                             updateScriptCommit("make_basr0311");
                         }
@@ -704,16 +700,16 @@ namespace torrelio
                         setSessionLocalString("p_tax", "");
                     }
 
-                    param.Add(getNullString(reprotList["koumoku6"]));
+                    param.Add(getNullString(reportList[Def.KEY_KOUMOKU6]));
 
                     //帳票をファイルに出力する
-                    string tgt_port = "";
+                    string outputFile = "";
                     string curr_num = string.Empty;
                     // koumoku1 to koumoku4 name up to four reports, printed in that order. The
                     // first empty entry or failed print stops the rest.
                     for (int i = 1; i < 5; i++)
                     {
-                        curr_num = getNullString(reprotList["koumoku" + getNullString(i)]);
+                        curr_num = getNullString(reportList["koumoku" + getNullString(i)]);
 
                         if (!string.IsNullOrEmpty(curr_num))
                         {
@@ -723,17 +719,17 @@ namespace torrelio
                                 // The file name is built from the report name, today's date as
                                 // yyyy-MM-dd, the customer name and the slip number. Example:
                                 // "見積書_2024-01-05_<customer>_<slip>.xlsx".
-                                tgt_port = outputPath + getNullString(rpt_info["han_name"]) + "_" + getNowDate().Insert(6, "-").Insert(4, "-") + "_" + getFieldString("tok_nm") + "_" + getFieldString("den_no") + ".xlsx";
+                                outputFile = outputPath + getNullString(rpt_info["han_name"]) + "_" + getNowDate().Insert(6, "-").Insert(4, "-") + "_" + getFieldString("tok_nm") + "_" + getFieldString("den_no") + ".xlsx";
                             }
                             else
                             {
-                                tgt_port = "";
+                                outputFile = "";
                             }
 
                             // The output path is added as the last parameter for this one call and
                             // removed afterwards, so every report gets the same base parameter
                             // list.
-                            param.Add(tgt_port);
+                            param.Add(outputFile);
 
                             if (!ReportCaller.outputReport(curr_num, isPreview, param, false))
                             {
@@ -773,7 +769,7 @@ namespace torrelio
                         }
                     }
 
-                    BaseComboBox reportintro = (BaseComboBox)thisForm.getControl("reportj_kind");
+                    BaseComboBox reportKind = (BaseComboBox)thisForm.getControl("reportj_kind");
 
                     string kari_amount = "0";
                     string tax_amount = "0";
@@ -788,7 +784,7 @@ namespace torrelio
                     string detailFlg_tmp = DbUtil.getDbString(reportList_tmp["koumoku7"]); 
                     // 取得した明細出力フラグを利用して判定する
 
-                    if (reportintro.SelectedIndex == 0 && !"1".Equals(DbUtil.getDbString(reportList_tmp["koumoku7"])))
+                    if (reportKind.SelectedIndex == 0 && !"1".Equals(detailFlg_tmp))
                     {
                         //「見積書」「見積明細」出力時、値引画面を表示する
                         //見積明細は別伝票として扱う
@@ -838,7 +834,7 @@ namespace torrelio
 
                         //値引き画面表示
                         nebiki.initValues = htnebiki;
-                        showModal((BaseForm)nebiki);
+                        showModal(nebiki);
 
                         if (nebiki.isPreview == -99)
                         {
@@ -847,11 +843,11 @@ namespace torrelio
                         }
 
 
-                        decimal num100;
-                        decimal.TryParse(nebiki.nebiki_num, out num100);
+                        decimal nebikiGaku;
+                        decimal.TryParse(nebiki.nebiki_num, out nebikiGaku);
 
                         // 値引きを明細に出力
-                        if (num100 > 0)
+                        if (nebikiGaku > 0)
                         {
                             if (newRow)
                             {
@@ -861,11 +857,10 @@ namespace torrelio
                             grid.Rows[nebiki_row].Cells["hin_cd"].Value = hinCdNebiki;
                             grid.Rows[nebiki_row].Cells["hin_nm"].Value = COLTYPE_NEBIKI;
                             grid.Rows[nebiki_row].Cells["jucyu_su"].Value = 1;
-                            grid.Rows[nebiki_row].Cells["tanka"].Value = num100 * -1;
+                            grid.Rows[nebiki_row].Cells["tanka"].Value = nebikiGaku * -1;
                             grid.Rows[nebiki_row].Cells["zei_kbn"].Value = "2";
                             grid.Rows[nebiki_row].Cells["chg_flg"].Value = 1;
-                            grid.Rows[nebiki_row].Cells["jucyu_gaku"].Value = num100 * -1;
-                            grid.Rows[nebiki_row].Cells["row_order"].Value = "9999";
+                            grid.Rows[nebiki_row].Cells["jucyu_gaku"].Value = nebikiGaku * -1;
                             grid.Rows[nebiki_row].Cells["row_order"].Value = "9999";
 
                             grid.Rows[nebiki_row].Cells["link_no"].Value = getNullString(((BASV0212)thisForm)._link_cnt);
@@ -919,7 +914,7 @@ namespace torrelio
                             isPreview = true;
                         }
                     }
-                    else if (reportintro.SelectedIndex == 1 || reportintro.SelectedIndex == 2)
+                    else if (reportKind.SelectedIndex == 1 || reportKind.SelectedIndex == 2)
                     {
                         //外部見積は１．見積のみ　２．印鑑あり見積のみ　の出力
                         //抜け防止のためここの真上にある「指定書類の出力(見積/見積明細付き)」で「見積」「見積明細」が出ないようにしている
@@ -933,8 +928,8 @@ namespace torrelio
                         htmisai.Add("i_s_id", getSessionString("s_id"));
 
                         meisai_tmp.initValues = htmisai;
-                        meisai_tmp._title = (reportintro.Text);
-                        showModal((BaseForm)meisai_tmp);
+                        meisai_tmp._title = (reportKind.Text);
+                        showModal(meisai_tmp);
 
                         if (meisai_tmp.isPreview < 0)
                         {
@@ -982,9 +977,7 @@ namespace torrelio
                         nengetsu = nengetsu.Substring(0, 4) + "年" + nengetsu.Substring(4, 2) + "月" + nengetsu.Substring(6, 2) + "日";
                     }
 
-                    string tani_gaku = nengetsu;
-
-                    var reprotList = CodeUtil.getObject(outName, num);
+                    var reportList = CodeUtil.getObject(outName, num);
 
                     ArrayList param = new ArrayList();
 
@@ -996,7 +989,7 @@ namespace torrelio
                     param.Add(""); //売掛なし
                     param.Add(CodeUtil.getName(outName, num));
                     param.Add(getSessionString("s_id"));
-                    param.Add(tani_gaku);
+                    param.Add(nengetsu);
                     //納品書の場合は改行数も渡す
                     param.Add(getSessionString("num_line"));
 
@@ -1008,14 +1001,14 @@ namespace torrelio
                         param.Add(isTax ? "1" : "0");
                         // In this layout the koumoku6 value is passed only when print options
                         // exist.
-                        param.Add(getNullString(reprotList["koumoku6"]));
+                        param.Add(getNullString(reportList[Def.KEY_KOUMOKU6]));
 
                         setSessionLocalString("p_op_0", print_op[0]);
                         setSessionLocalString("p_op_1", print_op[1]);
                         setSessionLocalString("p_op_2", print_op[2]);
                         setSessionLocalString("p_tax", isTax ? "1" : "0");
 
-                        if (reportintro.SelectedIndex == 0)
+                        if (reportKind.SelectedIndex == 0)
                         {
                             updateScriptCommit("make_basr0310");
                         }
@@ -1028,25 +1021,25 @@ namespace torrelio
                         setSessionLocalString("p_tax", "");                       
                     }
 
-                    string tgt_port = "";
+                    string outputFile = "";
                     string curr_num = string.Empty;
                     for (int i = 1; i < 5; i++)
                     {
-                        curr_num = getNullString(reprotList["koumoku" + getNullString(i)]);
+                        curr_num = getNullString(reportList["koumoku" + getNullString(i)]);
 
                         if (!string.IsNullOrEmpty(curr_num))
                         {
                             System.Collections.Hashtable rpt_info = CodeUtil.getObject("92", curr_num);
                             if (rpt_info != null)
                             {
-                                tgt_port = outputPath + getNullString(rpt_info["han_name"]) + "_" + getNowDate().Insert(6, "-").Insert(4, "-") + "_" + getFieldString("tok_nm") + "_" + getFieldString("den_no") + ".xlsx";
+                                outputFile = outputPath + getNullString(rpt_info["han_name"]) + "_" + getNowDate().Insert(6, "-").Insert(4, "-") + "_" + getFieldString("tok_nm") + "_" + getFieldString("den_no") + ".xlsx";
                             }
                             else
                             {
-                                tgt_port = "";
+                                outputFile = "";
                             }
 
-                            param.Add(tgt_port);
+                            param.Add(outputFile);
 
                             if (!ReportCaller.outputReport(curr_num, isPreview, param, false))
                             {
@@ -1416,7 +1409,7 @@ namespace torrelio
             }
             else if ("chg_prc_sts".Equals(paramAry[1]))
             {
-                chekMitsuAuth();
+                checkMitsuAuth();
             }
         }
 
@@ -1437,7 +1430,7 @@ namespace torrelio
             Hashtable rowObject = CodeUtil.getObject("33", warikomiNo);
             // The interrupt code's koumoku1 holds the name of the form class to create. A missing
             // code entry throws.
-            string warikomiFormName = rowObject["koumoku1"].ToString();
+            string warikomiFormName = rowObject[Def.KEY_KOUMOKU1].ToString();
 
             // The selection is cleared before the form opens, so choosing the same entry again
             // runs it again.
@@ -1634,8 +1627,6 @@ namespace torrelio
                 jucyu_gaku = Math.Round(tanka * jucyu_su, 0, MidpointRounding.AwayFromZero);
             }
 
-            var row =((BaseGrid)thisForm.getControl("grdList")).getEventRowNo();
-  
             setListFieldString("grdList", "jucyu_gaku", jucyu_gaku.ToString());
         }
 
@@ -1860,7 +1851,7 @@ namespace torrelio
             string mitsumoriNo = getFieldString("mitsumori_no");
 
             int link_cnt = 0; // 連番
-            int gyou_cnt = 0; // 行数
+            int rowIdx = 0; // 行位置
             string s_link = String.Empty;
 
             BaseGrid grid = (BaseGrid)thisForm.getControl("grdList");
@@ -1903,10 +1894,10 @@ namespace torrelio
                 int.TryParse(s_link, out link_cnt);
             }
 
-            gyou_cnt = grid.CurrentRow.Index;
+            rowIdx = grid.CurrentRow.Index;
 
             // The discount row has no cost breakdown to edit, so the dialog is not opened for it.
-            if (hinCdNebiki.Equals(getNullString(grid.Rows[gyou_cnt].Cells["hin_cd"].Value)))
+            if (hinCdNebiki.Equals(getNullString(grid.Rows[rowIdx].Cells["hin_cd"].Value)))
             {
                 return;
             }
@@ -1928,8 +1919,8 @@ namespace torrelio
             htTemp.Add("title1", getFieldString("title1"));  //表題１
             htTemp.Add("title2", getFieldString("title2"));  //表題２
          
-            htTemp.Add("hin_nm", getNullString(grid.Rows[gyou_cnt].Cells["hin_nm"].Value));    //品名
-            htTemp.Add("meisai_biko", getNullString(grid.Rows[gyou_cnt].Cells["meisai_biko"].Value));   //明細備考
+            htTemp.Add("hin_nm", getNullString(grid.Rows[rowIdx].Cells["hin_nm"].Value));    //品名
+            htTemp.Add("meisai_biko", getNullString(grid.Rows[rowIdx].Cells["meisai_biko"].Value));   //明細備考
      
             dlg._prc_sts = getFieldString("prc_sts");
 
@@ -1945,7 +1936,7 @@ namespace torrelio
             // dialog may have changed them.
             get_meisai_info();
 
-            grid.setEventRowNo(gyou_cnt);
+            grid.setEventRowNo(rowIdx);
 
             checkFormEvent("callBASV0213");
 
@@ -1957,9 +1948,9 @@ namespace torrelio
                 ((BaseButton)thisForm.getControl("btnF01")).PerformClick();
 
                 //商品再選択
-                if (gyou_cnt >= 0)
+                if (rowIdx >= 0)
                 {
-                    setListFieldFocus("grdList", gyou_cnt, "hin_cd");
+                    setListFieldFocus("grdList", rowIdx, "hin_cd");
                     ((BaseButton)thisForm.getControl("btnF07")).PerformClick();
                 }
             }
@@ -2134,10 +2125,10 @@ namespace torrelio
                     continue;
                 }
 
-                String orow_cnt = getNullString(row.Cells["orow_no"].Value);
+                String orowNo = getNullString(row.Cells["orow_no"].Value);
 
                 // 行番号の無い(登録前の)行は、リンク番号と同じに行の位置で読む
-                setSessionLocalString("orow_no", String.IsNullOrEmpty(orow_cnt) ? row.Index.ToString() : orow_cnt);
+                setSessionLocalString("orow_no", String.IsNullOrEmpty(orowNo) ? row.Index.ToString() : orowNo);
                 selectScript("get_meisai_info");
                 row.Cells["genka_gaku"].Value = (getSessionString("genka"));
                 row.Cells["tanka"].Value = (getSessionString("tanka"));
@@ -2288,7 +2279,7 @@ namespace torrelio
             //リンク番号の更新
             grid.setEventRowNo(grid.RowCount - 1);
 
-            string tmpRowStr = getNullString(((BaseGrid)thisForm.getControl("grdList")).Rows[((BaseGrid)thisForm.getControl("grdList")).CurrentRow.Index].Cells["link_no"].Value);
+            string tmpRowStr = getNullString(grid.Rows[grid.CurrentRow.Index].Cells["link_no"].Value);
             if (!isNumeric(tmpRowStr))
             {
                 tmpRowStr = "0";
@@ -2400,8 +2391,6 @@ namespace torrelio
         {
             BaseGrid grid = (BaseGrid)thisForm.getControl("grdList");
 
-            string seq_p = string.Empty;
-
             //行連番更新
 
             int tmpHNo = 0;
@@ -2440,9 +2429,7 @@ namespace torrelio
         {
             BaseGrid grid = (BaseGrid)thisForm.getControl("grdList");
 
-            string seq_p = string.Empty;
             int newRowcnt = 0;
-            string unsocd_p = "";
 
             // Counts the rows that come before targetRowNo. The visibility test looks at the
             // current row, not at each row, so hidden rows above are also counted whenever the
@@ -2596,7 +2583,7 @@ namespace torrelio
                 }
                 // Documents are written under their own file name in the shared output folder, so
                 // two documents with the same name replace each other on disk.
-                string tgtPort = outputPath + docFileName;
+                string docFile = outputPath + docFileName;
 
                 //ここから読込処理
                 setSessionLocalString("_row_no", rIdx.ToString());
@@ -2609,13 +2596,13 @@ namespace torrelio
 
                 var writeData = ht["document"];
 
-                if (outputImageFile(tgtPort, writeData))
+                if (outputImageFile(docFile, writeData))
                 {                   //関連付けられたアプリで開く
                     ProcessStartInfo processStartInfo = new ProcessStartInfo();
-                    processStartInfo.FileName = tgtPort;
+                    processStartInfo.FileName = docFile;
                     // Opens the written file with whatever application Windows associates with its
                     // extension.
-                    System.Diagnostics.Process p = System.Diagnostics.Process.Start(processStartInfo); // Opens the file with the associated application
+                    System.Diagnostics.Process.Start(processStartInfo); // Opens the file with the associated application
 
                 }
 
@@ -2813,7 +2800,7 @@ namespace torrelio
             }
         }
 
-        public void chekMitsuAuth(){
+        public void checkMitsuAuth(){
             if (thisForm.entryMode != EntryInf.MODE.NEW_MODE)
             {
                 selectScript("checkGetPsts");

@@ -315,8 +315,7 @@ namespace torrelio
             {
                 // This sends the same kind of ACTION parameter array that the Dispatch event
                 // passes to logic.dispatch.
-                string[] actionParam = new string[] { "ACTION", "search_hin_show" };
-                this.logic.dispatch(actionParam);
+                this.logic.dispatch(new string[] { "ACTION", "search_hin_show" });
             }
             catch (Exception exception)
             {
@@ -366,7 +365,7 @@ namespace torrelio
             // WinForms raises MouseWheel with HandledMouseEventArgs. Setting Handled to true stops
             // the combo from stepping its selection on a wheel turn.
             HandledMouseEventArgs handledMouseEventArgs = (HandledMouseEventArgs) e;
-            handledMouseEventArgs.Handled = this.logic.isDisplayed(sender);
+            handledMouseEventArgs.Handled = this.logic.isDropDownClosed(sender);
             if (handledMouseEventArgs.Handled)
             {
                 // The row comes from grdList_CellBeginEdit, which records it. Focus moves to

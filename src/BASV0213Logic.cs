@@ -120,7 +120,7 @@ namespace torrelio
         public void createRegistCombo()
         {
             //コンボボックスに使用するデータを用意する
-            BaseGrid targetGrid = (BaseGrid)((BaseForm)this.thisForm).getControl("grdList");
+            BaseGrid targetGrid = (BaseGrid)this.thisForm.getControl("grdList");
             ArrayList objectList = this.selectScriptList("getCombo");
             DataTable dt = new DataTable("WeekTable");
             dt.Columns.Add("Value", typeof(String));
@@ -147,12 +147,11 @@ namespace torrelio
             // product name column. The values stashed in catList by get_combo_val are put back
             // afterwards, because the swap loses the cell values.
             targetGrid.Columns.Remove("cat_cd");
-            cb.Frozen = cb.Frozen;
             targetGrid.Columns.Insert(targetGrid.Columns["hin_nm"].Index, cb);
             cb.Name = "cat_cd";
             cb.Width = 140;
 
-            BaseGrid grdList = (BaseGrid)((BaseForm)this.thisForm).getControl("grdList");
+            BaseGrid grdList = (BaseGrid)this.thisForm.getControl("grdList");
             foreach (int key in catList.Keys)
             {
                 grdList.Rows[key].Cells["cat_cd"].Value = catList[key];
@@ -162,7 +161,7 @@ namespace torrelio
             catList = new SortedList();
         }
 
-        public Boolean isDisplayed(Object obj) {
+        public Boolean isDropDownClosed(Object obj) {
             DataGridViewComboBoxEditingControl cbView = (DataGridViewComboBoxEditingControl)obj;
             return !cbView.DroppedDown; 
         }
@@ -174,7 +173,6 @@ namespace torrelio
         {
             ISearchForm frm = (BaseSearchForm)AssemblyUtil.createInstance("BASV8010", "BASV8012");
 
-            string buf = getListFieldString("grdList", "hin_cd");
             if (string.IsNullOrEmpty(getListFieldString("grdList", "hin_cd")))
             {
                 if (string.IsNullOrEmpty(getListFieldString("grdList", "hosoku2")))
@@ -194,7 +192,7 @@ namespace torrelio
                     if ("1".Equals(getSessionString("w_match_cnt")))
                     {
                         setListFieldString("grdList", "hin_cd", getSessionString("w_hin_cd"));
-                        ((BaseForm)this.thisForm).checkFormEvent("get_hin_info");
+                        this.thisForm.checkFormEvent("get_hin_info");
                     }
                     else
                     {
@@ -648,7 +646,7 @@ namespace torrelio
         /// </summary>
         public void getHeader()
         {
-            string[] hedderClm ={
+            string[] headerCols ={
                                     "mitsumori_no",     //見積番号
                                     "syori_ymd",        //見積日
                                     "tok_nm",　         //得意先名
@@ -660,7 +658,7 @@ namespace torrelio
 
             selectScript("getHeader");
 
-            copyFieldsBySession(hedderClm, true);
+            copyFieldsBySession(headerCols, true);
         }
 
         /// <summary>
@@ -850,7 +848,7 @@ namespace torrelio
             //delete
             this.updateScriptCommit("delete_work_rate");
 
-            BaseGrid grdList = (BaseGrid)((BaseForm)this.thisForm).getControl("grdList");
+            BaseGrid grdList = (BaseGrid)this.thisForm.getControl("grdList");
             foreach (DataGridViewRow r in grdList.Rows)
             {
                 if (r.IsNewRow || !r.Visible)
@@ -913,7 +911,7 @@ namespace torrelio
 
             sList = new SortedList();
 
-            BaseGrid grdList = (BaseGrid)((BaseForm)this.thisForm).getControl("grdList_rate");
+            BaseGrid grdList = (BaseGrid)this.thisForm.getControl("grdList_rate");
             foreach (DataGridViewRow r in grdList.Rows)
             {
                 if (r.IsNewRow || !r.Visible)
@@ -925,7 +923,7 @@ namespace torrelio
                 sList.Add(this.getNullString(r.Cells["cat_cd"].Value), this.getNullString(r.Cells["price_rate"].Value));
             }
 
-            grdList = (BaseGrid)((BaseForm)this.thisForm).getControl("grdList");
+            grdList = (BaseGrid)this.thisForm.getControl("grdList");
 
             foreach (DataGridViewRow r in grdList.Rows)
             {
@@ -968,7 +966,7 @@ namespace torrelio
         /// </summary>
         public void doSort()
         {
-            BaseGrid grdList = (BaseGrid)((BaseForm)this.thisForm).getControl("grdList");
+            BaseGrid grdList = (BaseGrid)this.thisForm.getControl("grdList");
 
             SortedList list = new SortedList();
             string key = "";
@@ -1036,7 +1034,7 @@ namespace torrelio
 
             // The picked import entry is turned into the template kind through code list "61". The
             // field is then cleared so the next selection of the same entry fires again.
-            string fKbn = CodeUtil.getObject("61", values)["han_cd"].ToString();
+            string fKbn = CodeUtil.getObject("61", values)[CodeUtil.id_han_cd].ToString();
 
             this.setFieldString("import", "");
             ImportFile(fKbn);
@@ -1076,14 +1074,11 @@ namespace torrelio
                 }
 
                 //一旦保存
-                BaseGrid grdList = (BaseGrid)((BaseForm)this.thisForm).getControl("grdList");
+                BaseGrid grdList = (BaseGrid)this.thisForm.getControl("grdList");
                 // This is the index of the first row added by this import. Rows before it were
                 // saved by doRegist, and the loop below fills only rows from here on.
                 int newMax = grdList.RowCount - 1;
 
-
-                XLWorkbook book = null;
-                IXLWorksheet sheet = null;
 
                 //	ワークブック生成
                 System.IO.FileStream fs = new System.IO.FileStream(filename, System.IO.FileMode.Open,
@@ -1101,7 +1096,6 @@ namespace torrelio
 
 
                 string hin_cd, hin_nm, katashiki, brand, suryo, meisai_biko;
-                int MaxR = 1;
                 int wkRno = 1;
                 int sRow = 1;
 
@@ -1220,19 +1214,19 @@ namespace torrelio
                 }
             }
 
-            BaseGrid grdList = (BaseGrid)((BaseForm)this.thisForm).getControl("grdList");
+            BaseGrid grdList = (BaseGrid)this.thisForm.getControl("grdList");
 
             // Pasting starts at the current row, and CurrentCell must be set or this throws. Each
             // non-empty clipboard line fills one row's model field, and blank lines are dropped.
             int row = grdList.CurrentCell.RowIndex;
             
             setListFieldFocus("grdList", row, "seq_no");
-            int A = 0;
+            int lineIndex = 0;
             //一行づつまわす
             foreach (string a in al) {
                 // The first line overwrites the current row. Before the second line, enough rows
                 // are inserted at once for all the remaining lines.
-                if (A == 1) {
+                if (lineIndex == 1) {
 
                     //1行めはそのまま
                     grdList.insertRow(row, al.Count - 1);
@@ -1240,9 +1234,7 @@ namespace torrelio
                 }
                 grdList.setEventRowNo(row);
 
-                string hosoku2 = a;
-
-                setListFieldString("grdList", "hosoku2", hosoku2);
+                setListFieldString("grdList", "hosoku2", a);
                 search_hin_nm();
 
                 this.cells_color();
@@ -1250,7 +1242,7 @@ namespace torrelio
 
                 row++;
 
-                A++;
+                lineIndex++;
             }
 
             setListFieldFocus("grdList", row, "hosoku2");
@@ -1260,7 +1252,7 @@ namespace torrelio
 
         public void cells_color()
         {
-            BaseGrid grdList = (BaseGrid)((BaseForm)this.thisForm).getControl("grdList");
+            BaseGrid grdList = (BaseGrid)this.thisForm.getControl("grdList");
 
             int rowNo = grdList.getEventRowNo();
             // A negative event row means no row is current, and nothing is coloured.
@@ -1293,7 +1285,7 @@ namespace torrelio
         }
         public void get_combo_val()
         {
-            BaseGrid grdList = (BaseGrid)((BaseForm)this.thisForm).getControl("grdList");
+            BaseGrid grdList = (BaseGrid)this.thisForm.getControl("grdList");
             DataGridViewRow row = grdList.Rows[grdList.getEventRowNo()];
 
             // Only the first value recorded for each row is kept until the combo column is
@@ -1404,7 +1396,7 @@ namespace torrelio
 
             String aCdNm = "";
 
-            BaseGrid grdList = (BaseGrid)((BaseForm)this.saveForm).getControl("grdList");
+            BaseGrid grdList = (BaseGrid)this.saveForm.getControl("grdList");
             DataGridViewRow row = grdList.Rows[rowNo];
 
             CodeListExForm frm = new CodeListExForm();
@@ -1475,7 +1467,7 @@ namespace torrelio
         }
 
         public void row_reset() {
-            BaseGrid grdList = (BaseGrid)((BaseForm)this.thisForm).getControl("grdList");
+            BaseGrid grdList = (BaseGrid)this.thisForm.getControl("grdList");
             DataGridViewRow row = grdList.Rows[grdList.getEventRowNo()];
 
             // Rows whose category is a supplied item also have their price and cost cleared. Every
@@ -1558,7 +1550,7 @@ namespace torrelio
         {
             Hashtable ht = new Hashtable();
             bool ret = false;    //正常処理ならtrue。エラーならfalse。
-            BaseGrid targetGrid = (BaseGrid)((BaseForm)this.thisForm).getControl("grdList");
+            BaseGrid targetGrid = (BaseGrid)this.thisForm.getControl("grdList");
             // A grid with only the new-row placeholder has nothing to export.
             if (!(targetGrid.RowCount > 1))
             {
@@ -1701,7 +1693,7 @@ namespace torrelio
             Color srcColor = getListCurrentColor();
             if (srcColor == Color.Empty) return; 
 
-            BaseGrid list = (BaseGrid)((BaseForm)this.thisForm).getControl("grdList");
+            BaseGrid list = (BaseGrid)this.thisForm.getControl("grdList");
             // Only the first entry into a row saves its original colour, so entering the same row
             // again does not save the highlight colour as the original.
             if (saveDrawRowNo != rowNo)
@@ -1720,7 +1712,7 @@ namespace torrelio
         public void doRowLeave(int rowNo)
         {
 
-            BaseGrid list = (BaseGrid)((BaseForm)this.thisForm).getControl("grdList");
+            BaseGrid list = (BaseGrid)this.thisForm.getControl("grdList");
             // The colour is restored only for the row that was highlighted. A leave event for any
             // other row is ignored.
             if (saveDrawRowNo == rowNo)

@@ -68,7 +68,7 @@ namespace torrelio
             BaseButton b = new BaseButton { Name = id, Text = title, Location = new Point(x, 190), Size = new Size(92, 30) };
             b.Click += (s, e) => run(() =>
             {
-                if (preview != -99) logic.retrun_num();
+                if (preview != -99) logic.returnNum();
                 isPreview = preview;
                 logic.end();
             });

@@ -43,7 +43,7 @@ namespace torrelio
         /// Copies the discount, the three print options and the tax checkbox back onto the form for
         /// the caller to read.
         /// </summary>
-        public void retrun_num()
+        public void returnNum()
         {
             this.saveForm.nebiki_num = base.getFieldString("nebiki");
             this.saveForm.print_op[0] = base.getFieldString("print_op1");

@@ -67,7 +67,7 @@ namespace torrelio
             int ymdwk = 0;
             // If the setting is missing or not a number, ymdwk stays 0 and the from-date equals
             // today; a setting of 30 with today 20240131 gives a from-date 30 days earlier.
-            int.TryParse(CodeUtil.getName("90", "v0412-ymds"), out ymdwk);
+            int.TryParse(CodeUtil.getName(Def.L_NINUSHI, "v0412-ymds"), out ymdwk);
             setFieldString("syori_ymd_to", toDate);
             setFieldString("syori_ymd_fr", getAddDate(toDate, -ymdwk));
 

@@ -36,7 +36,7 @@ namespace torrelio
             base.setFieldString("login_name", base.getSessionString("login_name"));
 
             //タイトル設定
-            base.setTitle(((BASV0216)thisForm)._title);
+            base.setTitle(saveForm._title);
 
             BaseGrid oGrid = (BaseGrid)this.thisForm.getControl("grdList");
             //初期表示検索時はここで検索
