@@ -30,10 +30,10 @@ namespace torrelio
         {
             // The view-tuning code "seisan-ju" gates three groups: when it is not "1", the sei-wei
             // and sei-rpk groups stay hidden whatever their own codes say.
-            bool shiwake = "1".Equals(CodeUtil.getName("99", "seisan-ju"));
-            setGroupVisible("seisan-ju", shiwake);
-            setGroupVisible("sei-wei", shiwake && !"1".Equals(CodeUtil.getName("99", "sei-nv-wei")));
-            setGroupVisible("sei-rpk", shiwake && !"1".Equals(CodeUtil.getName("99", "sei-nv-rpk")));
+            bool seisanJu = "1".Equals(CodeUtil.getName("99", "seisan-ju"));
+            setGroupVisible("seisan-ju", seisanJu);
+            setGroupVisible("sei-wei", seisanJu && !"1".Equals(CodeUtil.getName("99", "sei-nv-wei")));
+            setGroupVisible("sei-rpk", seisanJu && !"1".Equals(CodeUtil.getName("99", "sei-nv-rpk")));
             setGroupVisible("uri-v-nk", !"1".Equals(CodeUtil.getName("99", "uri-nv-nk")));
             // 一行目の納期の欄(panel1 の baseTextBox1)はどこからも読まれず、入れた日付が行に戻らない。行に戻る納期の欄(nonyu_ymd)だけを出す
             setFieldVisible("panel1", false);
@@ -69,10 +69,8 @@ namespace torrelio
             // Fourteen fields joined by tabs in a fixed order; callers split SelectedValue by
             // position, so reordering, adding or removing a field shifts every later value.
             string s = "";
-            //No5561↓
             s += getFieldString("meisai_biko");
             s += "\t" + getFieldString("meisai_biko2");
-            //No5561↑
             s += "\t" + getFieldString("hosoku3");
             s += "\t" + getFieldString("hosoku4");
             s += "\t" + getFieldString("weight");

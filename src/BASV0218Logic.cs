@@ -32,7 +32,7 @@ namespace torrelio
 
             // フラグ初期化
             bool requestFlg = false;
-            bool answerFlg = false;
+            bool showRequest = false;
 
             // 「最終履歴より1つ前」の履歴番号の取得
             setSessionLocalString("last_rireki_seq", "");
@@ -72,9 +72,9 @@ namespace torrelio
             }
             
             //依頼内容、回答内容判定
-            answerFlg = (!requestFlg) && (string.IsNullOrEmpty(getFieldString("nonyu_ymd")));
-            setFieldVisible("grpRequest", answerFlg);
-            setFieldVisible("grpAnswer", !answerFlg);
+            showRequest = (!requestFlg) && (string.IsNullOrEmpty(getFieldString("nonyu_ymd")));
+            setFieldVisible("grpRequest", showRequest);
+            setFieldVisible("grpAnswer", !showRequest);
 
             // 取消ボタン表示判定
             setFieldVisible("btnF01", getSessionString("last_rireki_seq").Equals(getFieldString("rireki_seq")));

@@ -82,7 +82,7 @@ namespace torrelio
             if (keepSelected)
             {
                 // Only the top visible row is saved; the selection itself is not kept.
-                scrollRow = ((DataGridView)g).FirstDisplayedScrollingRowIndex;
+                scrollRow = g.FirstDisplayedScrollingRowIndex;
             }
 
             base.searchGrid(gridFieldId, true, false);
@@ -93,7 +93,7 @@ namespace torrelio
                 // failure is ignored, and the grid keeps whatever position the search left it at.
                 try
                 {
-                    ((DataGridView)g).FirstDisplayedScrollingRowIndex = scrollRow;
+                    g.FirstDisplayedScrollingRowIndex = scrollRow;
                 }
                 catch { }
             }
@@ -189,10 +189,9 @@ namespace torrelio
                 return;
             }
 
-            string divSuStr = base.getFieldString("div_su");
             decimal divSu = 0;
             // If div_su does not parse, divSu stays 0.
-            decimal.TryParse(divSuStr, out divSu);
+            decimal.TryParse(base.getFieldString("div_su"), out divSu);
 
             string panelPackNetWeight = base.getFieldString("pack_net_weight");
             string panelPackGrossWeight = base.getFieldString("pack_gross_weight");

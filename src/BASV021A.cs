@@ -41,7 +41,7 @@ namespace torrelio
 
             // コントロールサイズの設定
             splitContainer1.SplitterDistance = 50;
-            //アルゴリズム
+            //ロジック
             logic = new BASV021ALogic(this);
         }
             

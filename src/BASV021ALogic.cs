@@ -22,7 +22,7 @@ namespace torrelio
 
         protected override void initCustom() {
             // ビューリスト表示初期化
-            BaseGrid frm = (BaseGrid)thisForm.getControl("grdList");
+            BaseGrid grid = (BaseGrid)thisForm.getControl("grdList");
             // 商品サブ画面にてentry_flgで引数判断を行うため、lockフラグにて判断を行います
             bool lockFlg = ("1".Equals(getFieldString("lock_flg")));
 
@@ -32,15 +32,15 @@ namespace torrelio
             // 古物小商品名称入力(サブ)の表示制御
             if (("1".Equals(CodeUtil.getName("99", "hin-koyu")))) {
 
-                // EvxMaster2=1の時はサブ画面:小商品名称入力(サブ)を使用可。
+                // hin-koyu=1の時はサブ画面:小商品名称入力(サブ)を使用可。
             } else {
-                // EvxMaster2=0の時はサブ画面:小商品名称入力(サブ)を使用不可。
+                // hin-koyu≠1の時はサブ画面:小商品名称入力(サブ)を使用不可。
 
                 // koyu_nm列を非表示に
                 setListColVisible("grdList", new string[] { "koyu_nm" }, false, false);
 
                 // 列を非表示したスペースを商品名列に振り分ける
-                ((DataGridView)frm).Columns["hin_nm"].Width += 205;
+                grid.Columns["hin_nm"].Width += 205;
             }
 
             // リストロック状態の時は、初期化更新処理と、検索を行わない (リードオンリの状態にすることで、初期化更新の必要がないため)
@@ -169,21 +169,13 @@ namespace torrelio
         public void settingList()
         {
             // ビューリスト表示初期化
-            BaseGrid frm = (BaseGrid)thisForm.getControl("grdList");
-            if (frm == null) return;
-
-            // 表示列情報
-            string[] colAry = (string[])frm.getShowFields().ToArray(typeof(string));
+            BaseGrid grid = (BaseGrid)thisForm.getControl("grdList");
+            if (grid == null) return;
 
             // 背景色
-            Color bgCyan = GlobalInf.getSystemColor("cyan");
-            Color bgGray = GlobalInf.getSystemColor("gray");
-            Color bgRed = GlobalInf.getSystemColor("red");
             Color bgYellow = GlobalInf.getSystemColor("yellow");
 
-            string nowDate = getNowDate();
-
-            foreach (DataGridViewRow row in ((DataGridView)frm).Rows)
+            foreach (DataGridViewRow row in grid.Rows)
             {
                 // Hidden rows and the grid's new-entry row are skipped, so only displayed data
                 // rows are coloured; only manual_flg "1" turns nonyu_nm and nonyu_tan yellow.
@@ -194,9 +186,9 @@ namespace torrelio
                     continue;
                 }
                 // 手動フラグ : 黄色
-                if ("1".Equals(frm.getCellString(row.Cells["manual_flg"].Value))) {
+                if ("1".Equals(grid.getCellString(row.Cells["manual_flg"].Value))) {
                     foreach (string colName in new string[] {"nonyu_nm", "nonyu_tan"}) {
-                        frm.setBackColor(row, colName, bgYellow);
+                        grid.setBackColor(row, colName, bgYellow);
                     }
                 }
             }

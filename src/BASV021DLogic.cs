@@ -62,9 +62,9 @@ namespace torrelio
                 string colId = paramAry[3];
                 setListFieldFocus(
                     gridFieldId,
-                    ((BaseGrid)((BaseForm)thisForm).getControl(gridFieldId)).CurrentRow.Index,
+                    ((BaseGrid)thisForm.getControl(gridFieldId)).CurrentRow.Index,
                     colId);
-                ((BaseButton)((BaseForm)thisForm).getControl("btnF03")).PerformClick();
+                ((BaseButton)thisForm.getControl("btnF03")).PerformClick();
 
             } else if ("change_seikyu_plan_kind".Equals(paramAry[1])) {
 
@@ -82,7 +82,7 @@ namespace torrelio
         // [ 年月変更処理 ]
         private void changeYm(string gridFieldId, string colId, string dstColId)
         {
-            BaseGrid grid = (BaseGrid)((BaseForm)thisForm).getControl(gridFieldId);
+            BaseGrid grid = (BaseGrid)thisForm.getControl(gridFieldId);
 
             int nowRowNo = grid.getEventRowNo();
             string ym = grid.readCellString(nowRowNo, colId);
@@ -108,7 +108,7 @@ namespace torrelio
                 return;
             }
 
-            BaseGrid grid = (BaseGrid)((BaseForm)thisForm).getControl("grdList");
+            BaseGrid grid = (BaseGrid)thisForm.getControl("grdList");
 
             // 移動しない場合は最大の処理年月を取得
             string firstDate = "";
@@ -209,7 +209,7 @@ namespace torrelio
         // 列の表示を設定します。
         protected override void initCustom()
         {
-            BaseGrid grid = (BaseGrid)((BaseForm)thisForm).getControl("grdList");
+            BaseGrid grid = (BaseGrid)thisForm.getControl("grdList");
 
             // 処理年月を表示するかの判定（TRUEのとき非表示）
             if ("1".Equals(CodeUtil.getValue("99", "sei-plan", "koumoku2")))
@@ -239,7 +239,7 @@ namespace torrelio
         {
 
             // グリッドの取得
-            BaseGrid grid = (BaseGrid)((BaseForm)thisForm).getControl("grdList");
+            BaseGrid grid = (BaseGrid)thisForm.getControl("grdList");
             if (null == grid)
             {
                 return;
@@ -324,10 +324,10 @@ namespace torrelio
             }
 
             //選択した変更計画区分が理由入力必須かどうか判定
-            bool inputIndStr = "1".Equals(CodeUtil.getValue("BP", getFieldString("seikyu_plan_kind"), "koumoku3"));
+            bool bikoRequired = "1".Equals(CodeUtil.getValue("BP", getFieldString("seikyu_plan_kind"), "koumoku3"));
 
             //理由入力必須のとき入力を要求
-            if (inputIndStr)
+            if (bikoRequired)
             {
                 if (!checkNeedItems(new string[] { "seikyu_plan_biko" }))
                 {

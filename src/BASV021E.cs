@@ -36,7 +36,7 @@ namespace torrelio
         {
             try
             {
-                ((BaseSimpleLogic)this.logic).searchGridItem(e.FieldId, e.ColId, e.SearchId, e.EventId);
+                this.logic.searchGridItem(e.FieldId, e.ColId, e.SearchId, e.EventId);
             }
             catch (Exception ex)
             {
@@ -48,7 +48,7 @@ namespace torrelio
         {
             try
             {
-                ((BaseSimpleLogic)this.logic).searchGridItem(e.FieldId, e.ColId, e.SearchId, e.EventId);
+                this.logic.searchGridItem(e.FieldId, e.ColId, e.SearchId, e.EventId);
             }
             catch (Exception ex)
             {
@@ -68,27 +68,27 @@ namespace torrelio
                 // after the insert has succeeded.
                 if ("grdList".Equals(name))
                 {
-                    ((BaseSimpleLogic)this.logic).insertRow("grdList", 1);
-                    ((BaseSimpleLogic)this.logic).focusField("grdList");
-                    ((BaseSimpleLogic)this.logic).setChangeFlg(true);
+                    this.logic.insertRow("grdList", 1);
+                    this.logic.focusField("grdList");
+                    this.logic.setChangeFlg(true);
                 }
                 else if ("grdList_s".Equals(name))
                 {
-                    ((BaseSimpleLogic)this.logic).insertRow("grdList_s", 1);
-                    ((BaseSimpleLogic)this.logic).focusField("grdList_s");
-                    ((BaseSimpleLogic)this.logic).setChangeFlg(true);
+                    this.logic.insertRow("grdList_s", 1);
+                    this.logic.focusField("grdList_s");
+                    this.logic.setChangeFlg(true);
                 }
                 else if ("grdList_g".Equals(name))
                 {
-                    ((BaseSimpleLogic)this.logic).insertRow("grdList_g", 1);
-                    ((BaseSimpleLogic)this.logic).focusField("grdList_g");
-                    ((BaseSimpleLogic)this.logic).setChangeFlg(true);
+                    this.logic.insertRow("grdList_g", 1);
+                    this.logic.focusField("grdList_g");
+                    this.logic.setChangeFlg(true);
                 }
                 else if ("grdList_mock".Equals(name))
                 {
-                    ((BaseSimpleLogic)this.logic).insertRow("grdList_mock", 1);
-                    ((BaseSimpleLogic)this.logic).focusField("grdList_mock");
-                    ((BaseSimpleLogic)this.logic).setChangeFlg(true);
+                    this.logic.insertRow("grdList_mock", 1);
+                    this.logic.focusField("grdList_mock");
+                    this.logic.setChangeFlg(true);
                 }
             }
             catch (Exception ex)
@@ -109,32 +109,32 @@ namespace torrelio
                 // sees only the rows that remain.
                 if ("grdList".Equals(name))
                 {
-                    ((BaseSimpleLogic)this.logic).deleteSelectedRow("grdList", true);
-                    ((BaseSimpleLogic)this.logic).checkFormEvent("delete_row");
+                    this.logic.deleteSelectedRow("grdList", true);
+                    this.logic.checkFormEvent("delete_row");
                     // Focus goes back to the grid that lost a row.
                     this.focusObject("grdList");
-                    ((BaseSimpleLogic)this.logic).setChangeFlg(true);
+                    this.logic.setChangeFlg(true);
                 }
                 else if ("grdList_s".Equals(name))
                 {
-                    ((BaseSimpleLogic)this.logic).deleteSelectedRow("grdList_s", true);
-                    ((BaseSimpleLogic)this.logic).checkFormEvent("delete_row_s");
+                    this.logic.deleteSelectedRow("grdList_s", true);
+                    this.logic.checkFormEvent("delete_row_s");
                     this.focusObject("grdList_s");
-                    ((BaseSimpleLogic)this.logic).setChangeFlg(true);
+                    this.logic.setChangeFlg(true);
                 }
                 else if ("grdList_g".Equals(name))
                 {
-                    ((BaseSimpleLogic)this.logic).deleteSelectedRow("grdList_g", true);
-                    ((BaseSimpleLogic)this.logic).checkFormEvent("delete_row_g");
+                    this.logic.deleteSelectedRow("grdList_g", true);
+                    this.logic.checkFormEvent("delete_row_g");
                     this.focusObject("grdList_g");
-                    ((BaseSimpleLogic)this.logic).setChangeFlg(true);
+                    this.logic.setChangeFlg(true);
                 }
                 else if ("grdList_mock".Equals(name))
                 {
-                    ((BaseSimpleLogic)this.logic).deleteSelectedRow("grdList_mock", true);
-                    ((BaseSimpleLogic)this.logic).checkFormEvent("delete_row_mock");
+                    this.logic.deleteSelectedRow("grdList_mock", true);
+                    this.logic.checkFormEvent("delete_row_mock");
                     this.focusObject("grdList_mock");
-                    ((BaseSimpleLogic)this.logic).setChangeFlg(true);
+                    this.logic.setChangeFlg(true);
                 }
             }
             catch (Exception ex)

@@ -68,7 +68,7 @@ namespace torrelio {
             // The root comes from code table 90, key "spath." plus the sequence. An empty root
             // skips this grid. Any failure, including directory creation, is ignored, so one grid
             // failing does not stop the others.
-            string f_root = CodeUtil.getObject("90", "spath."+sSeq)["koumoku1"].ToString();
+            string f_root = CodeUtil.getObject(Def.L_NINUSHI, "spath."+sSeq)[Def.KEY_KOUMOKU1].ToString();
             
             if( String.IsNullOrEmpty( f_root ) ) {
               return;
@@ -174,7 +174,7 @@ namespace torrelio {
             } else if ("change_koutei_gaku".Equals(paramAry[1])
                  || "change_zairyo1_gaku".Equals(paramAry[1])
                  || "change_zairyo2_gaku".Equals(paramAry[1]) ) {
-                futCost();
+                calcCost();
             } else if ("change_level_hin".Equals(paramAry[1])) {
                  changeLevelHin();
             } else if ("calc_kibo_tanka".Equals(paramAry[1])) {
@@ -250,7 +250,7 @@ namespace torrelio {
           // leaves the result at 0. Example: suryo 10, hoseimae 50, base 800 gives a total of 500,
           // so the amount is (800 - 500) / 10 = 30.00 per unit.
           decimal w_gaku = 0;
-          decimal w_blank;
+          decimal w_total;
           decimal w_hoseimae;
           decimal w_suryo;
           decimal w_base_tanka;
@@ -259,9 +259,9 @@ namespace torrelio {
             decimal.TryParse(getFieldString("hoseimae" + fieldNo + "_gaku"), out w_hoseimae);
             if(w_hoseimae != 0) {
               decimal.TryParse(getFieldString("koutei_base_tanka"), out w_base_tanka);
-              w_blank = w_suryo * w_hoseimae;
-              if(w_blank < w_base_tanka) {
-                w_gaku = Math.Round((w_base_tanka - w_blank) / w_suryo, 2, MidpointRounding.AwayFromZero);
+              w_total = w_suryo * w_hoseimae;
+              if(w_total < w_base_tanka) {
+                w_gaku = Math.Round((w_base_tanka - w_total) / w_suryo, 2, MidpointRounding.AwayFromZero);
               }
             }
           }
@@ -313,30 +313,30 @@ namespace torrelio {
         private decimal mapCommonDec(Hashtable map ,string fieldId ){
           decimal ret = 0;
           string val = DbUtil.getDbString(map[fieldId]);
-          string setFieldPath = "";
+          string srcFieldId = "";
           if("L".Equals(val)) {
-            setFieldPath = "size_l";
+            srcFieldId = "size_l";
           } else if("W".Equals(val)){
-            setFieldPath = "size_w";
+            srcFieldId = "size_w";
           } else if("H".Equals(val)){
-            setFieldPath = "size_h";
+            srcFieldId = "size_h";
           } else if("pL".Equals(val)){
-            setFieldPath = "ext_pL";
+            srcFieldId = "ext_pL";
           } else if("pW".Equals(val)){
-            setFieldPath = "ext_pW";
+            srcFieldId = "ext_pW";
           } else if("pH".Equals(val)){
-            setFieldPath = "ext_pH";
+            srcFieldId = "ext_pH";
           } else if("size_L".Equals(val)){
-            setFieldPath = "ext_sizeL";
+            srcFieldId = "ext_sizeL";
           } else if("size_W".Equals(val)){
-            setFieldPath = "ext_sizeW";
+            srcFieldId = "ext_sizeW";
           } else if("size_H".Equals(val)){
-            setFieldPath = "ext_sizeH";
+            srcFieldId = "ext_sizeH";
           } else {
-            setFieldPath = "";
+            srcFieldId = "";
           }
-          if(!String.IsNullOrEmpty(setFieldPath)){
-            decimal.TryParse(getFieldString(setFieldPath), out ret);
+          if(!String.IsNullOrEmpty(srcFieldId)){
+            decimal.TryParse(getFieldString(srcFieldId), out ret);
           }
           return ret;
         }
@@ -517,10 +517,8 @@ namespace torrelio {
           m3_suryo = mapDec(map, "ext135");
 
           // 4カラム
-          decimal m4w_1 = mapCommonDec(map, "ext_stt23") * mapDec(map, "ext136") + dec_m_size_h * mapDec(map, "ext137") + mapDec(map, "ext138") * mapDec(map, "ext139");
-          m4_size_w = m4w_1;
-          decimal m4l_1 = mapCommonDec(map, "ext_stt24") * mapDec(map, "ext140") + dec_m_size_h * mapDec(map, "ext141") + mapDec(map, "ext142") * mapDec(map, "ext143");
-          m4_size_l = m4l_1;
+          m4_size_w = mapCommonDec(map, "ext_stt23") * mapDec(map, "ext136") + dec_m_size_h * mapDec(map, "ext137") + mapDec(map, "ext138") * mapDec(map, "ext139");
+          m4_size_l = mapCommonDec(map, "ext_stt24") * mapDec(map, "ext140") + dec_m_size_h * mapDec(map, "ext141") + mapDec(map, "ext142") * mapDec(map, "ext143");
           m4_size_lw = m4_size_w * mapDec(map, "ext151") + m4_size_l * mapDec(map, "ext152");
           m4_suryo = mapDec(map, "ext144");
 
@@ -792,23 +790,23 @@ namespace torrelio {
         }
         private void calcUriTanka(){
           decimal val = 0.0M;
-          decimal dayVal = 0.0M;
+          decimal kiboTanka = 0.0M;
 
-          decimal.TryParse(getFieldString("kibo_tanka"), out dayVal);
-          val = Math.Round(dayVal, 0, MidpointRounding.AwayFromZero);
+          decimal.TryParse(getFieldString("kibo_tanka"), out kiboTanka);
+          val = Math.Round(kiboTanka, 0, MidpointRounding.AwayFromZero);
           setFieldString("tanka", val.ToString());
         }
         private void calcKiboTanka(){
           decimal val = 0.0M;
           decimal tanka = 0.0M;
-          decimal pir = 0.0M;
+          decimal priceRate = 0.0M;
 
           decimal.TryParse(getFieldString("gentanka"), out tanka);
-          decimal.TryParse(getFieldString("price_rate"), out pir);
+          decimal.TryParse(getFieldString("price_rate"), out priceRate);
 
           // Desired price = unit cost / price rate, rounded to 2 places. A zero rate yields 0.
-          if(pir != 0.0M){
-            val = Math.Round(tanka / pir, 2, MidpointRounding.AwayFromZero);
+          if(priceRate != 0.0M){
+            val = Math.Round(tanka / priceRate, 2, MidpointRounding.AwayFromZero);
           }
 
           setFieldString("kibo_tanka", val.ToString());
@@ -828,7 +826,7 @@ namespace torrelio {
             checkFormEvent("select_hin");
         }        
 
-        private void futCost() {
+        private void calcCost() {
           // All automatic cost figures here run only when renryoFlg is set.
           if( !renryoFlg )return;
           decimal w_koutei_gaku;
@@ -916,8 +914,8 @@ namespace torrelio {
           decimal.TryParse(size_lw, out w_size_lw);
 
           // Converts the area value in place by dividing by 10^6, rounded to 2 places.
-          decimal weight = Math.Round(w_size_lw / 1000000, 2, MidpointRounding.AwayFromZero);
-          setListFieldString("grdList_s", "size_lw", weight.ToString());
+          decimal sizeLw = Math.Round(w_size_lw / 1000000, 2, MidpointRounding.AwayFromZero);
+          setListFieldString("grdList_s", "size_lw", sizeLw.ToString());
         }
 
 
@@ -955,7 +953,7 @@ namespace torrelio {
           decimal w_weight;
           decimal w_tanka;
           decimal w_suryo;
-          decimal w_sagaku;
+          decimal w_zairyo_yobi;
 
           decimal.TryParse( getListFieldString( fieldId, "size_l" ), out w_size_l );
           decimal.TryParse( getListFieldString( fieldId, "size_w" ), out w_size_w );
@@ -963,12 +961,12 @@ namespace torrelio {
           decimal.TryParse( getListFieldString( fieldId, "wtanka" ), out w_tanka );
           decimal.TryParse( getListFieldString( fieldId, "suryo" ), out w_suryo );
 
-          decimal.TryParse( getFieldString( "zairyo_yobi" ), out w_sagaku );
+          decimal.TryParse( getFieldString( "zairyo_yobi" ), out w_zairyo_yobi );
          
           // Area × weight is scaled down by 10^9, then multiplied by unit price and quantity and
           // raised by the spare percentage. Example: 1000 × 500 × 2 / 10^9 = 0.001, times price
           // 1000 and quantity 10 gives 10, and zairyo_yobi 5 gives 10.50.
-          w_kingaku = Math.Round(w_size_l * w_size_w * w_weight / 1000000000.0M * w_tanka * w_suryo * (100.0M +  w_sagaku) / 100.0M,
+          w_kingaku = Math.Round(w_size_l * w_size_w * w_weight / 1000000000.0M * w_tanka * w_suryo * (100.0M +  w_zairyo_yobi) / 100.0M,
                                  2, MidpointRounding.AwayFromZero );
 
           setListFieldString( fieldId, "kingaku", w_kingaku.ToString() );
@@ -1221,7 +1219,7 @@ namespace torrelio {
                 if (MessageUtil.showMessage("HMSVCOMN_11") == System.Windows.Forms.DialogResult.Cancel) {
                     return;
                 }
-                cursorWait((Form)thisForm);
+                cursorWait(thisForm);
 
                 ArrayList paramsSerialNos = new ArrayList();
                 paramsSerialNos.Add(getSessionString("s_id"));
@@ -1235,7 +1233,7 @@ namespace torrelio {
             } catch (Exception pEx) {
                 throw pEx;
             } finally {
-                cursorNormal((Form)thisForm);
+                cursorNormal(thisForm);
             }
         }
 
@@ -1408,17 +1406,13 @@ namespace torrelio {
         /// </summary>
         public void loadOtherSethin() {
 
-          string hinCd = "";
           BaseSearchForm target = (BaseSearchForm)AssemblyUtil.createInstance("BASV8010");
           Hashtable initValues = new Hashtable();
           initValues.Add("rdo_oya1", "1");
           target.initValues = initValues;
 
-          string returnVal = getSearchValue( target );
+          string hinCd = getSearchValue( target );
           // An empty search result loads nothing.
-          if( !string.IsNullOrEmpty( returnVal ) ) {
-            hinCd = returnVal;
-          }
           if (!string.IsNullOrEmpty(hinCd)) {
             loadShiyouZairyoProc(hinCd);
           }
@@ -1434,10 +1428,10 @@ namespace torrelio {
           // required only when the shape has no process group.
           string[] pChkList = {"suryo", "hin_lv1", "sunpo_kbn", "size_l", "size_w", "size_h", "main_zairyo_hin_cd"};
           {
-            string chkhin;
+            string chkVal;
             foreach (string s in pChkList) {
-              chkhin = getFieldString(s);
-              if ("".Equals(chkhin)) {
+              chkVal = getFieldString(s);
+              if ("".Equals(chkVal)) {
                 if (s.Equals("suryo")) {
                   MessageUtil.showMessage("HMSVCOMN_03", new string[] { "数量" });
                   focusField("suryo");

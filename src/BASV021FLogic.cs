@@ -53,8 +53,7 @@ public class BASV021FLogic : SearchStdLogic {
         // Path.GetTempPath ends with a directory separator, so plain concatenation gives a valid
         // path.
         string filename = getFieldString("temp_dir") + getFieldString("file_name");
-        object imageObj = rec["file_image"];
-        if (ImageUtil.outputImageFile(filename, imageObj)) {
+        if (ImageUtil.outputImageFile(filename, rec["file_image"])) {
         }
         // 表示の為の設定
         setFieldString("temp_filename", filename);
@@ -95,11 +94,11 @@ public class BASV021FLogic : SearchStdLogic {
 
     // The result is the remarks and the row number joined by a tab, e.g. remarks "A" and row 3
     // give "A\t3"; the calling screen gets it as SelectedValue.
-    string unitSeizouBiko = "";
-    unitSeizouBiko += getFieldString("seizou_biko");
-    unitSeizouBiko += "\t" + getFieldString("atch_work_row_no");
+    string selectedValue = "";
+    selectedValue += getFieldString("seizou_biko");
+    selectedValue += "\t" + getFieldString("atch_work_row_no");
 
-    thisForm.SelectedValue = unitSeizouBiko;
+    thisForm.SelectedValue = selectedValue;
     thisForm.IsSelected = true;
     setChangeFlg(false);
     end();
@@ -108,7 +107,7 @@ public class BASV021FLogic : SearchStdLogic {
   public void dispatch(String[] paramAry) {
   }
 
-  private string getOpenFileDialog() {
+  private string selectFileByDialog() {
     System.Windows.Forms.OpenFileDialog openFileDialog = new System.Windows.Forms.OpenFileDialog();
     openFileDialog.Filter = "画像ファイル|*.bmp;*.jpg;*.png;*.tif|全てのファイル(*.*)|*.*";
     openFileDialog.Title = "ファイルを選択してください。";
@@ -124,7 +123,7 @@ public class BASV021FLogic : SearchStdLogic {
   /// 図面登録ファイルの選択
   /// </summary>
   public void selectImageFile() {
-    string selFile = getOpenFileDialog();
+    string selFile = selectFileByDialog();
     if (string.IsNullOrEmpty(selFile)) {
     } else {
       setFieldString("image_file", selFile);

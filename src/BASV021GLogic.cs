@@ -47,8 +47,7 @@ namespace torrelio
             {
                 // Runs after the seisan-ju step, so hin_nm ends at its base width plus 70 minus
                 // 80, i.e. 10 narrower, when both settings apply.
-                int diffWid = 80;                
-                grd.Columns["hin_nm"].Width = grd.Columns["hin_nm"].Width - diffWid;
+                grd.Columns["hin_nm"].Width -= 80;
 
                 SystemUtil.setListFieldTitle(grd, "hosoku3", "sir-hsk3");
             }
@@ -95,15 +94,15 @@ namespace torrelio
 
         public void doUpdate()
         {
-            string charCode = this.getListFieldSelectedValue("grdList", new string[] { "hacyu_no" });
+            string hacyuNo = this.getListFieldSelectedValue("grdList", new string[] { "hacyu_no" });
             // Nothing is selected, so the screen stays open and no result is set.
-            if (string.IsNullOrEmpty(charCode))
+            if (string.IsNullOrEmpty(hacyuNo))
             {
                 return;
             }
 
             string fieldValue = "update";
-            fieldValue += "\t" + charCode;
+            fieldValue += "\t" + hacyuNo;
 
             this.thisForm.SelectedValue = fieldValue;
             this.thisForm.IsSelected = true;

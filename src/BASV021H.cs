@@ -45,11 +45,11 @@ namespace torrelio
             {
                 this.logic.procF12();
             }
-            catch (Exception ue)
+            catch (Exception ex)
             {
                 // Exceptions from the logic stop here and go to parseError for reporting, so none
                 // escapes the click handler; the other handlers follow the same rule.
-                parseError(ue);
+                parseError(ex);
             }
         }
 
@@ -65,9 +65,9 @@ namespace torrelio
                 // 発行解除ボタン押下処理
                 this.logic.doCancel();
             }
-            catch (Exception ue)
+            catch (Exception ex)
             {
-                parseError(ue);
+                parseError(ex);
             }
         }
 
@@ -83,9 +83,9 @@ namespace torrelio
                 // Runs on the Load event, before the form is first shown.
                 logic.init();
             }
-            catch (Exception ue)
+            catch (Exception ex)
             {
-                parseError(ue);
+                parseError(ex);
             }
         }
 
@@ -102,9 +102,9 @@ namespace torrelio
                 // イベント初期化
                 logic.dispatch(e.paramAry);
             }
-            catch (Exception ue)
+            catch (Exception ex)
             {
-                parseError(ue);
+                parseError(ex);
             }
         }
 

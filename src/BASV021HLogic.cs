@@ -20,7 +20,6 @@ namespace torrelio
 
         }
 
-        //No5569↓
         protected override void initCustom()
         {
             //伝票番号をセッションにセット
@@ -29,7 +28,6 @@ namespace torrelio
             //検索実行
             searchGrid("grdList", true, false);
         }
-        //No5569↑
 
         #region  public void dispatch(string[] paramAry)
         /// <summary>
