@@ -603,8 +603,7 @@ namespace torrelio
         /// <summary>主グリッドに行追加を許すか(列の入力可否は定義の readonly のまま: チェック列・入力列は入力できる)</summary>
         public void setGridAddMode(bool addMode)
         {
-            BaseGrid g = getGrid("grdList");
-            g.AllowUserToAddRows = addMode;
+            getGrid("grdList").AllowUserToAddRows = addMode;
         }
 
         public void setListColVisible(string gridId, string[] cols, bool visible, bool keep)
@@ -680,7 +679,7 @@ namespace torrelio
                 r.CreateCells(g);
                 foreach (DataGridViewColumn col in g.Columns)
                 {
-                    if (row.ContainsKey(col.Name)) r.Cells[col.Index].Value = col is DataGridViewCheckBoxColumn ? (object)g.getCellChecked(row[col.Name]) : row[col.Name];
+                    if (row.ContainsKey(col.Name)) r.Cells[col.Index].Value = col is DataGridViewCheckBoxColumn ? g.getCellChecked(row[col.Name]) : row[col.Name];
                 }
                 g.Rows.Add(r);
             }
@@ -740,7 +739,7 @@ namespace torrelio
                         // イベントの手順は画面の今の値を使う: イベント行のセル、項目、セッションの順(:row_index はイベント行の番号)
                         int rowNo = grid == null ? -1 : grid.getEventRowNo();
                         List<Hashtable> rows = DbUtil.select(getFormDef().getScript(step.GetAttribute("script")),
-                            k => "row_index".Equals(k) && grid != null ? (object)rowNo.ToString()
+                            k => "row_index".Equals(k) && grid != null ? rowNo.ToString()
                                 : (grid != null && rowNo >= 0 && grid.Columns.Contains(k)) || thisForm.getControl(k) == null ? getBindValue(k, grid, rowNo) : getFieldString(k));
                         if (rows.Count == 0) break;
                         foreach (DictionaryEntry e in rows[0])

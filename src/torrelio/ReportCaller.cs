@@ -30,16 +30,16 @@ namespace torrelio
         }
 
         /// <summary>
-        /// 売上伝票の帳票(帳票区分 kind の kbn。帳票ID は koumoku1)。作ったファイルを fileList に足す
+        /// 売上伝票の帳票(区分 kbn のコード cd。帳票ID は koumoku1)。作ったファイルを fileList に足す
         /// </summary>
-        public static bool reportUriDen(string kind, string kbn, Hashtable inParam, string fileName, bool isPreview, ArrayList fileList)
+        public static bool reportUriDen(string kbn, string cd, Hashtable inParam, string fileName, bool isPreview, ArrayList fileList)
         {
-            string rptId = CodeUtil.getValue(kind, kbn, "koumoku1");
+            string rptId = CodeUtil.getValue(kbn, cd, Def.KEY_KOUMOKU1);
             string path = DbUtil.getDbString(inParam["dst_filename"]);
             if (path.Length == 0) path = Path.Combine(ConfigUtil.getAppConfig("outputPath"), fileName + ".xlsx");
             // PDF・FAX は呼出し側が変換して開く
-            bool open = isPreview && string.IsNullOrEmpty(CodeUtil.getValue(kind, kbn, "koumoku10"));
-            string file = makeReport(rptId, CodeUtil.getName(kind, kbn), inParam, path, open);
+            bool open = isPreview && string.IsNullOrEmpty(CodeUtil.getValue(kbn, cd, Def.KEY_KOUMOKU10));
+            string file = makeReport(rptId, CodeUtil.getName(kbn, cd), inParam, path, open);
             if (file == null) return false;
             fileList.Add(file);
             return true;

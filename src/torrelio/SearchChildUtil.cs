@@ -68,7 +68,7 @@ namespace torrelio
                     foreach (DictionaryEntry e in codes)
                     {
                         if (limit != null && !limit.ContainsKey(e.Key)) continue;
-                        string text = e.Key + " " + DbUtil.getDbString(((Hashtable)e.Value)["han_name"]);
+                        string text = e.Key + " " + DbUtil.getDbString(((Hashtable)e.Value)[CodeUtil.id_han_nm]);
                         if (filter.Text.Length > 0 && text.IndexOf(filter.Text) < 0) continue;
                         keys.Add(DbUtil.getDbString(e.Key));
                         list.Items.Add(text);

@@ -7,8 +7,6 @@ namespace torrelio
     /// </summary>
     public static class SystemUtil
     {
-        /// <summary>機能スイッチの区分</summary>
-        private const string KBN_MODE = "99";
         /// <summary>画面見出しの区分</summary>
         private const string KBN_TITLE = "98";
 
@@ -17,7 +15,7 @@ namespace torrelio
         /// </summary>
         public static bool isSystemModeOn(string key)
         {
-            string value = CodeUtil.getName(KBN_MODE, key).Trim();
+            string value = CodeUtil.getName(Def.L_MENU, key).Trim();
             return value.Length > 0 && !"0".Equals(value);
         }
 
