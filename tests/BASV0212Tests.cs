@@ -224,7 +224,7 @@ namespace BASV0210.Tests
             string shown = null;
             Timer dialog = onDialog<BASV0214>(d =>
             {
-                shown = ((BaseForm)d).baseLogic.getFieldString("jucyu_gaku");
+                shown = d.baseLogic.getFieldString("jucyu_gaku");
                 ((TextBox)d.getControl("nebiki")).Text = "500";
                 ((CheckBox)d.getControl("print_op2")).Checked = false;
                 ((CheckBox)d.getControl("chkTax")).Checked = true;
@@ -281,7 +281,7 @@ namespace BASV0210.Tests
                 typeCell(materials, 1, "hin_cd", "A100");
                 typeCell(materials, 1, "jucyu_su", "10");
                 price = materials.readCellString(0, "tanka");
-                total = ((BaseForm)d).baseLogic.getFieldString("sum_tanka");
+                total = d.baseLogic.getFieldString("sum_tanka");
                 ((Button)d.getControl("btnF12")).PerformClick();
             });
             try
@@ -423,7 +423,7 @@ namespace BASV0210.Tests
                 inputLine(materials, 0, "hin_cd", "A200");
                 inputLine(materials, 1, "hin_cd", "NO-SUCH");
                 category = materials.readCellString(1, "cat_cd");
-                ((BaseForm)d).baseLogic.setChangeFlg(false);
+                d.baseLogic.setChangeFlg(false);
                 ((Button)d.getControl("btnF12")).PerformClick();
             });
             try
@@ -463,7 +463,7 @@ namespace BASV0210.Tests
                 });
                 typeof(Form).GetMethod("ProcessCmdKey", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
                     .Invoke(d, new object[] { new Message(), Keys.F11 });
-                ((BaseForm)d).baseLogic.setChangeFlg(false);
+                d.baseLogic.setChangeFlg(false);
                 ((Button)d.getControl("btnF12")).PerformClick();
             });
             try
@@ -506,7 +506,7 @@ namespace BASV0210.Tests
                 ((Button)d.getControl("btnSF03")).PerformClick();
                 hinCd = materials.readCellString(0, "hin_cd") + "," + materials.readCellString(1, "hin_cd");
                 hinNm = materials.readCellString(1, "hin_nm");
-                ((BaseForm)d).baseLogic.setChangeFlg(false);
+                d.baseLogic.setChangeFlg(false);
                 ((Button)d.getControl("btnF12")).PerformClick();
             });
             try
@@ -540,7 +540,7 @@ namespace BASV0210.Tests
                 inputLine(materials, 0, "jucyu_su", "2");
                 save = onFileDialog(file, "Save");
                 ((Button)d.getControl("btnF08")).PerformClick();
-                ((BaseForm)d).baseLogic.setChangeFlg(false);
+                d.baseLogic.setChangeFlg(false);
                 ((Button)d.getControl("btnF12")).PerformClick();
             });
             try
@@ -616,7 +616,7 @@ namespace BASV0210.Tests
                 picks.Add(pickCode("A100 "));
                 materials.doItemSearch(1, "hosoku2");
                 picked += string.Join(":", new[] { "hin_cd", "hin_nm", "tani", "tanka" }.Select(c => materials.readCellString(1, c)));
-                ((BaseForm)d).baseLogic.setChangeFlg(false);
+                d.baseLogic.setChangeFlg(false);
                 ((Button)d.getControl("btnF12")).PerformClick();
             });
             try
@@ -657,7 +657,7 @@ namespace BASV0210.Tests
             Timer again = onDialog<BASV0213>(d =>
             {
                 category = ((BaseGrid)d.getControl("grdList")).readCellString(0, "cat_cd");
-                ((BaseForm)d).baseLogic.setChangeFlg(false);
+                d.baseLogic.setChangeFlg(false);
                 ((Button)d.getControl("btnF12")).PerformClick();
             });
             try
@@ -691,7 +691,7 @@ namespace BASV0210.Tests
             torrelio.BASV0212 form = savedQuote("B300", "1");
             string denNo = field(form, "den_no");
             string lines = null, total = null;
-            Timer pick = null, open = null;
+            Timer pick = null, openFile = null;
             Timer dialog = onDialog<BASV0213>(d =>
             {
                 BaseGrid materials = (BaseGrid)d.getControl("grdList");
@@ -703,10 +703,10 @@ namespace BASV0210.Tests
                     list.CurrentCell = list.Rows[list.getMatchRowNo("han_cd", "1")].Cells["han_name"];
                     ((Button)m.getControl("btnF09")).PerformClick();
                 });
-                open = onFileDialog(file, "Open");
+                openFile = onFileDialog(file, "Open");
                 ((Button)d.getControl("btnF04")).PerformClick();
                 lines = materialLines(materials);
-                total = ((BaseForm)d).baseLogic.getFieldString("sum_tanka");
+                total = d.baseLogic.getFieldString("sum_tanka");
                 ((Button)d.getControl("btnF12")).PerformClick();
             });
             try
@@ -725,7 +725,7 @@ namespace BASV0210.Tests
             {
                 dialog.Stop();
                 if (pick != null) pick.Stop();
-                if (open != null) open.Stop();
+                if (openFile != null) openFile.Stop();
                 File.Delete(file);
                 form.baseLogic.setChangeFlg(false);
                 deleteQuote(denNo);

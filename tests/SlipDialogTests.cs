@@ -518,11 +518,11 @@ namespace BASV0210.Tests
                 list.CurrentCell = list.Rows[0].Cells["hacyu_no"];
                 click(g, "btnF10");
             });
-            onDialog<BASV0220>(e =>
+            onDialog<BASV0220>(po =>
             {
-                opened = DbUtil.getDbString(e.initValues["den_no"]);
-                e.baseLogic.setChangeFlg(false);
-                e.Close();
+                opened = DbUtil.getDbString(po.initValues["den_no"]);
+                po.baseLogic.setChangeFlg(false);
+                po.Close();
             });
 
             click(form, "btnF06");

@@ -9,13 +9,13 @@ using static BASV0210.Tests.TestUtil;
 namespace BASV0210.Tests
 {
     /// <summary>
-    /// 伝票入力の書き損じの修正: 設定(区分 99)で動く経路を、起動と同じ作り方の画面で確かめる
+    /// 伝票入力: 設定(区分 99)で動く経路を、起動と同じ作り方の画面で確かめる
     /// </summary>
-    public class SlipFixTests
+    public class SlipSettingTests
     {
         private readonly List<string> messages = new List<string>();
 
-        public SlipFixTests()
+        public SlipSettingTests()
         {
             Program.setup();
             MessageUtil.handler = (id, text, buttons) => { messages.Add(id); return buttons == MessageBoxButtons.YesNo ? DialogResult.Yes : DialogResult.OK; };
@@ -37,12 +37,12 @@ namespace BASV0210.Tests
         }
 
         /// <summary>区分 99 の設定行(han_name "1")を入れる。null なら消すだけ</summary>
-        private static void setting(string key, string k2, string k3, string k4)
+        private static void setting(string key, string koumoku2, string koumoku3, string koumoku4)
         {
             DbUtil.executeCommit("DELETE FROM m_code WHERE kbn = '99' AND han_cd = '" + key + "'", k => null);
-            if (k2 != null)
+            if (koumoku2 != null)
             {
-                DbUtil.executeCommit("INSERT INTO m_code (kbn, han_cd, han_name, koumoku2, koumoku3, koumoku4) VALUES ('99', '" + key + "', '1', '" + k2 + "', '" + k3 + "', '" + k4 + "')", k => null);
+                DbUtil.executeCommit("INSERT INTO m_code (kbn, han_cd, han_name, koumoku2, koumoku3, koumoku4) VALUES ('99', '" + key + "', '1', '" + koumoku2 + "', '" + koumoku3 + "', '" + koumoku4 + "')", k => null);
             }
             CodeUtil.clearAll();
         }
@@ -227,7 +227,7 @@ namespace BASV0210.Tests
             setting("imp-v0210", null, null, null);
             DbUtil.executeCommit("INSERT INTO m_code (kbn, han_cd, han_name) VALUES ('99', 'imp-v0210', '2')", k => null);
             CodeUtil.clearAll();
-            // 書き損じのままだと空の新規行で品番検索が開くので、開いた検索は取り消す
+            // 空の新規行で品番検索が開いたら、その検索は取り消す
             Timer cancel = new Timer { Interval = 200 };
             cancel.Tick += (s, e) => { foreach (Form f in Application.OpenForms) if (f.Modal) { f.Close(); return; } };
             try
