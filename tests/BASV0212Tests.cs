@@ -570,26 +570,6 @@ namespace BASV0210.Tests
             }
         }
 
-        /// <summary>次に開くコード一覧(SearchChildUtil)で text で始まる行を選ぶ</summary>
-        private static Timer pickCode(string text)
-        {
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms)
-                {
-                    ListBox list = f.Modal && f.Visible ? f.Controls["list"] as ListBox : null;
-                    if (list == null) continue;
-                    timer.Stop();
-                    list.SelectedIndex = list.Items.Cast<string>().ToList().FindIndex(i => i.StartsWith(text));
-                    f.DialogResult = DialogResult.OK;
-                    return;
-                }
-            };
-            timer.Start();
-            return timer;
-        }
-
         [Fact]
         public void breakdownFindsTheProductByMakerAndModel()
         {
@@ -597,7 +577,6 @@ namespace BASV0210.Tests
             torrelio.BASV0212 form = savedQuote("B300", "1");
             string denNo = field(form, "den_no");
             string typed = null, picked = null, brand = null;
-            List<Timer> picks = new List<Timer>();
             Timer dialog = onDialog<BASV0213>(d =>
             {
                 BaseGrid materials = (BaseGrid)d.getControl("grdList");
@@ -610,11 +589,9 @@ namespace BASV0210.Tests
                 typed += string.Join(":", new[] { "hin_cd", "hin_nm", "tani", "tanka" }.Select(c => materials.readCellString(0, c)));
                 // 2行目: F3 のメーカー一覧で東洋紙業、F3 の型式一覧(東洋紙業の商品)で A100
                 materials.Rows.Add();
-                picks.Add(pickCode("S01 "));
-                materials.doItemSearch(1, "hosoku1");
+                using (pickCode("S01 ")) materials.doItemSearch(1, "hosoku1");
                 picked = materials.readCellString(1, "hosoku1") + "|";
-                picks.Add(pickCode("A100 "));
-                materials.doItemSearch(1, "hosoku2");
+                using (pickCode("A100 ")) materials.doItemSearch(1, "hosoku2");
                 picked += string.Join(":", new[] { "hin_cd", "hin_nm", "tani", "tanka" }.Select(c => materials.readCellString(1, c)));
                 d.baseLogic.setChangeFlg(false);
                 ((Button)d.getControl("btnF12")).PerformClick();
@@ -632,7 +609,6 @@ namespace BASV0210.Tests
             finally
             {
                 dialog.Stop();
-                foreach (Timer t in picks) t.Stop();
                 form.baseLogic.setChangeFlg(false);
                 deleteQuote(denNo);
             }

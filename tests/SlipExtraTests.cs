@@ -520,9 +520,7 @@ namespace BASV0210.Tests
             foreach (string[] p in new[] { new[] { "hin_part1", "Oリング" }, new[] { "hin_part2", "Oリング P" }, new[] { "hin_part3", "Oリング P 10" },
                 new[] { "hosoku2", "OR" }, new[] { "hosoku1", "NBR" } })
             {
-                System.Windows.Forms.Timer pick = TestUtil.onDialog<Form>(d => { ListBox list = (ListBox)d.Controls["list"]; list.SelectedIndex = list.Items.Cast<string>().ToList().FindIndex(t => t.StartsWith(p[1] + " ")); d.DialogResult = DialogResult.OK; });
-                h.doItemSearch(0, p[0]);
-                pick.Dispose();
+                using (pickCode(p[1] + " ")) h.doItemSearch(0, p[0]);
             }
             Assert.Empty(errors);
             Assert.Equal("Oリング/P/10/Oリング P 10:NBR:Oリング:硬度70:黒:380:1140:5640", h.readCellString(0, "hin_part1") + "/" + h.readCellString(0, "hin_part2") + "/"

@@ -118,15 +118,7 @@ namespace BASV0210.Tests
                 foreach (string[] spot in new[] { new[] { "codeListButton5", "01", "chimei1" }, new[] { "codeListButton6", "02", "chimei2" } })
                 {
                     string[] listed = null;
-                    Timer place = onDialog<Form>(d =>
-                    {
-                        ListBox list = (ListBox)d.Controls["list"];
-                        listed = list.Items.Cast<string>().ToArray();
-                        list.SelectedIndex = System.Array.FindIndex(listed, t => t.StartsWith(spot[1] + " "));
-                        d.DialogResult = DialogResult.OK;
-                    });
-                    ((Button)form.getControl(spot[0])).PerformClick();
-                    place.Stop();
+                    using (pickCode(spot[1] + " ", items => listed = items)) ((Button)form.getControl(spot[0])).PerformClick();
                     Assert.Equal(new[] { "01 東京", "02 横浜", "03 大阪" }, listed);
                     Assert.Equal(spot[1], field(form, spot[2] + "_cd"));
                 }

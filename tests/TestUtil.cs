@@ -1,5 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using torrelio;
 
@@ -91,6 +92,30 @@ namespace BASV0210.Tests
                         action((T)f);
                         return;
                     }
+                }
+            };
+            timer.Start();
+            return timer;
+        }
+
+        /// <summary>
+        /// 開いているコード一覧(SearchChildUtil の「選択」)で text で始まる行を選んで閉じる。一覧が閉じるまで繰り返すので、
+        /// 一覧を開く呼出しの間だけ使う(using で囲む)。seen は一覧に並んだ行を受け取る
+        /// </summary>
+        public static Timer pickCode(string text, System.Action<string[]> seen = null)
+        {
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    ListBox list = f.Modal && f.Visible ? f.Controls["list"] as ListBox : null;
+                    if (list == null) continue;
+                    string[] items = list.Items.Cast<string>().ToArray();
+                    if (seen != null) seen(items);
+                    list.SelectedIndex = System.Array.FindIndex(items, i => i.StartsWith(text));
+                    f.DialogResult = DialogResult.OK;
+                    return;
                 }
             };
             timer.Start();
