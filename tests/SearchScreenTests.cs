@@ -254,6 +254,8 @@ namespace BASV0210.Tests
         {
             withSetting(new[] { "uri-haiso" }, () =>
             {
+                // README の配送伝票の切替えのとおり粗利の表示(uri-arari)は切る
+                CodeUtil.getCodeMap("99")["uri-arari"] = new Hashtable { { CodeUtil.id_han_cd, "uri-arari" }, { CodeUtil.id_han_nm, "0" } };
                 torrelio.BASV0210 form = open0210(new Hashtable { { "search_cd", "" } });
                 answer("BASV8070", new[] { "haiso_nm", "便" }, "haiso_kanri_cd", "H02", () => click(form, "searchButton1"));
                 Assert.Equal(new[] { "H01", "H02", "H03" }, listed);
