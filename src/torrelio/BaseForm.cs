@@ -85,6 +85,36 @@ namespace torrelio
             return list;
         }
 
+        /// <summary>
+        /// 画面を破棄するとき、項目とグリッドのフォントもこのスレッドで破棄する。mono の libgdiplus では、
+        /// 捨てたフォントをファイナライザのスレッドが消すと、画面を作るスレッドと重なって二重解放で落ちることがある
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            ArrayList fonts = new ArrayList();
+            if (disposing)
+            {
+                fonts.Add(Font);
+                foreach (Control c in allControls(this))
+                {
+                    fonts.Add(c.Font);
+                    DataGridView grid = c as DataGridView;
+                    if (grid == null) continue;
+                    foreach (DataGridViewCellStyle style in new[] { grid.DefaultCellStyle, grid.ColumnHeadersDefaultCellStyle, grid.RowHeadersDefaultCellStyle,
+                        grid.RowsDefaultCellStyle, grid.AlternatingRowsDefaultCellStyle, grid.RowTemplate.DefaultCellStyle })
+                    {
+                        fonts.Add(style.Font);
+                    }
+                    foreach (DataGridViewColumn col in grid.Columns) fonts.Add(col.DefaultCellStyle.Font);
+                }
+            }
+            base.Dispose(disposing);
+            foreach (System.Drawing.Font font in fonts)
+            {
+                if (font != null && font != Control.DefaultFont) font.Dispose();
+            }
+        }
+
         /// <summary>最初の入力項目にフォーカス</summary>
         public void focusFirstObject()
         {
