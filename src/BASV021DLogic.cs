@@ -196,8 +196,13 @@ namespace torrelio
                 {
                     ymd = grid.readCellString(rowNo, "syori_ymd");
                 }
+                // A row with no processing date has no month to set from, so it is left as it is.
+                if (ymd.Length < 6)
+                {
+                    continue;
+                }
                 // The month part is the first six characters of this value; e.g. "20240315" gives
-                // "202403". A value shorter than six characters makes Substring throw.
+                // "202403".
                 string seikyu_yotei_ymd = (sokushin != 0) ? getAddMonth(ymd, sokushin) : ymd;
 
                 // VレチェックOFFの場合、コード年月反映

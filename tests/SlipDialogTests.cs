@@ -242,7 +242,7 @@ namespace BASV0210.Tests
         {
             torrelio.BASV0210 form = open(copySlip("10003"));
             form.grdList.CurrentCell = form.grdList.Rows[0].Cells["hin_cd"];
-            string amount = null, total = null, diff = null;
+            string amount = null, total = null, diff = null, ownDates = null;
             onDialog<BASV021D>(d =>
             {
                 amount = field(d, "kingaku");
@@ -250,6 +250,11 @@ namespace BASV0210.Tests
                 g.Focus();
                 click(d, "btnSF05");
                 click(d, "btnSF05");
+                // 分割請求: 各行は自分の処理日のまま、処理日の無い行は飛ばす
+                g.writeCellString(0, "syori_ymd", "20240415");
+                d.baseLogic.setFieldString("seikyu_plan_kind", "3");
+                d.raiseFieldEvent("seikyu_plan_kind");
+                ownDates = g.readCellString(0, "seikyu_yotei_ymd") + "," + g.readCellString(1, "seikyu_yotei_ymd");
                 foreach (int i in new[] { 0, 1 })
                 {
                     g.writeCellString(i, "syori_ymd", i == 0 ? "20240415" : "20240515");
@@ -271,6 +276,7 @@ namespace BASV0210.Tests
             Assert.Equal("25600", amount);
             Assert.Equal("25600", total);
             Assert.Equal("0", diff);
+            Assert.Equal("20240415,", ownDates);
             Assert.Equal("2", form.grdList.readCellString(0, "seikyu_plan_kind"));
             Assert.True(form.baseLogic.isChanged());
             // 翌月一括: 最初の処理日の翌月を全行の請求予定日に
