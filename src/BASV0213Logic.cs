@@ -577,6 +577,8 @@ namespace torrelio
                 this.setSessionLocalString("hosoku1", "");
                 this.setSessionLocalString("hin_sts", "");
                 this.setSessionLocalString("brand_cd", "");
+                this.setSessionLocalString("tani", "");
+                this.setSessionLocalString("konpo_biko", "");
 
                 selectScript("get_hin_info");
 

@@ -412,7 +412,7 @@ namespace BASV0210.Tests
         }
 
         [Fact]
-        public void unknownProductInTheBreakdownGetsNoCategoryOfTheLineBefore()
+        public void unknownProductInTheBreakdownGetsNoCategoryOrUnitOfTheLineBefore()
         {
             torrelio.BASV0212 form = savedQuote("B300", "1");
             string denNo = field(form, "den_no");
@@ -422,7 +422,7 @@ namespace BASV0210.Tests
                 BaseGrid materials = (BaseGrid)d.getControl("grdList");
                 inputLine(materials, 0, "hin_cd", "A200");
                 inputLine(materials, 1, "hin_cd", "NO-SUCH");
-                category = materials.readCellString(1, "cat_cd");
+                category = materials.readCellString(1, "cat_cd") + ":" + materials.readCellString(1, "tani");
                 d.baseLogic.setChangeFlg(false);
                 ((Button)d.getControl("btnF12")).PerformClick();
             });
@@ -430,7 +430,7 @@ namespace BASV0210.Tests
             {
                 form.grdList.CurrentCell = form.grdList.Rows[0].Cells["hin_nm"];
                 ((Button)form.getControl("btnF07")).PerformClick();
-                Assert.Equal("", category);
+                Assert.Equal(":", category);
             }
             finally
             {
