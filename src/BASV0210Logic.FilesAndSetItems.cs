@@ -332,9 +332,9 @@ namespace torrelio {
             try {
                 beginTran();
                 inTran = true;
-                // If saveBind fails, the method returns inside the try without committing or
-                // rolling back, and no grid search follows.
+                // If saveBind fails, the transaction is rolled back and no grid search follows.
                 if (!oList.saveBind(this)) {
+                    rollbackTran();
                     return;
                 }
                 setSessionLocalString("w_file_kind", fileKind.ToString());            // 1: ファイル　・　２：フォルダー
